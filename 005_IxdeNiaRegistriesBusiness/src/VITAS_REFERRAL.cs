@@ -1,0 +1,33 @@
+using System.Runtime.Serialization;
+using System.ComponentModel;
+using System.Runtime.Serialization.Json;
+using IxdeNia.Registries.Validation;
+using System.Data.Linq;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.Data.Common;
+
+namespace IxdeNia.Registries.Business
+{
+    /// <summary>
+    /// Data-contract subtype of REFERRAL with no members of its own; Initialize runs both on
+    /// construction and before deserialization.
+    /// </summary>
+    [DataContract()]
+    public class VITAS_REFERRAL : REFERRAL
+    {
+        public VITAS_REFERRAL()
+            : base()
+        {
+            Initialize();
+        }
+        void Initialize()
+        {
+        }
+
+        [OnDeserializing(), EditorBrowsable(EditorBrowsableState.Never)]
+        public new void OnDeserializing(StreamingContext context)
+        {
+            Initialize();
+        }
+    }
+}
