@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using IxdeNia.Registries.Business;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Data.Linq;
 using System.Security.Principal;
 using System.Web.Configuration;

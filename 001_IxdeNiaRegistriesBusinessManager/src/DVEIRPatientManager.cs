@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Web;
 using System.Threading;
 using IxdeNia.Registries.Business;
@@ -34,6 +34,45 @@ public class DVEIRPatientManager:BaseBO
         loadOptions.LoadWith<STD_INSTITUTION>(e => e.STD_INSTITUTION_PARENT);
         loadOptions.LoadWith<PATIENT>(e => e.STD_SERVICEBRANCH);
        
+        db.LoadOptions = loadOptions;
+        db.DeferredLoadingEnabled = false;
+    }
+
+    /// <summary>
+    /// All patients for a super user; otherwise the patients of the institutions where the user
+    /// has an active role in the registry.
+    /// </summary>
+    private IQueryable<PATIENT> LinqAll()
+    {
+        IQueryable<PATIENT> patients = from e in _db.PATIENTs select e;
+        if (!_user.IsSuperUser)
+        {
+            patients = patients.Where(e => _db.USER_ROLEs.Any(r => r.STD_INSTITUTION_ID == e.STD_INSTITUTION_ID
+                && r.INACTIVE_FLAG == false
+                && r.USER_ID == _user.UserId
+                && r.STD_ROLE.STD_REGISTRY_ID == _user.RegistryId
+                && r.STD_ROLE.INACTIVE_FLAG == false));
+        }
+        return patients;
+    }
+
+    /// <summary>
+    /// Loads one patient with the lookups and the demographics of the user's registry.
+    /// </summary>
+    private void SetLoadWith(RegistriesDataAccess db)
+    {
+        var loadOptions = new System.Data.Linq.DataLoadOptions();
+        loadOptions.LoadWith<PATIENT>(e => e.STD_INSTITUTION);
+        loadOptions.LoadWith<STD_INSTITUTION>(e => e.STD_INSTITUTION_PARENT);
+        loadOptions.LoadWith<PATIENT>(e => e.STD_GENDER);
+        loadOptions.LoadWith<PATIENT>(e => e.STD_MARITALSTATUS);
+        loadOptions.LoadWith<PATIENT>(e => e.STD_RACE);
+        loadOptions.LoadWith<PATIENT>(e => e.STD_ETHNICITY);
+        loadOptions.LoadWith<PATIENT>(e => e.STD_SERVICEBRANCH);
+        loadOptions.LoadWith<PATIENT>(e => e.STD_COMBATLOCATION);
+        loadOptions.LoadWith<PATIENT>(e => e.REGISTRY_DEMOGRAPHICs);
+        loadOptions.AssociateWith<PATIENT>(p => p.REGISTRY_DEMOGRAPHICs.Where(rd => rd.STD_REGISTRY_ID == _user.RegistryId));
+
         db.LoadOptions = loadOptions;
         db.DeferredLoadingEnabled = false;
     }
@@ -128,7 +167,7 @@ public class DVEIRPatientManager:BaseBO
 				// returned above.
 				patient.SetAsChangeTrackingRoot(true);
 				
-				int xRetVal = patient.EnforceBusinessRules(bSaveRecommendation: true, db: _db);
+				int xRetVal = patient.EnforceBusinessRules(SavingData: true, db: _db);
 				}
 
                 // A missing ID leaves null in the cache, which also clears any patient cached
@@ -268,7 +307,7 @@ public class DVEIRPatientManager:BaseBO
 	        // Dashes are removed on both sides, so "123-45-6789" and "123456789" match the same
 	        // stored SSN.
 	        string formattedSSN = searchStringSSN.Trim().Replace("-", "");
-            patients = patients.Where(t => t.SSN.Replace("-", "").Equals(formattedSSN));
+            patients = patients.Where(t => t.Snum.Replace("-", "").Equals(formattedSSN));
         }
         if (!String.IsNullOrEmpty(searchStringICN))
         {
@@ -318,7 +357,7 @@ public class DVEIRPatientManager:BaseBO
                 // Lazy loading is off so the business rules and synchronisation do not trigger
                 // loads through this context while changes are gathered.
                 _db.DeferredLoadingEnabled = false;
-                    int xRecommendation = patient.EnforceBusinessRules(bSaveRecommendation: true, db: _db);
+                    int xRecommendation = patient.EnforceBusinessRules(SavingData: true, db: _db);
                     patient.SynchroniseWithDataContext(_db);
                     ChangeSet changes = _db.GetChangeSet();
 			

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using IxdeNia.Registries.Business;
 
 namespace IxdeNia.Registries.BusinessManager

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Linq;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessManager.Utilities;

@@ -115,7 +115,7 @@ namespace IxdeNia.Registries.BusinessManager
                                        PatientId = acts.WKF_CASE.PATIENT.PATIENT_ID,
                                        PatientName = acts.WKF_CASE.PATIENT.FullName,
                                        PatientServiceBranch = acts.WKF_CASE.PATIENT.STD_SERVICEBRANCH.NAME,
-                                       PatientSSN = acts.WKF_CASE.PATIENT.SSN,
+                                       PatientSSN = acts.WKF_CASE.PATIENT.Snum,
                                        PatientServiceStatus = acts.WKF_CASE.PATIENT.SERVICE_STATUS,
                                        PatientZip = acts.WKF_CASE.PATIENT.POSTAL_CODE
                                    };

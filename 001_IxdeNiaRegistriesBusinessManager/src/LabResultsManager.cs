@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessManager.Utilities;
 using System.Collections;

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using IxdeNia.Registries.Business;
-using IxdeNia.Registries.Validation.EntityRulesEngine;
-using IxdeNia.Registries.Validation.BusinessRulesEngine;
 
 namespace IxdeNia.Registries.BusinessManager
 {

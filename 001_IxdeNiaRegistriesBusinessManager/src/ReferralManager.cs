@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Web;
 using IxdeNia.Registries.Business;
 
@@ -501,7 +501,7 @@ namespace IxdeNia.Registries.BusinessManager
             {
                 // Counts only referrals whose status is AwaitingComplianceReview; Count runs in
                 // SQL, so no load options are needed.
-                return SelectLinqFilter().Where(s => s.STD_REFERRALSTS_ID == (int)BOReferral.ReferralStatusEnum.AwaitingComplianceReview).Count();
+                return SelectLinqFilter().Where(s => s.STD_REFERRALSTS_ID == (int)EfrReferralStatus.New).Count();
             }
 
         }

@@ -5,7 +5,7 @@ using System.Data;
 using System.Data.Linq;
 using System.IO;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using IxdeNia.Registries.Business;
@@ -171,7 +171,7 @@ namespace IxdeNia.Registries.BusinessManager
             // "ABC".
             string cacheName = "RegistryId" + registryCode;
             int registryId = 0;
-            if(!CacheHelper.Get<int>(cacheName, ref registryId))
+            if(!CacheHelper.Get<int>(cacheName, out registryId))
             {
                 object result = SqlProvider.ExecuteScalar(
                     "RegistryConnectionString",
@@ -304,12 +304,12 @@ namespace IxdeNia.Registries.BusinessManager
             version = string.Empty;
             buildTime = string.Empty;
             Assembly assembly = Assembly.GetExecutingAssembly();
-            string[] nv = assembly.FullName.Split(",");
+            string[] nv = assembly.FullName.Split(',');
             foreach (string s in nv)
             {
                 if (s.Contains("Version="))
                 {
-                    version = s.Split("=")[1];
+                    version = s.Split('=')[1];
                     break;
                 }
             }

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using IxdeNia.Registries.Business;
 namespace IxdeNia.Registries.BusinessManager
 {

@@ -150,7 +150,7 @@ namespace IxdeNia.Registries.BusinessManager
                 retQuest.PatientId = wkfActivity.WKF_CASE.PATIENT.PATIENT_ID;
                 retQuest.PatientName = wkfActivity.WKF_CASE.PATIENT.FullName;
                 retQuest.PatientDOB = string.Format("{0:d}", wkfActivity.WKF_CASE.PATIENT.BIRTH_DATE);
-                retQuest.PatientSSN = wkfActivity.WKF_CASE.PATIENT.SSN;
+                retQuest.PatientSSN = wkfActivity.WKF_CASE.PATIENT.Snum;
                 if (wkfActivity.WKF_CASE.PATIENT.STD_GENDER != null)
                     retQuest.PatientGender = wkfActivity.WKF_CASE.PATIENT.STD_GENDER.NAME;
                 retQuest.PatientAddress1 = wkfActivity.WKF_CASE.PATIENT.ADDRESS_LINE1;

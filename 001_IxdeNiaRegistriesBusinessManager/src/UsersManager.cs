@@ -6,7 +6,7 @@ using IxdeNia.Registries.Business;
 using System.ComponentModel;
 using System.Threading;
 using IxdeNia.Registries.Validation;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace IxdeNia.Registries.BusinessManager
 {

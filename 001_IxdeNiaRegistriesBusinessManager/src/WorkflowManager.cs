@@ -9,7 +9,7 @@ namespace IxdeNia.Registries.BusinessManager
     using System.Data.Linq.Mapping;
     using System.Data.SqlClient;
     using System.Linq;
-    using System.Linq.Dynamic;
+    using System.Linq.Dynamic.Core;
     using System.Linq.Expressions;
     using IxdeNia.Registries.Business;
     using SortPair = System.Collections.Generic.KeyValuePair<string, bool>;

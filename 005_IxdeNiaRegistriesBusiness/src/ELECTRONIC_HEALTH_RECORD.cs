@@ -8,13 +8,9 @@ namespace IxdeNia.Registries.Business
 	using System.Data.Linq.Mapping;
 	using System.Data.Common;
 	using System.Runtime.Serialization;
-	using IxdeNia.Utilities;
 	using System.Xml.Serialization;
-	using Birts.Data;
 	using System.Xml.Linq;
-	using Birts.Common;
 	using BitFactory.Logging;
-	using Birts.DataAccess.LinqSqlDB;
 	
 	
 	/// <summary>

@@ -32,6 +32,14 @@ namespace IxdeNia.Registries.Business
         /// <summary>
         /// An insert that we have changed our mind about.
         /// </summary>
-        CancelNew
+        CancelNew,
+        /// <summary>
+        /// The object was created and added on the client; it must be inserted into the database.
+        /// </summary>
+        Inserted,
+        /// <summary>
+        /// A new object attached for editing; it must be inserted into the database when saved.
+        /// </summary>
+        Insertable
     }
 }

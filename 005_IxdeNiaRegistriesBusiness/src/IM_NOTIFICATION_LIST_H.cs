@@ -1,5 +1,4 @@
 using System;
-using IxdeNia.Utilities.Logging;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Data.Linq; 

@@ -211,13 +211,14 @@ namespace IxdeNia.Registries.Business
                 return GetTableWithInheritance(data, type.BaseType);
             }
         }
+    }
 
         /// <summary>
         /// Work flow patient record types, 
         /// <remarks>This values must match values provisioned in the VCIRNGIS.RIMS_WORKFLOW_ACTIVITY_TYPE table in the 
         /// database.  They are the foreign key references for the WORKFLOW_CASE_ACTIVITY[WORKFLOW_ACTIVITY_TYPE_ID] column/field </remarks>
         /// </summary>
-        private enum WorkFlowActivityTypes
+        public enum WorkFlowActivityTypes
         {
             /// <summary>
             /// Values are foreign keys into the workflow activity type table and must stay in step
@@ -235,7 +236,7 @@ namespace IxdeNia.Registries.Business
         /// <summary>
         /// Status of the patient work flow activity record
         /// </summary>
-        private enum WorkflowCaseActivityStatus
+        public enum WorkflowCaseActivityStatus
         {
             /// <summary>
             /// Numeric values are stored in the database, so they must not be renumbered even
@@ -250,7 +251,23 @@ namespace IxdeNia.Registries.Business
             Accepted = 7,
             Closed = 9,
             Interpreted = 10,
-            AwaitingResults = 11
+            AwaitingResults = 11,
+            /// <summary>
+            /// The names below are other names of statuses above (no rows of their own are known):
+            /// a draft lab result or interpretation is in process, a finalized lab result is
+            /// accepted, a newly scheduled activity is new.
+            /// </summary>
+            Draft = InProcess,
+            Finalized = Accepted,
+            Scheduled = New
         }
-    }
+
+        /// <summary>
+        /// Workflow case types; the values are the STD_WKFCASETYPE ids.
+        /// </summary>
+        public enum WorkFlowTypes
+        {
+            Biomonitoring = 3,
+            FragmentAnalysis = 4
+        }
 }

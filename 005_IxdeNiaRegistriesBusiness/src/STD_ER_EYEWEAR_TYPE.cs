@@ -10,7 +10,6 @@ using System.Data.SqlTypes;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using BitFactory.Logging;
-using IxdeNia.CoreLibrary;
     #endregion
 	/// <summary>
 	/// There are no comments for STD_ER_EYEWEAR_TYPE in the schema.

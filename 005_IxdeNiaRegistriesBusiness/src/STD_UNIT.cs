@@ -426,7 +426,7 @@ namespace IxdeNia.Registries.Business {
         /// Same child type as ANALYSIS_DETAILs, but joined on TEFSC_REFERENCE_RANGE_UNIT_ID and
         /// kept in step through STD_UNIT1.
         /// </summary>
-        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="STD_UNIT_ANALYSIS_DETAIL1", Storage="_ANALYSIS_DETAILs1", ThisKey="ID", OtherKey="TEFSC_REFERENCE_RANGE_UNIT_ID")]
+        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="STD_UNIT_ANALYSIS_DETAIL1", Storage="_ANALYSIS_DETAILs1", ThisKey="ID", OtherKey="CALNEREL_REFERENCE_RANGE_UNIT_ID")]
         [DataMember(Order=15, EmitDefaultValue=false)]
         public EntitySet<ANALYSIS_DETAIL> ANALYSIS_DETAILs1
         {

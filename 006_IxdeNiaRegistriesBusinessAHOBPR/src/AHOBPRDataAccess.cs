@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using IxdeNia.Registries.BusinessAHOBPR.Entities;
 
 namespace IxdeNia.Registries.BusinessAHOBPR {
 

@@ -32,6 +32,8 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		private System.DateTime _CREATED;
 		private System.DateTime _UPDATED;
 		private string _USER_ID_BATCH;
+		private EntitySet<QUEUE> _QUEUEs;
+		private EntityRef<STD_QUEUE_TYPE> _STD_QUEUE_TYPE;
 		public QUEUE_BATCH()
 		{
 			this.Initialize();
@@ -113,6 +115,10 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			{
 				if ((this._STD_QUEUE_TYPE_ID != value))
 				{
+					if (this._STD_QUEUE_TYPE.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._STD_QUEUE_TYPE_ID = value;
 					this.SendPropertyChanged("STD_QUEUE_TYPE_ID");
@@ -295,6 +301,51 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 				}
 			}
 		}
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="QUEUE_BATCH_QUEUE", Storage="_QUEUEs", ThisKey="QUEUE_BATCH_ID", OtherKey="QUEUE_BATCH_ID")]
+		public EntitySet<QUEUE> QUEUEs
+		{
+			get
+			{
+				return this._QUEUEs;
+			}
+			set
+			{
+				this._QUEUEs.Assign(value);
+			}
+		}
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="STD_QUEUE_TYPE_QUEUE_BATCH", Storage="_STD_QUEUE_TYPE", ThisKey="STD_QUEUE_TYPE_ID", OtherKey="STD_QUEUE_TYPE_ID", IsForeignKey=true)]
+		public STD_QUEUE_TYPE STD_QUEUE_TYPE
+		{
+			get
+			{
+				return this._STD_QUEUE_TYPE.Entity;
+			}
+			set
+			{
+				STD_QUEUE_TYPE previousValue = this._STD_QUEUE_TYPE.Entity;
+				if (((previousValue != value) 
+							|| (this._STD_QUEUE_TYPE.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._STD_QUEUE_TYPE.Entity = null;
+						previousValue.QUEUE_BATCHes.Remove(this);
+					}
+					this._STD_QUEUE_TYPE.Entity = value;
+					if ((value != null))
+					{
+						value.QUEUE_BATCHes.Add(this);
+						this._STD_QUEUE_TYPE_ID = value.STD_QUEUE_TYPE_ID;
+					}
+					else
+					{
+						this._STD_QUEUE_TYPE_ID = default(int);
+					}
+					this.SendPropertyChanged("STD_QUEUE_TYPE");
+				}
+			}
+		}
 		/// <summary>
 		/// One shared instance with an empty property name serves every changing notification, so
 		/// handlers cannot tell which property is about to change.
@@ -323,8 +374,20 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                 this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
+		private void attach_QUEUEs(QUEUE entity)
+		{
+			this.SendPropertyChanging();
+			entity.QUEUE_BATCH = this;
+		}
+		private void detach_QUEUEs(QUEUE entity)
+		{
+			this.SendPropertyChanging();
+			entity.QUEUE_BATCH = null;
+		}
 		private void Initialize()
 		{
+			this._QUEUEs = new EntitySet<QUEUE>(new Action<QUEUE>(this.attach_QUEUEs), new Action<QUEUE>(this.detach_QUEUEs));
+			this._STD_QUEUE_TYPE = default(EntityRef<STD_QUEUE_TYPE>);
 		}
 		#region Serialization Initialization
 		/// <summary>

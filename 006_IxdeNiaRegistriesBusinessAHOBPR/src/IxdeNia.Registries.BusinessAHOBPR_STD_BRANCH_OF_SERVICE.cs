@@ -4,7 +4,6 @@ namespace IxdeNia.Registries.BusinessAHOBPR {
 	using System;
 	using System.Data.Linq.Mapping;
 	using System.Linq.Expressions;
-	using BusinessValidation;
 	using System.Data;
 	using System.Data.Sql;
 

@@ -66,6 +66,34 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			this.Initialize();
 		}
 
+		/// <summary>
+		/// A row for the registrant from one eMIS retirement record. The retirement type and the
+		/// termination reason codes are read against RetirementTypeCode and
+		/// RetirementTerminationReasonCode, whose values are the STD_RETIREMENT_TYPE and
+		/// STD_RETIREMENT_TERMINATION_REASON ids; a code that names none of them leaves the id null.
+		/// A begin date eMIS did not send stays DateTime.MinValue.
+		/// </summary>
+		public REGISTRANT_RETIREMENT(global::IxdeNia.Registries.BusinessAHOBPR.MilitaryInfoService.RetirementData retirementData, int registrantId)
+			: this()
+		{
+			this.REGISTRANT_ID = registrantId;
+			this.RETIREMENT_SERVICE_CODE = retirementData.retirementServiceCode;
+			this.RETIREMENT_BEGIN_DATE = retirementData.retirementBeginDate;
+			this.RETIREMENT_TERMINATION_DATE = retirementData.retirementTermDateSpecified ? (System.Nullable<System.DateTime>)retirementData.retirementTermDate : null;
+
+			RetirementTypeCode retirementType;
+			if (Enum.TryParse(retirementData.retirementTypeCode, true, out retirementType) && Enum.IsDefined(typeof(RetirementTypeCode), retirementType))
+			{
+				this.STD_RETIREMENT_TYPE_ID = (int)retirementType;
+			}
+
+			RetirementTerminationReasonCode terminationReason;
+			if (Enum.TryParse(retirementData.retirementTerminationReasonCode, true, out terminationReason) && Enum.IsDefined(typeof(RetirementTerminationReasonCode), terminationReason))
+			{
+				this.STD_RETIREMENT_TERMINATION_REASON_ID = (int)terminationReason;
+			}
+		}
+
 		
 		/// <summary>
 		/// The database assigns the identity, and AutoSync.OnInsert copies it back after insert.

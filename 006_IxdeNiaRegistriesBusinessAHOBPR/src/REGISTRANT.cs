@@ -140,6 +140,10 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		private EntitySet<CPRS_LOG> _CPRS_LOGs;
 
 		private EntitySet<REGISTRANT_DEPLOYMENT> _REGISTRANT_DEPLOYMENTs;
+		
+		private EntitySet<QUEUE> _QUEUEs;
+		
+		private EntitySet<QUEUE_STATUS> _QUEUE_STATUS;
 
 		private EntityRef<STD_DISCHARGE_CHARACTER> _STD_DISCHARGE_CHARACTER;
 		
@@ -2008,6 +2012,44 @@ namespace IxdeNia.Registries.BusinessAHOBPR
             }
 		}
 		
+		[Association(Name="REGISTRANT_QUEUE", Storage="_QUEUEs", ThisKey="REGISTRANT_ID", OtherKey="REGISTRANT_ID")]
+		[DataMember(Order=63, EmitDefaultValue=false)]
+		public EntitySet<QUEUE> QUEUEs
+		{
+			get
+            {
+                if (this.serializing && !_QUEUEs.HasLoadedOrAssignedValues)
+                {
+                    return null;
+                }
+
+                return this._QUEUEs;
+            }
+            set
+            {
+                this._QUEUEs.Assign(value);
+            }
+		}
+		
+		[Association(Name="REGISTRANT_QUEUE_STATUS", Storage="_QUEUE_STATUS", ThisKey="REGISTRANT_ID", OtherKey="REGISTRANT_ID")]
+		[DataMember(Order=64, EmitDefaultValue=false)]
+		public EntitySet<QUEUE_STATUS> QUEUE_STATUS
+		{
+			get
+            {
+                if (this.serializing && !_QUEUE_STATUS.HasLoadedOrAssignedValues)
+                {
+                    return null;
+                }
+
+                return this._QUEUE_STATUS;
+            }
+            set
+            {
+                this._QUEUE_STATUS.Assign(value);
+            }
+		}
+		
 		/// <summary>
 		/// Marked NonSerialized so binary serialization does not try to carry subscribers, such as
 		/// the change tracker, along with the entity.
@@ -2164,6 +2206,30 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			entity.REGISTRANT = null;
 		}
 
+		private void attach_QUEUEs(QUEUE entity)
+		{
+			this.SendPropertyChanging();
+			entity.REGISTRANT = this;
+		}
+
+		private void detach_QUEUEs(QUEUE entity)
+		{
+			this.SendPropertyChanging();
+			entity.REGISTRANT = null;
+		}
+
+		private void attach_QUEUE_STATUS(QUEUE_STATUS entity)
+		{
+			this.SendPropertyChanging();
+			entity.REGISTRANT = this;
+		}
+
+		private void detach_QUEUE_STATUS(QUEUE_STATUS entity)
+		{
+			this.SendPropertyChanging();
+			entity.REGISTRANT = null;
+		}
+
 		/// <summary>
 		/// Shared by the constructor and OnDeserializing so both paths end with the same wired
 		/// sets.
@@ -2186,6 +2252,8 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		    this._FOLLOWUP_FORM_RESPONSEs = new EntitySet<FOLLOWUP_FORM_RESPONSE>(new Action<FOLLOWUP_FORM_RESPONSE>(this.attach_FOLLOWUP_FORM_RESPONSEs), new Action<FOLLOWUP_FORM_RESPONSE>(this.detach_FOLLOWUP_FORM_RESPONSEs));
 		    this._CPRS_LOGs = new EntitySet<CPRS_LOG>(new Action<CPRS_LOG>(this.attach_CPRS_LOGs), new Action<CPRS_LOG>(this.detach_CPRS_LOGs));
 		    this._REGISTRANT_DEPLOYMENTs = new EntitySet<REGISTRANT_DEPLOYMENT>(new Action<REGISTRANT_DEPLOYMENT>(this.attach_REGISTRANT_DEPLOYMENTs), new Action<REGISTRANT_DEPLOYMENT>(this.detach_REGISTRANT_DEPLOYMENTs));
+		    this._QUEUEs = new EntitySet<QUEUE>(new Action<QUEUE>(this.attach_QUEUEs), new Action<QUEUE>(this.detach_QUEUEs));
+		    this._QUEUE_STATUS = new EntitySet<QUEUE_STATUS>(new Action<QUEUE_STATUS>(this.attach_QUEUE_STATUS), new Action<QUEUE_STATUS>(this.detach_QUEUE_STATUS));
             this._STD_DISCHARGE_CHARACTER = default(EntityRef<STD_DISCHARGE_CHARACTER>);
             this._STD_BRANCH_OF_SERVICE = default(EntityRef<STD_BRANCH_OF_SERVICE>);
             this._STD_BRANCH_OF_SERVICE1 = default(EntityRef<STD_BRANCH_OF_SERVICE>);

@@ -40,6 +40,8 @@ namespace IxdeNia.Registries.BusinessAHOBPR {
 		private EntityRef<STD_HEALTH_FACTOR> _STD_HEALTH_FACTOR;
 		
 		private EntityRef<REGISTRANT_VISIT> _REGISTRANT_VISIT;
+		
+		private EntityRef<REGISTRANT_EVALUATION> _REGISTRANT_EVALUATION;
 
 		#region Extensibility Method Definitions
 		partial void OnCreated();
@@ -107,7 +109,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR {
             {
                 if ((this._REGISTRANT_EVALUATION_ID != value))
                 {
-                    if (this._REGISTRANT_VISIT.HasLoadedOrAssignedValue)
+                    if (this._REGISTRANT_VISIT.HasLoadedOrAssignedValue || this._REGISTRANT_EVALUATION.HasLoadedOrAssignedValue)
                     {
                         throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
                     }
@@ -401,6 +403,40 @@ namespace IxdeNia.Registries.BusinessAHOBPR {
                 }
             }
         }
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="REGISTRANT_EVALUATION_REGISTRANT_HEALTH_FACTOR", Storage="_REGISTRANT_EVALUATION", ThisKey="REGISTRANT_EVALUATION_ID", OtherKey="REGISTRANT_EVALUATION_ID", IsForeignKey=true)]
+        public REGISTRANT_EVALUATION REGISTRANT_EVALUATION
+        {
+            get
+            {
+                return this._REGISTRANT_EVALUATION.Entity;
+            }
+            set
+            {
+                REGISTRANT_EVALUATION previousValue = this._REGISTRANT_EVALUATION.Entity;
+                if (((previousValue != value) 
+                            || (this._REGISTRANT_EVALUATION.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._REGISTRANT_EVALUATION.Entity = null;
+                        previousValue.REGISTRANT_HEALTH_FACTORs.Remove(this);
+                    }
+                    this._REGISTRANT_EVALUATION.Entity = value;
+                    if ((value != null))
+                    {
+                        value.REGISTRANT_HEALTH_FACTORs.Add(this);
+                        this._REGISTRANT_EVALUATION_ID = value.REGISTRANT_EVALUATION_ID;
+                    }
+                    else
+                    {
+                        this._REGISTRANT_EVALUATION_ID = default(Nullable<int>);
+                    }
+                    this.SendPropertyChanged("REGISTRANT_EVALUATION");
+                }
+            }
+        }
         
         [field: NonSerialized]
         public event PropertyChangingEventHandler PropertyChanging;
@@ -428,6 +464,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR {
 		{
 			this._STD_HEALTH_FACTOR = default(EntityRef<STD_HEALTH_FACTOR>);
 			this._REGISTRANT_VISIT = default(EntityRef<REGISTRANT_VISIT>);
+			this._REGISTRANT_EVALUATION = default(EntityRef<REGISTRANT_EVALUATION>);
 			OnCreated();
 		}
 

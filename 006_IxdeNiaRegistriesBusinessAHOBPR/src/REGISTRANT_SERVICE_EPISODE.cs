@@ -26,6 +26,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
         private System.DateTime? _SERVICE_EPISODE_START_DATE;
         private System.DateTime? _SERVICE_EPISODE_END_DATE;
         private string _SERVICE_EPISODE_TERMINATION_REASON;
+        private string _BRANCH_OF_SERVICE_TEXT;
         private string _CREATEDBY;
         private string _UPDATEDBY;
         private System.DateTime _CREATED;
@@ -180,6 +181,29 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                     this.SendPropertyChanging();
                     this._SERVICE_EPISODE_TERMINATION_REASON = value;
                     this.SendPropertyChanged("SERVICE_EPISODE_TERMINATION_REASON");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The branch of service as the source gave it, kept even when it matches no
+        /// STD_BRANCH_OF_SERVICE row.
+        /// </summary>
+        [Column(Storage = "_BRANCH_OF_SERVICE_TEXT", DbType = "VarChar(100)", UpdateCheck = UpdateCheck.Never)]
+        [DataMemberAttribute(Order = 12)]
+        public string BRANCH_OF_SERVICE_TEXT
+        {
+            get
+            {
+                return this._BRANCH_OF_SERVICE_TEXT;
+            }
+            set
+            {
+                if (this._BRANCH_OF_SERVICE_TEXT != value)
+                {
+                    this.SendPropertyChanging();
+                    this._BRANCH_OF_SERVICE_TEXT = value;
+                    this.SendPropertyChanged("BRANCH_OF_SERVICE_TEXT");
                 }
             }
         }

@@ -4,7 +4,6 @@ namespace IxdeNia.Registries.BusinessAHOBPR {
     using System.Data.Linq.Mapping;
 
     using IxdeNia.Registries.BusinessAHOBPR;
-    using IxdeNia.Registries.Validation.Models;
     using System.Runtime.Serialization;
     using System.ComponentModel;
 

@@ -56,6 +56,8 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		
 		private System.Data.Linq.EntitySet<FOLLOWUP_FORM_RESPONSE_ANSWER> _FOLLOWUP_FORM_RESPONSE_ANSWERs;
 		
+		private System.Data.Linq.EntitySet<STD_FORM_POST_REQ_XREF> _STD_FORM_POST_REQ_XREFs;
+		
 		private System.Data.Linq.EntityRef<STD_FORM_QUESTION> _STD_FORM_QUESTION;
 		
 		private System.Data.Linq.EntityRef<STD_FORM> _STD_FORM;
@@ -498,6 +500,25 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="STD_FORM_ANSWER_STD_FORM_POST_REQ_XREF", Storage="_STD_FORM_POST_REQ_XREFs", ThisKey="STD_FORM_ANSWER_ID", OtherKey="STD_FORM_ANSWER_ID")]
+		[global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=21)]
+		public System.Data.Linq.EntitySet<STD_FORM_POST_REQ_XREF> STD_FORM_POST_REQ_XREFs
+		{
+			get
+			{
+				if ((this.serializing 
+							&& (this._STD_FORM_POST_REQ_XREFs.HasLoadedOrAssignedValues == false)))
+				{
+					return null;
+				}
+				return this._STD_FORM_POST_REQ_XREFs;
+			}
+			set
+			{
+				this._STD_FORM_POST_REQ_XREFs.Assign(value);
+			}
+		}
+		
 		/// <summary>
 		/// Not a data member, so the parent question travels only as STD_FORM_QUESTION_ID. The
 		/// form, section and sub-section references behave the same way.
@@ -716,6 +737,18 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			entity.STD_FORM_ANSWER = null;
 		}
 		
+		private void attach_STD_FORM_POST_REQ_XREFs(STD_FORM_POST_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_ANSWER = this;
+		}
+		
+		private void detach_STD_FORM_POST_REQ_XREFs(STD_FORM_POST_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_ANSWER = null;
+		}
+		
 		/// <summary>
 		/// Builds the child sets with their attach and detach handlers and resets the parent
 		/// references to unloaded. Both the constructor and OnDeserializing call it.
@@ -725,6 +758,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			this._FORM_RESPONSE_ANSWERs = new System.Data.Linq.EntitySet<FORM_RESPONSE_ANSWER>(new System.Action<FORM_RESPONSE_ANSWER>(this.attach_FORM_RESPONSE_ANSWERs), new System.Action<FORM_RESPONSE_ANSWER>(this.detach_FORM_RESPONSE_ANSWERs));
 			this._STD_FORM_ANSWER_FIELDs = new System.Data.Linq.EntitySet<STD_FORM_ANSWER_FIELD>(new System.Action<STD_FORM_ANSWER_FIELD>(this.attach_STD_FORM_ANSWER_FIELDs), new System.Action<STD_FORM_ANSWER_FIELD>(this.detach_STD_FORM_ANSWER_FIELDs));
 			this._FOLLOWUP_FORM_RESPONSE_ANSWERs = new System.Data.Linq.EntitySet<FOLLOWUP_FORM_RESPONSE_ANSWER>(new System.Action<FOLLOWUP_FORM_RESPONSE_ANSWER>(this.attach_FOLLOWUP_FORM_RESPONSE_ANSWERs), new System.Action<FOLLOWUP_FORM_RESPONSE_ANSWER>(this.detach_FOLLOWUP_FORM_RESPONSE_ANSWERs));
+			this._STD_FORM_POST_REQ_XREFs = new System.Data.Linq.EntitySet<STD_FORM_POST_REQ_XREF>(new System.Action<STD_FORM_POST_REQ_XREF>(this.attach_STD_FORM_POST_REQ_XREFs), new System.Action<STD_FORM_POST_REQ_XREF>(this.detach_STD_FORM_POST_REQ_XREFs));
 			this._STD_FORM_QUESTION = default(System.Data.Linq.EntityRef<STD_FORM_QUESTION>);
 			this._STD_FORM = default(System.Data.Linq.EntityRef<STD_FORM>);
 			this._STD_FORM_SECTION = default(System.Data.Linq.EntityRef<STD_FORM_SECTION>);

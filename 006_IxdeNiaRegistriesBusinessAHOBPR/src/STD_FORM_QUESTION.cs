@@ -70,6 +70,14 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		
 		private EntitySet<FOLLOWUP_FORM_RESPONSE_QUESTION> _FOLLOWUP_FORM_RESPONSE_QUESTIONs;
 		
+		private EntitySet<STD_FORM_POST_REQ_XREF> _STD_FORM_POST_REQ_XREFs;
+		
+		private EntitySet<STD_FORM_POST_REQ_XREF> _STD_FORM_POST_REQ_XREFs1;
+		
+		private EntitySet<STD_FORM_PRE_REQ_XREF> _STD_FORM_PRE_REQ_XREFs;
+		
+		private EntitySet<STD_FORM_PRE_REQ_XREF> _STD_FORM_PRE_REQ_XREFs1;
+		
 		private EntityRef<STD_FORM> _STD_FORM;
 		
 		private EntityRef<STD_FORM_SECTION> _STD_FORM_SECTION;
@@ -771,6 +779,82 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="STD_FORM_QUESTION_STD_FORM_POST_REQ_XREF", Storage="_STD_FORM_POST_REQ_XREFs", ThisKey="STD_FORM_QUESTION_ID", OtherKey="STD_FORM_QUESTION_ID")]
+		[DataMember(Order = 28, EmitDefaultValue=false)]
+		public EntitySet<STD_FORM_POST_REQ_XREF> STD_FORM_POST_REQ_XREFs
+		{
+			get
+			{
+				if( this.serializing && !this._STD_FORM_POST_REQ_XREFs.HasLoadedOrAssignedValues )
+				{
+					return null;
+				}
+				
+				return this._STD_FORM_POST_REQ_XREFs;
+			}
+			set
+			{
+				this._STD_FORM_POST_REQ_XREFs.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="STD_FORM_QUESTION_STD_FORM_POST_REQ_XREF1", Storage="_STD_FORM_POST_REQ_XREFs1", ThisKey="STD_FORM_QUESTION_ID", OtherKey="STD_FORM_QUESTION_ID_POST_REQ")]
+		[DataMember(Order = 29, EmitDefaultValue=false)]
+		public EntitySet<STD_FORM_POST_REQ_XREF> STD_FORM_POST_REQ_XREFs1
+		{
+			get
+			{
+				if( this.serializing && !this._STD_FORM_POST_REQ_XREFs1.HasLoadedOrAssignedValues )
+				{
+					return null;
+				}
+				
+				return this._STD_FORM_POST_REQ_XREFs1;
+			}
+			set
+			{
+				this._STD_FORM_POST_REQ_XREFs1.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="STD_FORM_QUESTION_STD_FORM_PRE_REQ_XREF", Storage="_STD_FORM_PRE_REQ_XREFs", ThisKey="STD_FORM_QUESTION_ID", OtherKey="STD_FORM_QUESTION_ID")]
+		[DataMember(Order = 30, EmitDefaultValue=false)]
+		public EntitySet<STD_FORM_PRE_REQ_XREF> STD_FORM_PRE_REQ_XREFs
+		{
+			get
+			{
+				if( this.serializing && !this._STD_FORM_PRE_REQ_XREFs.HasLoadedOrAssignedValues )
+				{
+					return null;
+				}
+				
+				return this._STD_FORM_PRE_REQ_XREFs;
+			}
+			set
+			{
+				this._STD_FORM_PRE_REQ_XREFs.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="STD_FORM_QUESTION_STD_FORM_PRE_REQ_XREF1", Storage="_STD_FORM_PRE_REQ_XREFs1", ThisKey="STD_FORM_QUESTION_ID", OtherKey="STD_FORM_QUESTION_ID_PRE_REQ")]
+		[DataMember(Order = 31, EmitDefaultValue=false)]
+		public EntitySet<STD_FORM_PRE_REQ_XREF> STD_FORM_PRE_REQ_XREFs1
+		{
+			get
+			{
+				if( this.serializing && !this._STD_FORM_PRE_REQ_XREFs1.HasLoadedOrAssignedValues )
+				{
+					return null;
+				}
+				
+				return this._STD_FORM_PRE_REQ_XREFs1;
+			}
+			set
+			{
+				this._STD_FORM_PRE_REQ_XREFs1.Assign(value);
+			}
+		}
+		
 		/// <summary>
 		/// This reference and the other two are not data members. A serialized copy carries only
 		/// STD_FORM_ID, and after deserialization the reference is unloaded.
@@ -955,6 +1039,54 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			entity.STD_FORM_QUESTION = null;
 		}
 		
+		private void attach_STD_FORM_POST_REQ_XREFs(STD_FORM_POST_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_QUESTION = this;
+		}
+		
+		private void detach_STD_FORM_POST_REQ_XREFs(STD_FORM_POST_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_QUESTION = null;
+		}
+		
+		private void attach_STD_FORM_POST_REQ_XREFs1(STD_FORM_POST_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_QUESTION1 = this;
+		}
+		
+		private void detach_STD_FORM_POST_REQ_XREFs1(STD_FORM_POST_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_QUESTION1 = null;
+		}
+		
+		private void attach_STD_FORM_PRE_REQ_XREFs(STD_FORM_PRE_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_QUESTION = this;
+		}
+		
+		private void detach_STD_FORM_PRE_REQ_XREFs(STD_FORM_PRE_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_QUESTION = null;
+		}
+		
+		private void attach_STD_FORM_PRE_REQ_XREFs1(STD_FORM_PRE_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_QUESTION1 = this;
+		}
+		
+		private void detach_STD_FORM_PRE_REQ_XREFs1(STD_FORM_PRE_REQ_XREF entity)
+		{
+			this.SendPropertyChanging();
+			entity.STD_FORM_QUESTION1 = null;
+		}
+		
 		/// <summary>
 		/// Reinitialize the properties
 		/// </summary>
@@ -965,6 +1097,10 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			this._FORM_RESPONSE_QUESTIONs = new EntitySet<FORM_RESPONSE_QUESTION>(new Action<FORM_RESPONSE_QUESTION>(this.attach_FORM_RESPONSE_QUESTIONs), new Action<FORM_RESPONSE_QUESTION>(this.detach_FORM_RESPONSE_QUESTIONs));
 			this._STD_FORM_ANSWERs = new EntitySet<STD_FORM_ANSWER>(new Action<STD_FORM_ANSWER>(this.attach_STD_FORM_ANSWERs), new Action<STD_FORM_ANSWER>(this.detach_STD_FORM_ANSWERs));
 			this._FOLLOWUP_FORM_RESPONSE_QUESTIONs = new EntitySet<FOLLOWUP_FORM_RESPONSE_QUESTION>(new Action<FOLLOWUP_FORM_RESPONSE_QUESTION>(this.attach_FOLLOWUP_FORM_RESPONSE_QUESTIONs), new Action<FOLLOWUP_FORM_RESPONSE_QUESTION>(this.detach_FOLLOWUP_FORM_RESPONSE_QUESTIONs));
+			this._STD_FORM_POST_REQ_XREFs = new EntitySet<STD_FORM_POST_REQ_XREF>(new Action<STD_FORM_POST_REQ_XREF>(this.attach_STD_FORM_POST_REQ_XREFs), new Action<STD_FORM_POST_REQ_XREF>(this.detach_STD_FORM_POST_REQ_XREFs));
+			this._STD_FORM_POST_REQ_XREFs1 = new EntitySet<STD_FORM_POST_REQ_XREF>(new Action<STD_FORM_POST_REQ_XREF>(this.attach_STD_FORM_POST_REQ_XREFs1), new Action<STD_FORM_POST_REQ_XREF>(this.detach_STD_FORM_POST_REQ_XREFs1));
+			this._STD_FORM_PRE_REQ_XREFs = new EntitySet<STD_FORM_PRE_REQ_XREF>(new Action<STD_FORM_PRE_REQ_XREF>(this.attach_STD_FORM_PRE_REQ_XREFs), new Action<STD_FORM_PRE_REQ_XREF>(this.detach_STD_FORM_PRE_REQ_XREFs));
+			this._STD_FORM_PRE_REQ_XREFs1 = new EntitySet<STD_FORM_PRE_REQ_XREF>(new Action<STD_FORM_PRE_REQ_XREF>(this.attach_STD_FORM_PRE_REQ_XREFs1), new Action<STD_FORM_PRE_REQ_XREF>(this.detach_STD_FORM_PRE_REQ_XREFs1));
 			// A default EntityRef has no loaded or assigned value, so the three key setters accept
 			// changes until a reference is set or loaded.
 			this._STD_FORM = default(EntityRef<STD_FORM>);

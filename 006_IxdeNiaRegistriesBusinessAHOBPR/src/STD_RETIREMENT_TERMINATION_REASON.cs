@@ -2,7 +2,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 {
     [global::System.Data.Linq.Mapping.TableAttribute(Name="AHOBPR.STD_RETIREMENT_TERMINATION_REASON")]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public partial class STD_RETIREMENT_TERMINATION_REASON : IxdeNia.Registries.Validation.LINQEntityBase, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
+    public partial class STD_RETIREMENT_TERMINATION_REASON : LINQEntityBase, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
     {
         
         private int _STD_RETIREMENT_TERMINATION_REASON_ID;

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace IxdeNia.Registries.BusinessAHOBPR
 {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 using System.Reflection;
 using System.Xml.Serialization;
 using System.Xml.XPath;
@@ -389,13 +390,13 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
             string currentVersion = string.Empty;
 
             Assembly assembly = Assembly.GetExecutingAssembly();
-            string[] assemblyName = assembly.FullName.Split(",");
+            string[] assemblyName = assembly.FullName.Split(',');
 
             foreach (string val in assemblyName)
             {
                 if (val.Contains("Version="))
                 {
-                    currentVersion = val.Split("=")[1];
+                    currentVersion = val.Split('=')[1];
                     break;
                 }
             }

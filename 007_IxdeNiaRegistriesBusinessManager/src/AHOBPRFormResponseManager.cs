@@ -36,18 +36,18 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
             if(string.IsNullOrEmpty(bprFormId))
                 return sqlFormId;
 
-            if (AHOBPRGlobal.FormLookup == null)
+            if (AHOBPRGlobal.FormLookup == null || AHOBPRGlobal.FormLookup.BPR_FORM_ID != bprFormId)
             {
                 using (_dbAhobpr = GetDataContext())
                 {
-                    // Loaded only when the cache is null. No locking is shown, so two threads can
-                    // both load it, and the last assignment wins.
-                    AHOBPRGlobal.FormLookup = _dbAhobpr.STD_FORMs.Select(e => e).ToList();
+                    // Loaded when the cache is null or holds another form. No locking is shown, so
+                    // two threads can both load it, and the last assignment wins.
+                    AHOBPRGlobal.FormLookup = _dbAhobpr.STD_FORMs.Where(e => e.BPR_FORM_ID == bprFormId).FirstOrDefault();
                 }
             }
             try
             {
-                sqlFormId = AHOBPRGlobal.FormLookup.Where(e => e.BPR_FORM_ID == bprFormId).Select(e => e.STD_FORM_ID).FirstOrDefault();
+                sqlFormId = AHOBPRGlobal.FormLookup.STD_FORM_ID;
             }
             catch 
             {

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
+using System.Web.Configuration;
 using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessAHOBPR;
 
@@ -135,6 +137,31 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
         public static STD_FORM FormLookup { get; set; }
         public static List<viewFacilitiesByVisn> FacilitiesByVisnAll { get; set; }
         public static List<VIEW_AVAILABLE_VISN> VisnAll { get; set; }
+        public static List<STD_FORM_SECTION> FormSectionLookup { get; set; }
+        public static List<STD_FORM_SUB_SECTION> FormSubSectionLookup { get; set; }
+        public static List<STD_FORM_QUESTION> FormQuestionLookup { get; set; }
+        public static List<STD_FORM_ANSWER> FormAnswerLookup { get; set; }
+
+        /// <summary>
+        /// Log file of IntensiveLogging, from the appSettings key IntensiveLoggingFileName.
+        /// </summary>
+        public static string IntensiveLoggingFileName
+        {
+            get { return WebConfigurationManager.AppSettings["IntensiveLoggingFileName"]; }
+        }
+
+        /// <summary>
+        /// Id of the default BPR form, from the appSettings key AhobprDefaultFormId. The section is
+        /// read again each time, because the service rewrites the key in the config file.
+        /// </summary>
+        public static string AhobprDefaultFormId
+        {
+            get
+            {
+                ConfigurationManager.RefreshSection("appSettings");
+                return WebConfigurationManager.AppSettings["AhobprDefaultFormId"];
+            }
+        }
 
         public const string ReportSearchCriteriaDeploymentIndicators = "Deployment Indicators";
 

@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.Linq;
 using System.Linq;
 using System.Data.SqlClient;
-
+using System.Linq.Dynamic.Core;
 using System.Reflection;
 using IxdeNia.Registries.BusinessAHOBPR;
 using IxdeNia.Registries.BusinessManager.Utilities;

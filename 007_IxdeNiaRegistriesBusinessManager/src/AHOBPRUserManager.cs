@@ -154,6 +154,25 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
         }
 
         /// <summary>
+        /// Stamps the VistA login of the user with the given USER_ID, as the overload above does.
+        /// Returns false when there is no such AHOBPR user or saving fails.
+        /// </summary>
+        public bool UpdateLastVistaLogin(string userId)
+        {
+            int id;
+            AHOBPR_USER user = int.TryParse(userId, out id) ? GetUser(id) : null;
+            if (user == null)
+                return false;
+
+            user.SetAsChangeTrackingRoot();
+            user.ACTIVE_FLAG = true;
+            user.LAST_LOGIN = DateTime.Now;
+            user.LAST_VISTA_LOGIN = DateTime.Now;
+            user.SetAsUpdateOnSubmit();
+            return UpdateUser(user) == 1;
+        }
+
+        /// <summary>
         /// Looks up the common user by trimmed username and inserts one if absent, with an expiry
         /// one year out. It is reselected after insert so the generated USER_ID is available to the
         /// registry row.

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using IxdeNia.Registries.Business;
 using System.Linq.Expressions;
 using System.Data.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using IxdeNia.Registries.Validation;
 using BS = IxdeNia.Registries.Business;
 

@@ -4,7 +4,7 @@ using System;
 using IxdeNia.Registries.Validation;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using IxdeNia.Registries.Business;
 using System.Data.Linq.Mapping;
 

@@ -5,7 +5,7 @@ using IxdeNia.Registries.Validation;
 using System.Collections.Generic;
 using IxdeNia.Registries.Business;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Data.Linq;
 
 namespace IxdeNia.Registries.BusinessManager.DVEIR

@@ -8,7 +8,7 @@ using IxdeNia.Registries.Business;
 using IxdeNia.Registries.Validation;
 
 using System.Threading;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Data.Linq;
 
 namespace IxdeNia.Registries.BusinessManager.DVEIR

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using IxdeNia.Registries.Validation;

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.ComponentModel;
 
-using IxdeNia.Registries.Business.DAO;
 using IxdeNia.Registries.Business;
 
 namespace IxdeNia.Registries.BusinessManager.DVEIR

@@ -1,5 +1,4 @@
 using System;
-using IxdeNia.Registries.Business.Collections;
 using IxdeNia.Registries.Business;
 
 namespace IxdeNia.Registries.BusinessManager.DVEIR

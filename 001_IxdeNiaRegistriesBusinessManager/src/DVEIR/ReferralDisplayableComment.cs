@@ -1,6 +1,5 @@
 using System;
 using IxdeNia.Registries.Business;
-using IxdeNia.Registries.Business.Collections;
 
 namespace IxdeNia.Registries.BusinessManager.DVEIR
 {

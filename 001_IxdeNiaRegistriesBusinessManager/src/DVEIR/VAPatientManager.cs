@@ -9,7 +9,7 @@ using IxdeNia.Registries.Business;
 using IxdeNia.Registries.Validation;
 using System.Security.Principal;
 using System.Data.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 namespace IxdeNia.Registries.BusinessManager.DVEIR
 {
 	/// <summary>
@@ -52,6 +52,15 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
 
             return _StagingDveirPatientRequests;
 
+        }
+
+        private IQueryable<PATIENT> LinqAllPatient()
+        {
+            IQueryable<PATIENT> _Patients =
+               _db.PATIENTs
+                       .Select(e => e);
+
+            return _Patients;
         }
 
         #endregion
@@ -286,7 +295,7 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                 string formattedSSN = searchStringSSN.Trim().Replace("-", "");
                 // Both sides are stripped of dashes here, so "222-33-4444" and "222334444" match
                 // each other in either the search value or the stored column.
-                patientQuery = patientQuery.Where(t => t.SSN.Replace("-", "").Equals(formattedSSN));
+                patientQuery = patientQuery.Where(t => t.Snum.Replace("-", "").Equals(formattedSSN));
             }
 
             if (!String.IsNullOrEmpty(searchStringDateOfBirth))
@@ -338,7 +347,7 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
             {               
                 // As with patient requests, only the search value is stripped of dashes; stored
                 // patientssn values must already be dash-free to match.
-                stagingDupPatientQuery = stagingDupPatientQuery.Where(t => t.patientssn.Equals(searchStringSSN.Trim().Replace("-", "")));
+                stagingDupPatientQuery = stagingDupPatientQuery.Where(t => t.patientsnum.Equals(searchStringSSN.Trim().Replace("-", "")));
             }
 
             return stagingDupPatientQuery;
@@ -367,7 +376,7 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
             {
                 // Only the search value has dashes removed; stored SSN values are compared as
                 // stored, so a row saved as "222-33-4444" does not match "222334444".
-                dveirPatientReqQuery = dveirPatientReqQuery.Where(t => t.SSN.Equals(searchStringSSN.Trim().Replace("-", "")));
+                dveirPatientReqQuery = dveirPatientReqQuery.Where(t => t.Snum.Equals(searchStringSSN.Trim().Replace("-", "")));
             }
 
             return dveirPatientReqQuery;
@@ -464,7 +473,7 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
             // dash-free SSN blocks the insert. The count, not a flag, is returned, so callers must
             // treat any non-zero value as "already exists" and -1 as failure.
             int existingCount = SelectBySearchCriteriaCountDveirPatientRequest(PatientRequest.FIRST_NAME, PatientRequest.MIDDLE_NAME,
-                                                               PatientRequest.LAST_NAME, PatientRequest.SSN,
+                                                               PatientRequest.LAST_NAME, PatientRequest.Snum,
                                                                PatientRequest.BIRTH_DATE.ToString());
             if (existingCount != 0)
             {

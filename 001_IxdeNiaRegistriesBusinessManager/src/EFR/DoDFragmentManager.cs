@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data.Linq.SqlClient;
@@ -36,7 +37,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
            // Spaces and dashes are removed on both sides, so "123-45 6789" matches "123456789".
            // The Replace calls run in SQL, so no index on PATIENTSSN helps this filter.
            IQueryable<Business.DoD_FRAGMENT_DATA_RECEIVELOG> query = _db.DoD_FRAGMENT_DATA_RECEIVELOGs.Where(e =>
-                                                                                               e.PATIENTSSN.Replace(" ", "").Replace("-", "")
+                                                                                               e.PATIENTSNUM.Replace(" ", "").Replace("-", "")
                                                                                                .Equals(ssn.Replace(" ", "").Replace("-", "")));
 
            return query;
@@ -103,13 +104,13 @@ namespace IxdeNia.Registries.BusinessManager.EFR
                 // The count guards the Min call. Min over an empty sequence would fail instead of
                 // giving null.
                 cnt = _db.DoD_FRAGMENT_DATA_RECEIVELOGs.Where(e =>
-                                                                                               e.PATIENTSSN.Replace(" ", "").Replace("-", "")
+                                                                                               e.PATIENTSNUM.Replace(" ", "").Replace("-", "")
                                                                                                .Equals(ssn.Replace(" ", "").Replace("-", "")))
                                                                                                .Count();
                 if(cnt > 0)
                 {
                     item = (from d in _db.DoD_FRAGMENT_DATA_RECEIVELOGs
-                            where d.PATIENTSSN.Replace(" ", "").Replace("-", "").Equals(ssn.Replace(" ", "").Replace("-", ""))
+                            where d.PATIENTSNUM.Replace(" ", "").Replace("-", "").Equals(ssn.Replace(" ", "").Replace("-", ""))
 
                             select d.ORIGINALINPUTDATE).Min();
                 }
@@ -129,7 +130,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
 
            if (patientId > 0)
            {
-               EFR.PatientManager mgr = new PatientManager();
+               PatientManager mgr = new PatientManager();
                Business.PATIENT pat = mgr.SelectByPatientID(patientId);
 
                if(pat != null)
@@ -145,7 +146,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
                        SetLoadWithDoDRawData(_db);
                        // The sort string is parsed at run time, so it must name a property of the
                        // receive log.
-                       items = SelectDoDFragmentsRawDataByPatientIdLinqFilter(pat.SSN).OrderBy(sort).ToList();
+                       items = SelectDoDFragmentsRawDataByPatientIdLinqFilter(pat.Snum).OrderBy(sort).ToList();
                        // The count is stored for SelectDoDFragmentsRawDataByPatientIdCount, which
                        // only reflects the most recent call on this instance.
                        _selectDoDFragmentsRawDataByPatientIdCount = items.Count();

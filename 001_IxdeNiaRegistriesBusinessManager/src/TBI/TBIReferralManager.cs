@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Web;
 using System.Web.UI;
-using IxdeNia.Utilities;
 using IxdeNia.Registries.Business;
 using System.Data.Linq;
 using System.Threading;
@@ -124,6 +123,24 @@ namespace IxdeNia.Registries.BusinessManager.TBI
         //~~~~~~~~~~~
         // LINQ QUERIES
         //~~~~~~~~~~~
+        /// <summary>
+        /// All TBI referrals for a super user; otherwise the referrals of the institutions where
+        /// the user has an active role in the registry.
+        /// </summary>
+        private IQueryable<TBI_REFERRAL> LinqAll()
+        {
+            IQueryable<TBI_REFERRAL> q = _db.REFERRALs.OfType<TBI_REFERRAL>();
+            if (!_user.IsSuperUser)
+            {
+                q = q.Where(e => _db.USER_ROLEs.Any(r => r.STD_INSTITUTION_ID == e.STD_INSTITUTION_ID
+                    && r.INACTIVE_FLAG == false
+                    && r.USER_ID == _user.UserId
+                    && r.STD_ROLE.STD_REGISTRY_ID == _user.RegistryId
+                    && r.STD_ROLE.INACTIVE_FLAG == false));
+            }
+            return q;
+        }
+
         private IQueryable<TBI_REFERRAL> SelectLinqFilter()
         {
             var q = LinqAll();

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.Linq;
 using IxdeNia.Registries.Business;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Collections;
 
 namespace IxdeNia.Registries.BusinessManager.VITAS

@@ -5,7 +5,7 @@ using System.Data.Linq;
 using System.Linq;
 
 using IxdeNia.Registries.Business;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 
 namespace IxdeNia.Registries.BusinessManager.VITAS

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Data.Linq;
 using IxdeNia.Registries.Business;
 
@@ -230,7 +230,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
             IQueryable<IM_NOTIFICATION_LETTER> qry = LinqAll();
             // A pending follow-up is any child of parentID whose status is not Sent;
             // SingleOrDefault throws if more than one such child exists.
-            qry = qry.Where(t => t.PARENT_NOTIFICATION_LETTER_ID == parentID && t.STD_IM_NOTIFICATION_STATUS_ID != Convert.ToInt16(NotificationStatus.Sent));
+            qry = qry.Where(t => t.PARENT_NOTIFICATION_LETTER_ID == parentID && t.STD_IM_NOTIFICATION_STATUS_ID != Convert.ToInt16(NotificationStatus.Completed));
             return qry;
         }
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using IxdeNia.Registries.Business;
 
 namespace IxdeNia.Registries.BusinessManager.VITAS
@@ -39,6 +39,39 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 			var all = from e in _db.PATIENTs
 					  select e;
 			return all;
+		}
+
+		/// <summary>
+		/// Load options of one VITAS patient: the lookups, the institution and the demographics of
+		/// the user's registry.
+		/// </summary>
+		private void SetLoadWith(RegistriesDataAccess db)
+		{
+			DataLoadOptions options = new DataLoadOptions();
+			options.LoadWith<PATIENT>(e => e.STD_INSTITUTION);
+			options.LoadWith<STD_INSTITUTION>(e => e.STD_INSTITUTION_PARENT);
+			options.LoadWith<PATIENT>(e => e.STD_GENDER);
+			options.LoadWith<PATIENT>(e => e.STD_MARITALSTATUS);
+			options.LoadWith<PATIENT>(e => e.STD_RACE);
+			options.LoadWith<PATIENT>(e => e.STD_ETHNICITY);
+			options.LoadWith<PATIENT>(e => e.STD_SERVICEBRANCH);
+			options.LoadWith<PATIENT>(e => e.REGISTRY_DEMOGRAPHICs);
+			options.AssociateWith<PATIENT>(p => p.REGISTRY_DEMOGRAPHICs.Where(rd => rd.STD_REGISTRY_ID == _user.RegistryId));
+			db.LoadOptions = options;
+			db.DeferredLoadingEnabled = false;
+		}
+
+		/// <summary>
+		/// Load options of the patient lists: the institution and the gender.
+		/// </summary>
+		private void SetLoadWithForListViews(RegistriesDataAccess db)
+		{
+			DataLoadOptions options = new DataLoadOptions();
+			options.LoadWith<PATIENT>(e => e.STD_INSTITUTION);
+			options.LoadWith<STD_INSTITUTION>(e => e.STD_INSTITUTION_PARENT);
+			options.LoadWith<PATIENT>(e => e.STD_GENDER);
+			db.LoadOptions = options;
+			db.DeferredLoadingEnabled = false;
 		}
 
 		/// <summary>
@@ -335,7 +368,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 				// Dashes are stripped from both the input and the column, so "123-45-6789" and
 				// "123456789" find the same row.
 				var formattedSSN = searchStringSSN.Trim().Replace(@"-", @"");
-				objVitasPatient = objVitasPatient.Where(t => t.SSN.Replace(@"-", @"").Equals(formattedSSN));
+				objVitasPatient = objVitasPatient.Where(t => t.Snum.Replace(@"-", @"").Equals(formattedSSN));
 			}
 			if (!string.IsNullOrEmpty(searchStringGender))
 			{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using IxdeNia.Registries.Business;
 
 namespace IxdeNia.Registries.BusinessManager.VITAS

@@ -1,0 +1,286 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Runtime.Serialization;
+
+namespace IxdeNia.Registries.BusinessAHOBPR
+{
+	/// <summary>
+	/// Entity mapped to the AHOBPR.PROCESS_METRIC table: one process step recorded for a registrant.
+	/// </summary>
+	[Table(Name="AHOBPR.PROCESS_METRIC")]
+	[DataContract]
+	public class PROCESS_METRIC : LINQEntityBase, INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _PROCESS_METRIC_ID;
+		
+		private int _REGISTRANT_ID;
+		
+		private int _STD_PROCESS_METRICS_TYPE_ID;
+		
+		private string _CREATEDBY;
+		
+		private string _UPDATEDBY;
+		
+		private System.DateTime _CREATED;
+		
+		private System.DateTime _UPDATED;
+		
+		private EntityRef<REGISTRANT> _REGISTRANT;
+		
+		private EntityRef<STD_PROCESS_METRICS_TYPE> _STD_PROCESS_METRICS_TYPE;
+		
+		public PROCESS_METRIC()
+		{
+			this.Initialize();
+		}
+		
+		[Column(Storage="_PROCESS_METRIC_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=1)]
+		public int PROCESS_METRIC_ID
+		{
+			get
+			{
+				return this._PROCESS_METRIC_ID;
+			}
+			set
+			{
+				if ((this._PROCESS_METRIC_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._PROCESS_METRIC_ID = value;
+					this.SendPropertyChanged("PROCESS_METRIC_ID");
+				}
+			}
+		}
+		
+		[Column(Storage="_REGISTRANT_ID", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=2)]
+		public int REGISTRANT_ID
+		{
+			get
+			{
+				return this._REGISTRANT_ID;
+			}
+			set
+			{
+				if ((this._REGISTRANT_ID != value))
+				{
+					if (this._REGISTRANT.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._REGISTRANT_ID = value;
+					this.SendPropertyChanged("REGISTRANT_ID");
+				}
+			}
+		}
+		
+		[Column(Storage="_STD_PROCESS_METRICS_TYPE_ID", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=3)]
+		public int STD_PROCESS_METRICS_TYPE_ID
+		{
+			get
+			{
+				return this._STD_PROCESS_METRICS_TYPE_ID;
+			}
+			set
+			{
+				if ((this._STD_PROCESS_METRICS_TYPE_ID != value))
+				{
+					if (this._STD_PROCESS_METRICS_TYPE.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._STD_PROCESS_METRICS_TYPE_ID = value;
+					this.SendPropertyChanged("STD_PROCESS_METRICS_TYPE_ID");
+				}
+			}
+		}
+		
+		[Column(Storage="_CREATEDBY", DbType="VarChar(30) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=4)]
+		public string CREATEDBY
+		{
+			get
+			{
+				return this._CREATEDBY;
+			}
+			set
+			{
+				if ((this._CREATEDBY != value))
+				{
+					this.SendPropertyChanging();
+					this._CREATEDBY = value;
+					this.SendPropertyChanged("CREATEDBY");
+				}
+			}
+		}
+		
+		[Column(Storage="_UPDATEDBY", DbType="VarChar(30) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=5)]
+		public string UPDATEDBY
+		{
+			get
+			{
+				return this._UPDATEDBY;
+			}
+			set
+			{
+				if ((this._UPDATEDBY != value))
+				{
+					this.SendPropertyChanging();
+					this._UPDATEDBY = value;
+					this.SendPropertyChanged("UPDATEDBY");
+				}
+			}
+		}
+		
+		[Column(Storage="_CREATED", DbType="DateTime2 NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=6)]
+		public System.DateTime CREATED
+		{
+			get
+			{
+				return this._CREATED;
+			}
+			set
+			{
+				if ((this._CREATED != value))
+				{
+					this.SendPropertyChanging();
+					this._CREATED = value;
+					this.SendPropertyChanged("CREATED");
+				}
+			}
+		}
+		
+		[Column(Storage="_UPDATED", DbType="DateTime2 NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=7)]
+		public System.DateTime UPDATED
+		{
+			get
+			{
+				return this._UPDATED;
+			}
+			set
+			{
+				if ((this._UPDATED != value))
+				{
+					this.SendPropertyChanging();
+					this._UPDATED = value;
+					this.SendPropertyChanged("UPDATED");
+				}
+			}
+		}
+		
+		[Association(Name="REGISTRANT_PROCESS_METRIC", Storage="_REGISTRANT", ThisKey="REGISTRANT_ID", OtherKey="REGISTRANT_ID", IsForeignKey=true)]
+		public REGISTRANT REGISTRANT
+		{
+			get
+			{
+				return this._REGISTRANT.Entity;
+			}
+			set
+			{
+				REGISTRANT previousValue = this._REGISTRANT.Entity;
+				if (((previousValue != value) 
+							|| (this._REGISTRANT.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._REGISTRANT.Entity = null;
+						previousValue.PROCESS_METRICs.Remove(this);
+					}
+					this._REGISTRANT.Entity = value;
+					if ((value != null))
+					{
+						value.PROCESS_METRICs.Add(this);
+						this._REGISTRANT_ID = value.REGISTRANT_ID;
+					}
+					else
+					{
+						this._REGISTRANT_ID = default(int);
+					}
+					this.SendPropertyChanged("REGISTRANT");
+				}
+			}
+		}
+		
+		[Association(Name="STD_PROCESS_METRICS_TYPE_PROCESS_METRIC", Storage="_STD_PROCESS_METRICS_TYPE", ThisKey="STD_PROCESS_METRICS_TYPE_ID", OtherKey="STD_PROCESS_METRICS_TYPE_ID", IsForeignKey=true)]
+		public STD_PROCESS_METRICS_TYPE STD_PROCESS_METRICS_TYPE
+		{
+			get
+			{
+				return this._STD_PROCESS_METRICS_TYPE.Entity;
+			}
+			set
+			{
+				STD_PROCESS_METRICS_TYPE previousValue = this._STD_PROCESS_METRICS_TYPE.Entity;
+				if (((previousValue != value) 
+							|| (this._STD_PROCESS_METRICS_TYPE.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._STD_PROCESS_METRICS_TYPE.Entity = null;
+						previousValue.PROCESS_METRICs1.Remove(this);
+					}
+					this._STD_PROCESS_METRICS_TYPE.Entity = value;
+					if ((value != null))
+					{
+						value.PROCESS_METRICs1.Add(this);
+						this._STD_PROCESS_METRICS_TYPE_ID = value.STD_PROCESS_METRICS_TYPE_ID;
+					}
+					else
+					{
+						this._STD_PROCESS_METRICS_TYPE_ID = default(int);
+					}
+					this.SendPropertyChanged("STD_PROCESS_METRICS_TYPE");
+				}
+			}
+		}
+		
+		[field: NonSerialized]
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		[field: NonSerialized]
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void Initialize()
+		{
+			this._REGISTRANT = default(EntityRef<REGISTRANT>);
+			this._STD_PROCESS_METRICS_TYPE = default(EntityRef<STD_PROCESS_METRICS_TYPE>);
+		}
+		
+		[OnDeserializing]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public void OnDeserializing(StreamingContext context)
+		{
+			this.Initialize();
+		}
+	}
+}
