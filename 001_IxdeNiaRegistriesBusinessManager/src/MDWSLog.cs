@@ -11,10 +11,12 @@ namespace IxdeNia.Registries.BusinessManager
     public class MDWSLog : BaseBO
     {
         /// <summary>
-        /// Inserts one log entry.
+        /// Inserts one log entry; an entry whose send time was never set (the shared VIA entry) is stamped now.
         /// </summary>
         public void LogMDWSCall(MDWS_LOG mdwsLog)
         {
+            if (mdwsLog.SENT == default(DateTime))
+                mdwsLog.SENT = DateTime.Now;
             using (_db = GetDataContext())
             {
                 _db.MDWS_LOGs.InsertOnSubmit(mdwsLog);

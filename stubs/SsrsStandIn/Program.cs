@@ -28,7 +28,6 @@ namespace SsrsStandIn
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://localhost:" + port + "/");
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
             Console.WriteLine("SSRS stand-in: catalogue " + catalogFile);
             Console.WriteLine("  ReportingService2005 http://localhost:" + port + "/ReportServer/ReportService2005.asmx");

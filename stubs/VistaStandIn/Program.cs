@@ -34,7 +34,6 @@ namespace VistaStandIn
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://localhost:" + port + "/");
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
             Console.WriteLine("VistA stand-in: data " + dataFile + ", notes " + notesFile);
             Console.WriteLine("  MDWS EmrSvc    http://localhost:" + port + "/EmrSvc.asmx");
