@@ -32,6 +32,22 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			}
 		}
 		
+		public System.Data.Linq.Table<REGISTRANT_FILE> REGISTRANT_FILEs
+		{
+			get
+			{
+				return this.GetTable<REGISTRANT_FILE>();
+			}
+		}
+		
+		public System.Data.Linq.Table<DATA_ACCESS_LOG> DATA_ACCESS_LOGs
+		{
+			get
+			{
+				return this.GetTable<DATA_ACCESS_LOG>();
+			}
+		}
+		
 		/// <summary>
 		/// Copies a registrant's questionnaire answers onto the registrant record; returns the
 		/// procedure's return value.

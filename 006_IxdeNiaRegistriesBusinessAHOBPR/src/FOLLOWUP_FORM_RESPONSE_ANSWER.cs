@@ -8,7 +8,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 {
 	/// <summary>
 	/// Entity mapped to the AHOBPR.FOLLOWUP_FORM_RESPONSE_ANSWER table: one standard answer chosen
-	/// for a question of a follow-up form response.
+	/// for a question of a follow-up form response, with the value the registrant gave for it.
 	/// </summary>
 	[Table(Name="AHOBPR.FOLLOWUP_FORM_RESPONSE_ANSWER")]
 	[DataContract]
@@ -22,6 +22,8 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		private int _FOLLOWUP_FORM_RESPONSE_QUESTION_ID;
 		
 		private int _STD_FORM_ANSWER_ID;
+		
+		private string _ANSWER_VALUE;
 		
 		private string _CREATEDBY;
 		
@@ -105,8 +107,27 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 			}
 		}
 		
-		[Column(Storage="_CREATEDBY", DbType="VarChar(30) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[Column(Storage="_ANSWER_VALUE", DbType="VarChar(MAX)", UpdateCheck=UpdateCheck.Never)]
 		[DataMember(Order=4)]
+		public string ANSWER_VALUE
+		{
+			get
+			{
+				return this._ANSWER_VALUE;
+			}
+			set
+			{
+				if ((this._ANSWER_VALUE != value))
+				{
+					this.SendPropertyChanging();
+					this._ANSWER_VALUE = value;
+					this.SendPropertyChanged("ANSWER_VALUE");
+				}
+			}
+		}
+		
+		[Column(Storage="_CREATEDBY", DbType="VarChar(30) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=5)]
 		public string CREATEDBY
 		{
 			get
@@ -125,7 +146,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		}
 		
 		[Column(Storage="_UPDATEDBY", DbType="VarChar(30) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
-		[DataMember(Order=5)]
+		[DataMember(Order=6)]
 		public string UPDATEDBY
 		{
 			get
@@ -144,7 +165,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		}
 		
 		[Column(Storage="_CREATED", DbType="DateTime2 NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		[DataMember(Order=6)]
+		[DataMember(Order=7)]
 		public System.DateTime CREATED
 		{
 			get
@@ -163,7 +184,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 		}
 		
 		[Column(Storage="_UPDATED", DbType="DateTime2 NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		[DataMember(Order=7)]
+		[DataMember(Order=8)]
 		public System.DateTime UPDATED
 		{
 			get
