@@ -4,6 +4,7 @@ using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Linq;
 
+using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessAHOBPR;
 using IxdeNia.Registries.BusinessManagerAHOBPR;
 using System.Reflection;

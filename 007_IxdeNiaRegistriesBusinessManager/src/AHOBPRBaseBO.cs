@@ -8,6 +8,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
     /// Base class of the AHOBPR business managers: holds the data contexts of the AHOBPR and the
     /// Registry databases and creates new ones for each unit of work.
     /// </summary>
+    [Serializable]
     public class AHOBPRBaseBO
     {
         /// <summary>

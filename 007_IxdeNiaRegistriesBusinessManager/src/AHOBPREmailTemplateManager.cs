@@ -7,7 +7,6 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
     /// <summary>
     /// Reads the e-mail templates (EMAIL_TEMPLATE) that registrant messages are built from.
     /// </summary>
-    [Serializable]
     public class AHOBPREmailTemplateManager : AHOBPRBaseBO
     {
         public AHOBPREmailTemplateManager()
