@@ -9,9 +9,9 @@ namespace AHOBPR_WcfService
 {
     /// <summary>
     /// REST contract of the AHOBPR service. Each operation is reached at a URI named after it, with
-    /// its short arguments as path segments; requests and answers are JSON. Reads are GET, changes
-    /// are POST. A POST that carries a document takes it as the body (a JSON string, or the
-    /// DataAccessLog object); SaveFile takes the raw request body.
+    /// its short arguments as path segments, and answers JSON. An operation that takes a document
+    /// is a POST with the document as its JSON body (a JSON string, or the DataAccessLog object);
+    /// SaveFile takes the raw request body. All others are GET.
     /// </summary>
     [ServiceContract]
     public interface IAHOBPR
@@ -27,15 +27,15 @@ namespace AHOBPR_WcfService
         string DefaultBprFormId();
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "UpdateDefaultFormId/{defaultformid}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "UpdateDefaultFormId/{defaultformid}", ResponseFormat = WebMessageFormat.Json)]
         string UpdateDefaultFormId(string defaultformid);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "SetMigrationMode/{newMode}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "SetMigrationMode/{newMode}", ResponseFormat = WebMessageFormat.Json)]
         bool SetMigrationMode(string newMode);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ResetGlobalVariables", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "ResetGlobalVariables", ResponseFormat = WebMessageFormat.Json)]
         bool ResetGlobalVariables();
 
         #endregion
@@ -43,11 +43,11 @@ namespace AHOBPR_WcfService
         #region registrant JSON documents and parsing
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "JsonParser/{id}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "JsonParser/{id}", ResponseFormat = WebMessageFormat.Json)]
         bool JsonParser(string id);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "JsonParserFollowup/{id}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "JsonParserFollowup/{id}", ResponseFormat = WebMessageFormat.Json)]
         bool JsonParserFollowup(string id);
 
         [OperationContract]
@@ -83,7 +83,7 @@ namespace AHOBPR_WcfService
         bool SaveBprForm(string formId, string bprForm);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ReopenQuestionnaire/{id}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "ReopenQuestionnaire/{id}", ResponseFormat = WebMessageFormat.Json)]
         bool ReopenQuestionnaire(string id);
 
         #endregion
@@ -111,15 +111,15 @@ namespace AHOBPR_WcfService
         string SaveBprFollowupResponses(string userId, string formId, string bprResponses);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "CreateFollowUpFormJson/{toolformid}/{issystemwide}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "CreateFollowUpFormJson/{toolformid}/{issystemwide}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
         bool CreateFollowUpFormJson(string toolformid, string issystemwide, string createdby);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "UpdateFollowupFormJsonSystemWide/{toolformid}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "UpdateFollowupFormJsonSystemWide/{toolformid}", ResponseFormat = WebMessageFormat.Json)]
         bool UpdateFollowupFormJsonSystemWide(string toolformid);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "CreateUserFormJson/{registrantid}/{formid}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "CreateUserFormJson/{registrantid}/{formid}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
         bool CreateUserFormJson(string registrantid, string formid, string createdby);
 
         [OperationContract]
@@ -131,7 +131,7 @@ namespace AHOBPR_WcfService
         string UpdateMessageStatus(string userId, string bprMessages);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "CreateMessageJson/{registrantId}/{emailtemplateid}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "CreateMessageJson/{registrantId}/{emailtemplateid}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
         bool CreateMessageJson(string registrantId, string emailtemplateid, string createdby);
 
         #endregion
@@ -147,27 +147,27 @@ namespace AHOBPR_WcfService
         string TotalParticipants();
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "NameUpdate/{userid}/{lastname}/{firstname}/{middlename}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "NameUpdate/{userid}/{lastname}/{firstname}/{middlename}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
         bool NameUpdate(string userid, string lastname, string firstname, string middlename, string createdby);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "NameUpdate2/{userid}/{lastname}/{firstname}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "NameUpdate2/{userid}/{lastname}/{firstname}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
         bool NameUpdate2(string userid, string lastname, string firstname, string createdby);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "UpdateRegistrantStatus/{userid}/{newstatus}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "UpdateRegistrantStatus/{userid}/{newstatus}/{createdby}", ResponseFormat = WebMessageFormat.Json)]
         string UpdateRegistrantStatus(string userid, string newstatus, string createdby);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ResetDatabase", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "ResetDatabase", ResponseFormat = WebMessageFormat.Json)]
         bool ResetDatabase();
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "DeteleRegistrant/{registrantid}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "DeteleRegistrant/{registrantid}", ResponseFormat = WebMessageFormat.Json)]
         bool DeteleRegistrant(string registrantid);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "DeteleCprsLog/{registrantid}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "DeteleCprsLog/{registrantid}", ResponseFormat = WebMessageFormat.Json)]
         bool DeteleCprsLog(string registrantid);
 
         #endregion
@@ -219,11 +219,11 @@ namespace AHOBPR_WcfService
         #region eMIS and BENS updates
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "AddEdipiForUpdate/{edipi}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "AddEdipiForUpdate/{edipi}", ResponseFormat = WebMessageFormat.Json)]
         bool AddEdipiForUpdate(string edipi);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ProcessNotifications", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "ProcessNotifications", ResponseFormat = WebMessageFormat.Json)]
         string ProcessNotifications();
 
         #endregion
@@ -239,7 +239,7 @@ namespace AHOBPR_WcfService
         string AppNotification();
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "UpdateVistaLogin/{userid}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "UpdateVistaLogin/{userid}", ResponseFormat = WebMessageFormat.Json)]
         bool UpdateVistaLogin(string userid);
 
         [OperationContract]
@@ -259,11 +259,11 @@ namespace AHOBPR_WcfService
         string ScriptsBatch();
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "UpdateScriptsBatchStatus/{id}/{type}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "UpdateScriptsBatchStatus/{id}/{type}", ResponseFormat = WebMessageFormat.Json)]
         bool UpdateScriptsBatchStatus(string id, string type);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ProcessQueueBatch/{queuebatchid}", ResponseFormat = WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "ProcessQueueBatch/{queuebatchid}", ResponseFormat = WebMessageFormat.Json)]
         bool ProcessQueueBatch(string queuebatchid);
 
         #endregion

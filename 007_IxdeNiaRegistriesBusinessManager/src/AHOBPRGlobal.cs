@@ -151,15 +151,17 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
         }
 
         /// <summary>
-        /// Id of the default BPR form, from the appSettings key AhobprDefaultFormId. The section is
-        /// read again each time, because the service rewrites the key in the config file.
+        /// Id of the default BPR form, from the appSettings key AhobprDefaultFormId. The config file is
+        /// read again each time, because the service rewrites the key in it (web.config under IIS,
+        /// the exe's config under the self-host).
         /// </summary>
         public static string AhobprDefaultFormId
         {
             get
             {
-                ConfigurationManager.RefreshSection("appSettings");
-                return WebConfigurationManager.AppSettings["AhobprDefaultFormId"];
+                Configuration config = System.Web.Hosting.HostingEnvironment.IsHosted ? WebConfigurationManager.OpenWebConfiguration("~") : ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                KeyValueConfigurationElement setting = config.AppSettings.Settings["AhobprDefaultFormId"];
+                return setting == null ? null : setting.Value;
             }
         }
 
