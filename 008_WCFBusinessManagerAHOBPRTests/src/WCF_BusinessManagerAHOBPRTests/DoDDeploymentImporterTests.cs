@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using NSubstitute;
 using IxdeNia.Registries.BusinessAHOBPR;
 using IxdeNia.Registries.BusinessAHOBPR.MilitaryInfoService;
 using IxdeNia.Registries.BusinessManagerAHOBPR;
@@ -15,6 +17,11 @@ namespace WCF_BusinessManagerAHOBPRTests
         /// A new importer is built before each test, so no state carries over between tests.
         /// </summary>
         private DoDDeploymentImporter _cut;
+
+        /// <summary>
+        /// Reason given by the tests that call the eMIS MilitaryInformationService of the config.
+        /// </summary>
+        private const string CallsEmis = "Calls the live eMIS MilitaryInformationService: waits for the eMIS stand-in";
 
         [TestInitialize]
         public void MyTestInitialize()
@@ -167,6 +174,7 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
+        [Ignore(CallsEmis)]
         public void AssociateBranchesOfServiceWithDatesServed_Test()
         {
             var actualStartDate = DateTime.Parse("2003-08-20");
@@ -196,6 +204,7 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
+        [Ignore(CallsEmis)]
         public void GetMilitaryServiceEpisodes_Response_Should_Have_One_Entry()
         {
             // This EDIPI is expected to return exactly one service episode from the service.
@@ -207,6 +216,7 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
+        [Ignore(CallsEmis)]
         public void GetMilitaryServiceEpisodes_Returns_An_Empty_List_When_No_ServiceEpisodes_Exist()
         {
             // This EDIPI has no service episodes; the result must be an empty list rather than
@@ -218,6 +228,7 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
+        [Ignore(CallsEmis)]
         public void GetMilitaryServiceEpisodes_When_No_Service_Episodes_Exist_Returned_List_Should_Not_Be_Null()
         {
             const string EDIPI = "6001010112";
@@ -226,6 +237,7 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
+        [Ignore(CallsEmis)]
         public void GetMilitaryServiceEpisodes_Returns_A_List()
         {
             const string EDIPI = "6001010004";
@@ -340,6 +352,25 @@ namespace WCF_BusinessManagerAHOBPRTests
             // instance check then fails.
             var i = Activator.CreateInstance(t) as IDeploymentImporter;
             Assert.IsInstanceOfType(i,typeof(BprDoDDeploymentImporter));
+        }
+
+        /// <summary>
+        /// The service's DoD import (BprDoDImport): the registrant's record joined with eMIS's
+        /// episodes and deployments, one row per deployment location, each with the branch served.
+        /// </summary>
+        [TestMethod]
+        [Ignore(CallsEmis)]
+        public void GetEmisInfoForRegistrant_Joins_Registrant_With_Deployment_Locations()
+        {
+            IRegistrantManager registrants = Substitute.For<IRegistrantManager>();
+            registrants.GetRegistrantById("6001010004", "555-55-5555").Returns(new REGISTRANT { REGISTRANT_ID = 12, LAST_NAME = "Sample" });
+
+            var import = _cut.GetEmisInfoForRegistrant("6001010004", "555-55-5555", registrants);
+
+            Assert.AreEqual("12", import._id);
+            Assert.AreEqual("Sample", import.lastName);
+            CollectionAssert.AreEqual(new[] { "IZ Army 1/12/2006 5/13/2006", "KU Army 7/29/2006 7/30/2006" },
+                import.deployments.Select(d => string.Join(" ", d.deploymentCountryCode, d.branchOfService, d.deploymentStartDate, d.deploymentEndDate)).ToArray());
         }
 
         #endregion

@@ -19,8 +19,8 @@ namespace WCF_BusinessManagerAHOBPRTests.EMIS
 				string.Format("Expected '{0}' but got '{1}'", expected, actual.edipiORicnValue));
 			// An identifier created through the EDIPI path must be tagged as DOD_EDI_PI, not as an
 			// ICN.
-			Assert.AreEqual(InputEdipiIcnInputType.DOD_EDI_PI, actual.inputType,
-				string.Format("Expected '{0}' but got '{1}'", InputEdipiIcnInputType.DOD_EDI_PI.ToString(), actual.inputType.ToString()));
+			Assert.AreEqual(InputEdipiIcnInputType.EDIPI, actual.inputType,
+				string.Format("Expected '{0}' but got '{1}'", InputEdipiIcnInputType.EDIPI.ToString(), actual.inputType.ToString()));
 		}
 
 		[TestMethod]
@@ -30,8 +30,8 @@ namespace WCF_BusinessManagerAHOBPRTests.EMIS
 			// The importer is never used; removing it does not change the result.
 			DoDDeploymentImporter deploymentImporter = new DoDDeploymentImporter();
 			var actual = InputEdipiOrIcnCreator.CreateUppercasedEdipi(expected);
-			Assert.AreEqual(InputEdipiIcnInputType.DOD_EDI_PI, actual.inputType,
-				string.Format("Expected '{0}' but got '{1}'", InputEdipiIcnInputType.DOD_EDI_PI.ToString(), actual.inputType.ToString()));
+			Assert.AreEqual(InputEdipiIcnInputType.EDIPI, actual.inputType,
+				string.Format("Expected '{0}' but got '{1}'", InputEdipiIcnInputType.EDIPI.ToString(), actual.inputType.ToString()));
 		}
 	}
 }

@@ -91,8 +91,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis.Tests
                  Returns(completeRegistrant);
 
             // Act
-            REGISTRANT result = cut.
-                    InitializeRegistrant(registrant_ID, registrant_Sc, _registrantManager);
+            REGISTRANT result = RegistrantEmisImporter.
+                    InitializeRegistrant(cut, registrant_ID, registrant_Sc, _registrantManager);
 
             // Assert
             Assert.IsNotNull(result);

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using NSubstitute;
+using IxdeNia.Registries.BusinessAHOBPR;
+using IxdeNia.Registries.BusinessManagerAHOBPR;
+using IxdeNia.Registries.BusinessManagerAHOBPR.BENS;
+using IxdeNia.Registries.BusinessManagerAHOBPR.Emis;
+
+namespace WCF_BusinessManagerAHOBPRTests
+{
+    /// <summary>
+    /// The service's AddEdipiForUpdate and ProcessNotifications: a queued EDIPI is handed once to
+    /// the first updater (a later one counts it as a duplicate) and is then done. Runs on the SQL
+    /// Server stand-in.
+    /// </summary>
+    [TestClass]
+    public class BensQueueTests
+    {
+        [TestMethod]
+        [Ignore("Needs the SQL Server stand-in (stubs/SqlServerStandIn) running: waits for CI to start it")]
+        public void Queued_Edipi_Is_Updated_Once()
+        {
+            string edipi = (DateTime.Now.Ticks % 10000000000).ToString("0000000000");
+            AHOBPRRegistrantManager registrants = new AHOBPRRegistrantManager();
+            REGISTRANT registrant = registrants.InitializeRegistrantDBObject(edipi, "");
+            Assert.AreEqual(1, registrants.UpdateRegistrant(registrant));
+            IRegistrantUpdater first = Substitute.For<IRegistrantUpdater>(), second = Substitute.For<IRegistrantUpdater>();
+            first.Update(edipi, registrant.REGISTRANT_ID).Returns(true);
+            List<IRegistrantUpdater> updaters = new List<IRegistrantUpdater> { first, second };
+
+            Assert.IsTrue(new DataManager().AddEdipiToDatabase(edipi));
+            new ComprehensiveUpdater().ReconcileQueue(updaters);
+            new ComprehensiveUpdater().ReconcileQueue(updaters);
+
+            first.Received(1).Update(edipi, registrant.REGISTRANT_ID);
+            second.DidNotReceive().Update(edipi, Arg.Any<int>());
+        }
+    }
+}
