@@ -18,11 +18,6 @@ namespace WCF_BusinessManagerAHOBPRTests
         /// </summary>
         private DoDDeploymentImporter _cut;
 
-        /// <summary>
-        /// Reason given by the tests that call the eMIS MilitaryInformationService of the config.
-        /// </summary>
-        private const string CallsEmis = "Calls the live eMIS MilitaryInformationService: waits for the eMIS stand-in";
-
         [TestInitialize]
         public void MyTestInitialize()
         {
@@ -174,7 +169,6 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
-        [Ignore(CallsEmis)]
         public void AssociateBranchesOfServiceWithDatesServed_Test()
         {
             var actualStartDate = DateTime.Parse("2003-08-20");
@@ -204,7 +198,6 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
-        [Ignore(CallsEmis)]
         public void GetMilitaryServiceEpisodes_Response_Should_Have_One_Entry()
         {
             // This EDIPI is expected to return exactly one service episode from the service.
@@ -216,7 +209,6 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
-        [Ignore(CallsEmis)]
         public void GetMilitaryServiceEpisodes_Returns_An_Empty_List_When_No_ServiceEpisodes_Exist()
         {
             // This EDIPI has no service episodes; the result must be an empty list rather than
@@ -228,7 +220,6 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
-        [Ignore(CallsEmis)]
         public void GetMilitaryServiceEpisodes_When_No_Service_Episodes_Exist_Returned_List_Should_Not_Be_Null()
         {
             const string EDIPI = "6001010112";
@@ -237,7 +228,6 @@ namespace WCF_BusinessManagerAHOBPRTests
         }
 
         [TestMethod]
-        [Ignore(CallsEmis)]
         public void GetMilitaryServiceEpisodes_Returns_A_List()
         {
             const string EDIPI = "6001010004";
@@ -359,7 +349,6 @@ namespace WCF_BusinessManagerAHOBPRTests
         /// episodes and deployments, one row per deployment location, each with the branch served.
         /// </summary>
         [TestMethod]
-        [Ignore(CallsEmis)]
         public void GetEmisInfoForRegistrant_Joins_Registrant_With_Deployment_Locations()
         {
             IRegistrantManager registrants = Substitute.For<IRegistrantManager>();
