@@ -29,7 +29,7 @@ CREATE OR REPLACE FUNCTION dbo."SetRecallTargetDate"("RecallID" integer, "Target
 LANGUAGE plpgsql AS $$
 BEGIN
     UPDATE "VITAS"."IM_RECALL"
-    SET "TARGET_DATE" = "TargetDate", "UPDATED" = localtimestamp(3),
+    SET "TARGET_DATE" = "TargetDate", "UPDATED" = getdate(),
         "UPDATEDBY" = coalesce(nullif(dbo.context_info_user(), ''), "UPDATEDBY")
     WHERE "RECALL_ID" = "RecallID";
     GET DIAGNOSTICS "Return" = ROW_COUNT;

@@ -40,6 +40,12 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>Drops a database's names, so that they are read again (after the schema changed under a running stand-in).</summary>
+        public static void Forget(string database)
+        {
+            lock (cache) cache.Remove(database);
+        }
+
         static Catalog Load(NpgsqlConnection connection)
         {
             var c = new Catalog();

@@ -3,8 +3,6 @@
 // connection to the PostgreSQL database named like the login's database, and sends the results back as TDS.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
@@ -57,6 +55,7 @@ namespace SqlServerStandIn
                 while ((type = tds.ReadMessage(out payload)) >= 0)
                 {
                     var w = new TokenWriter();
+                    if (tds.ResetRequested && pg != null) Reset();
                     switch (type)
                     {
                         case TdsConst.PreLogin: tds.WriteMessage(TdsConst.Reply, PreLoginReply()); continue;
@@ -142,6 +141,21 @@ namespace SqlServerStandIn
             database = db;
         }
 
+        /// <summary>Reads the database's names again, for the next statements (a table or function was not found).</summary>
+        void Reload()
+        {
+            Catalog.Forget(database);
+            catalog = tsql.Catalog = Catalog.For(database, pg);
+        }
+
+        /// <summary>sp_reset_connection: a pooled connection starts again without transaction or session settings.</summary>
+        void Reset()
+        {
+            if (tx != null) { tx.Rollback(); tx.Dispose(); tx = null; }
+            if (tsql != null) tsql.TranCount = 0;
+            using (var cmd = new NpgsqlCommand("RESET ALL", pg)) cmd.ExecuteNonQuery();
+        }
+
         // ---- requests ----
 
         void Batch(byte[] p, TokenWriter w)
@@ -155,12 +169,15 @@ namespace SqlServerStandIn
                 RunBatch(sql, new List<Param>(), w, TdsConst.Done);
                 w.Done(TdsConst.Done, 0, 0, 0);
             }
-            catch (SqlErrorException ex)
+            catch (Exception ex)
             {
-                w.Message(true, ex.Number, 16, ex.Message);
+                w.Message(true, Number(ex), 16, ex.Message);
                 w.Done(TdsConst.Done, TdsConst.DoneError, 0, 0);
             }
         }
+
+        /// <summary>The SQL Server error number for a failure (50000 unless PostgreSQL's error has a counterpart).</summary>
+        static int Number(Exception ex) => ex is SqlErrorException e ? e.Number : 50000;
 
         void Rpc(byte[] p, TokenWriter w)
         {
@@ -210,9 +227,9 @@ namespace SqlServerStandIn
                     w.ReturnValue(ps.IndexOf(o), o.Name, OutType(o), OutValue(o));
                 w.Done(TdsConst.DoneProc, 0, 0, 0);
             }
-            catch (SqlErrorException ex)
+            catch (Exception ex)
             {
-                w.Message(true, ex.Number, 16, ex.Message, proc);
+                w.Message(true, Number(ex), 16, ex.Message, proc);
                 w.Done(TdsConst.DoneProc, TdsConst.DoneError, 0, 0);
             }
         }
@@ -234,7 +251,8 @@ namespace SqlServerStandIn
             {
                 case TdsConst.IntN: case TdsConst.BitN: case TdsConst.FltN: case TdsConst.Guid: case TdsConst.DateN: return o.Type;
                 case TdsConst.DecimalN: case TdsConst.NumericN: return TdsType.Decimal(38, o.Type.Scale);
-                case TdsConst.DateTimeN: case TdsConst.DateTime2N: case TdsConst.DateTimeOffsetN: return TdsType.DateTime;
+                case TdsConst.DateTimeN: return TdsType.DateTime;
+                case TdsConst.DateTime2N: case TdsConst.DateTimeOffsetN: return TdsType.DateTime2;
                 case TdsConst.BigVarBinary: case TdsConst.BigBinary: case TdsConst.Image: return TdsType.VarBinaryMax;
                 case TdsConst.MoneyN: return TdsType.Decimal(38, 4);
                 default: return TdsType.NVarCharMax;
@@ -269,9 +287,9 @@ namespace SqlServerStandIn
                 }
                 w.Done(TdsConst.Done, 0, 0, 0);
             }
-            catch (SqlErrorException ex)
+            catch (Exception ex)
             {
-                w.Message(true, ex.Number, 16, ex.Message);
+                w.Message(true, Number(ex), 16, ex.Message);
                 w.Done(TdsConst.Done, TdsConst.DoneError, 0, 0);
             }
         }
@@ -328,6 +346,7 @@ namespace SqlServerStandIn
         int Exec(ExecCall call, List<Param> ps, TokenWriter w, byte doneToken)
         {
             var routine = catalog.FindRoutine(call.Procedure);
+            if (routine == null && tx == null) { Reload(); routine = catalog.FindRoutine(call.Procedure); }
             if (routine == null) throw new SqlErrorException(2812, "Could not find stored procedure '" + call.Procedure + "'.");
             var inArgs = routine.Args.Where(a => a.Value == 'i' || a.Value == 'b' || a.Value == 'v').ToList();
             var sql = new StringBuilder("SELECT * FROM " + tsql.Quote(routine.Schema) + "." + tsql.Quote(routine.Name) + "(");
@@ -395,14 +414,17 @@ namespace SqlServerStandIn
                             }
                             else
                             {
+                                // encoded apart first, so that a value that cannot be sent leaves no half result set
+                                var part = new TokenWriter();
                                 var names = Enumerable.Range(0, r.FieldCount).Select(r.GetName).ToList();
                                 var types = Enumerable.Range(0, r.FieldCount).Select(i => WireType(r, i, rows)).ToList();
-                                w.ColMetadata(names, types);
+                                part.ColMetadata(names, types);
                                 foreach (var row in rows)
                                 {
-                                    w.Byte(TdsConst.Row);
-                                    for (int i = 0; i < row.Length; i++) w.Value(types[i], row[i]);
+                                    part.Byte(TdsConst.Row);
+                                    for (int i = 0; i < row.Length; i++) part.Value(types[i], row[i]);
                                 }
+                                w.Bytes(part.ToArray());
                             }
                             tsql.LastRowCount = rows.Count;
                         }
@@ -412,7 +434,8 @@ namespace SqlServerStandIn
             }
             catch (PostgresException ex)
             {
-                if (Trace) Console.WriteLine("  ERROR " + ex.Message);
+                if ((ex.SqlState == "42P01" || ex.SqlState == "42883" || ex.SqlState == "42703") && tx == null) Reload();
+                Console.WriteLine("ERROR " + ex.SqlState + ": " + ex.MessageText + (Trace ? "" : " | " + sql));
                 throw Error(ex);
             }
             catch (NpgsqlException ex)
@@ -446,7 +469,7 @@ namespace SqlServerStandIn
             {
                 case "timestamp with time zone": return r.GetDateTime(i);
                 case "date": return r.GetDateTime(i);
-                case "time without time zone": return r.GetTimeSpan(i);
+                case "time": case "time without time zone": return r.GetTimeSpan(i);
                 case "character": case "character varying": case "text": case "name": case "uuid": case "integer": case "bigint": case "smallint":
                 case "boolean": case "numeric": case "double precision": case "real": case "bytea": case "timestamp": case "timestamp without time zone":
                     return r.GetValue(i);
@@ -475,9 +498,9 @@ namespace SqlServerStandIn
                 case "boolean": return TdsType.Bit;
                 case "double precision": return TdsType.Float;
                 case "real": return TdsType.Real;
-                case "timestamp": case "timestamp without time zone": case "timestamp with time zone": return TdsType.DateTime;
+                case "timestamp": case "timestamp without time zone": case "timestamp with time zone": return TdsType.DateTime2;
                 case "date": return TdsType.Date;
-                case "time without time zone": return TdsType.Time;
+                case "time": case "time without time zone": return TdsType.Time;
                 case "uuid": return TdsType.Guid;
                 case "bytea": return TdsType.VarBinaryMax;
                 case "numeric":
@@ -514,7 +537,7 @@ namespace SqlServerStandIn
                 case TdsConst.Guid: n.NpgsqlDbType = NpgsqlDbType.Uuid; break;
                 case TdsConst.BigVarBinary: case TdsConst.BigBinary: case TdsConst.Image: n.NpgsqlDbType = NpgsqlDbType.Bytea; break;
                 case TdsConst.Null: n.NpgsqlDbType = NpgsqlDbType.Unknown; break;
-                default: n.NpgsqlDbType = NpgsqlDbType.Text; break;
+                default: n.NpgsqlDbType = NpgsqlDbType.Unknown; break;   // strings: typed by PostgreSQL from where they stand, as SQL Server converts them
             }
             return n;
         }

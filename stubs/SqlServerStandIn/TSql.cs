@@ -45,11 +45,12 @@ namespace SqlServerStandIn
             "intersect","collate","percent","returning","lateral","nulls","first","last","identity","generated","always"
         };
 
-        readonly Catalog catalog;
+        Catalog catalog;
         public long LastRowCount;
         public int TranCount;
 
         public TSql(Catalog catalog) { this.catalog = catalog; }
+        public Catalog Catalog { get { return catalog; } set { catalog = value; } }
 
         public static List<Tok> Tokenize(string sql)
         {
@@ -211,10 +212,19 @@ namespace SqlServerStandIn
         {
             var sb = new StringBuilder();
             string limit = null;
+            bool orderBy = false, descending = false;   // in an ORDER BY list: nulls sort first, as in SQL Server
+            bool outerApply = false;                    // OUTER APPLY (...) AS x: LEFT JOIN LATERAL (...) AS x ON true
             for (int i = start; i < end; i++)
             {
                 var k = t[i];
                 int nx = Next(t, i), pv = Prev(t, i);
+                if (orderBy && k.Is(","))
+                {
+                    sb.Append(descending ? " NULLS LAST" : " NULLS FIRST");
+                    descending = false;
+                }
+                if (k.Is("order") && nx < end && t[nx].Is("by")) orderBy = true;
+                if (orderBy && k.Is("desc")) descending = true;
                 bool call = nx < end && t[nx].Is("(");
                 switch (k.Kind)
                 {
@@ -230,6 +240,7 @@ namespace SqlServerStandIn
                             case "@@VERSION": sb.Append("version()"); break;
                             case "@@SPID": sb.Append("pg_backend_pid()"); break;
                             case "@@ERROR": sb.Append('0'); break;
+                            case "@@DATEFIRST": sb.Append('7'); break;
                             default: sb.Append("NULL"); break;
                         }
                         continue;
@@ -241,6 +252,18 @@ namespace SqlServerStandIn
                             int close = Match(t, i);
                             sb.Append('(').Append(Rewrite(t, i + 1, Math.Min(close, end))).Append(')');
                             i = close;
+                            if (outerApply)
+                            {
+                                int name = Next(t, i);
+                                if (name < end && t[name].Is("as")) { sb.Append(" AS"); name = Next(t, name); }
+                                if (name < end && (t[name].Kind == TokKind.Quoted || t[name].Kind == TokKind.Word))
+                                {
+                                    sb.Append(" \"").Append(t[name].Text).Append('"');
+                                    i = name;
+                                }
+                                sb.Append(" ON true");
+                                outerApply = false;
+                            }
                             continue;
                         }
                         sb.Append(k.Text);
@@ -283,14 +306,10 @@ namespace SqlServerStandIn
                 }
                 if (call && (w == "DATEADD" || w == "DATEDIFF" || w == "DATEPART" || w == "DATENAME" || w == "DATEDIFF_BIG"))
                 {
-                    int part = Next(t, nx);
+                    // the datepart keyword becomes a string: DATEADD(day, 1, x) is dateadd('day', 1, x), defined in compat.sql
+                    int part = Next(t, nx), close = Match(t, nx);
                     sb.Append(w == "DATEDIFF_BIG" ? "datediff" : k.Text.ToLowerInvariant()).Append("('").Append(t[part].Text.ToLowerInvariant()).Append("'");
-                    t = new List<Tok>(t);
-                    t.RemoveRange(nx + 1, part - nx);
-                    end -= part - nx;
-                    i = nx;
-                    int close = Match(t, nx);
-                    sb.Append(Rewrite(t, nx + 1, close)).Append(')');
+                    sb.Append(Rewrite(t, part + 1, close)).Append(')');
                     i = close;
                     continue;
                 }
@@ -304,7 +323,24 @@ namespace SqlServerStandIn
                     }
                 }
                 if (w == "NOLOCK") continue;
+                if ((w == "CROSS" || w == "OUTER") && nx < end && t[nx].Is("apply"))
+                {
+                    sb.Append(w == "CROSS" ? "CROSS JOIN LATERAL" : "LEFT JOIN LATERAL");
+                    outerApply = w == "OUTER";
+                    i = nx;
+                    continue;
+                }
                 if (call && w == "ISNULL") { sb.Append("COALESCE"); continue; }
+                if (call && w == "DATALENGTH")   // DATALENGTH(nvarchar) / 2: the length in characters
+                {
+                    int close = Match(t, nx), slash = Next(t, close), two = Next(t, slash);
+                    if (two < end && t[slash].Is("/") && t[two].Text == "2")
+                    {
+                        sb.Append("char_length(").Append(Rewrite(t, nx + 1, close)).Append(')');
+                        i = two;
+                        continue;
+                    }
+                }
                 if (call && w == "COUNT_BIG") { sb.Append("COUNT"); continue; }
                 if (call && w == "COUNT")   // an int in SQL Server, a bigint in PostgreSQL
                 {
@@ -335,6 +371,7 @@ namespace SqlServerStandIn
                     sb.Append(alias && !known ? "\"" + k.Text + "\"" : Quote(k.Text));
                 else sb.Append(k.Text);
             }
+            if (orderBy) sb.Append(descending ? " NULLS LAST" : " NULLS FIRST");
             if (limit != null) sb.Append(" LIMIT ").Append(limit);
             return sb.ToString();
         }

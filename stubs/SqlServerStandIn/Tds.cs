@@ -31,6 +31,8 @@ namespace SqlServerStandIn
         readonly Stream stream;
         byte packetId;
         public int PacketSize = 4096;
+        /// <summary>Set when the last message asked for the session to be reset (a pooled connection taken again).</summary>
+        public bool ResetRequested;
 
         public TdsStream(Stream stream) { this.stream = stream; }
 
@@ -50,11 +52,13 @@ namespace SqlServerStandIn
             var body = new MemoryStream();
             var header = new byte[8];
             int type = -1;
+            ResetRequested = false;
             while (true)
             {
                 try { ReadExactly(header, 8); }
                 catch (EndOfStreamException) { payload = null; return -1; }
                 type = header[0];
+                if ((header[1] & 0x18) != 0) ResetRequested = true;
                 int length = (header[2] << 8) | header[3];
                 var data = new byte[length - 8];
                 ReadExactly(data, data.Length);
@@ -103,30 +107,13 @@ namespace SqlServerStandIn
         public static readonly TdsType Float = new TdsType { Type = TdsConst.FltN, MaxLength = 8 };
         public static readonly TdsType Real = new TdsType { Type = TdsConst.FltN, MaxLength = 4 };
         public static readonly TdsType DateTime = new TdsType { Type = TdsConst.DateTimeN, MaxLength = 8 };
+        public static readonly TdsType DateTime2 = new TdsType { Type = TdsConst.DateTime2N, Scale = 7 };
         public static readonly TdsType Date = new TdsType { Type = TdsConst.DateN };
         public static readonly TdsType Time = new TdsType { Type = TdsConst.TimeN, Scale = 7 };
         public static readonly TdsType Guid = new TdsType { Type = TdsConst.Guid, MaxLength = 16 };
         public static readonly TdsType NVarCharMax = new TdsType { Type = TdsConst.NVarChar, MaxLength = 0xFFFF };
         public static readonly TdsType VarBinaryMax = new TdsType { Type = TdsConst.BigVarBinary, MaxLength = 0xFFFF };
         public static TdsType Decimal(byte precision, byte scale) => new TdsType { Type = TdsConst.DecimalN, MaxLength = 17, Precision = precision, Scale = scale };
-
-        /// <summary>The wire type used to send a .NET value of the given type.</summary>
-        public static TdsType For(Type clr)
-        {
-            if (clr == typeof(int)) return Int;
-            if (clr == typeof(long)) return BigInt;
-            if (clr == typeof(short)) return SmallInt;
-            if (clr == typeof(byte)) return TinyInt;
-            if (clr == typeof(bool)) return Bit;
-            if (clr == typeof(double)) return Float;
-            if (clr == typeof(float)) return Real;
-            if (clr == typeof(decimal)) return Decimal(38, 10);
-            if (clr == typeof(System.DateTime)) return DateTime;
-            if (clr == typeof(TimeSpan)) return Time;
-            if (clr == typeof(System.Guid)) return Guid;
-            if (clr == typeof(byte[])) return VarBinaryMax;
-            return NVarCharMax;
-        }
     }
 
     /// <summary>Reads parameters and names from a request payload.</summary>
@@ -272,7 +259,8 @@ namespace SqlServerStandIn
         {
             switch (t.Type)
             {
-                case TdsConst.NVarChar: case TdsConst.NChar: case TdsConst.NText: case TdsConst.Xml: return Encoding.Unicode.GetString(bytes);
+                case TdsConst.NVarChar: case TdsConst.NChar: case TdsConst.NText: return Encoding.Unicode.GetString(bytes);
+                case TdsConst.Xml: return Encoding.Unicode.GetString(bytes).TrimStart('\uFEFF');
                 case TdsConst.BigVarChar: case TdsConst.BigChar: case TdsConst.Text: return Encoding.GetEncoding(28591).GetString(bytes);
                 default: return bytes;
             }
@@ -388,7 +376,7 @@ namespace SqlServerStandIn
             }
         }
 
-        /// <summary>Writes a value in the given wire type (the types TdsType.For gives).</summary>
+        /// <summary>Writes a value in the given wire type (one of the types TdsType names).</summary>
         public void Value(TdsType t, object v)
         {
             bool isNull = v == null || v is DBNull;
@@ -439,6 +427,16 @@ namespace SqlServerStandIn
                 {
                     int days = (int)(Convert.ToDateTime(v).Date - new System.DateTime(1, 1, 1)).TotalDays;
                     Byte(3); Byte((byte)days); Byte((byte)(days >> 8)); Byte((byte)(days >> 16));
+                    break;
+                }
+                case TdsConst.DateTime2N:   // scale 7: 100 ns units since midnight, then days since 0001-01-01
+                {
+                    var dt = v is DateTimeOffset dto2 ? dto2.DateTime : Convert.ToDateTime(v);
+                    long ticks = dt.TimeOfDay.Ticks;
+                    int days = (int)(dt.Date - new System.DateTime(1, 1, 1)).TotalDays;
+                    Byte(8);
+                    for (int i = 0; i < 5; i++) Byte((byte)(ticks >> (8 * i)));
+                    Byte((byte)days); Byte((byte)(days >> 8)); Byte((byte)(days >> 16));
                     break;
                 }
                 case TdsConst.TimeN:

@@ -4,8 +4,11 @@ CREATE SCHEMA IF NOT EXISTS dbo;
 
 CREATE OR REPLACE FUNCTION scope_identity() RETURNS numeric LANGUAGE sql AS $$ SELECT lastval()::numeric $$;
 CREATE OR REPLACE FUNCTION ident_current(text) RETURNS numeric LANGUAGE sql AS $$ SELECT lastval()::numeric $$;
-CREATE OR REPLACE FUNCTION getdate() RETURNS timestamp LANGUAGE sql AS $$ SELECT localtimestamp(3) $$;
-CREATE OR REPLACE FUNCTION getutcdate() RETURNS timestamp LANGUAGE sql AS $$ SELECT (now() AT TIME ZONE 'UTC')::timestamp(3) $$;
+-- GETDATE is a datetime: whole 1/300 seconds, so that values read back and sent again as parameters compare equal
+CREATE OR REPLACE FUNCTION standin_datetime(timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$
+    SELECT date_trunc('second', $1) + round(extract(microseconds from $1)::numeric % 1000000 * 300 / 1000000) * interval '1 second' / 300 $$;
+CREATE OR REPLACE FUNCTION getdate() RETURNS timestamp LANGUAGE sql AS $$ SELECT standin_datetime(localtimestamp) $$;
+CREATE OR REPLACE FUNCTION getutcdate() RETURNS timestamp LANGUAGE sql AS $$ SELECT standin_datetime((now() AT TIME ZONE 'UTC')::timestamp) $$;
 CREATE OR REPLACE FUNCTION sysdatetime() RETURNS timestamp LANGUAGE sql AS $$ SELECT localtimestamp $$;
 CREATE OR REPLACE FUNCTION newid() RETURNS uuid LANGUAGE sql AS $$ SELECT gen_random_uuid() $$;
 CREATE OR REPLACE FUNCTION len(text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$ SELECT length(rtrim($1)) $$;
@@ -128,3 +131,6 @@ LANGUAGE sql STABLE AS $$
     WHERE a.mode IN ('i', 'b', 'o') AND a.name <> 'RETURN_VALUE'
     ORDER BY 5
 $$;
+
+-- ROUND of a float (PostgreSQL rounds only numeric to a number of places)
+CREATE OR REPLACE FUNCTION round(double precision, integer) RETURNS double precision LANGUAGE sql IMMUTABLE AS $$ SELECT round($1::numeric, $2)::double precision $$;

@@ -18,7 +18,7 @@ for i in $(seq 30); do su postgres -c "psql -qAt -c 'select 1'" >/dev/null 2>&1 
 su postgres -c "psql -q -c \"ALTER USER postgres PASSWORD '$password'\""
 
 # the stand-in and the assemblies whose mappings give the schema
-dotnet build "$here/SqlServerStandIn.csproj" -nologo -v q
+dotnet build "$here/SqlServerStandIn.csproj" -nologo -v q | grep -E "error|rror\(s\)" || true
 business="$root/005_IxdeNiaRegistriesBusiness/bin/Debug/IxdeNia.Registries.Business.dll"
 ahobpr="$root/006_IxdeNiaRegistriesBusinessAHOBPR/bin/Debug/IxdeNia.Registries.BusinessAHOBPR.dll"
 [ -f "$ahobpr" ] && [ -f "$business" ] || dotnet build "$root/006_IxdeNiaRegistriesBusinessAHOBPR/IxdeNia.Registries.BusinessAHOBPR.csproj" -nologo -v q
@@ -27,12 +27,12 @@ mono "$here/bin/Debug/SqlServerStandIn.exe" --schema "$schema_dir/Registry.schem
 mono "$here/bin/Debug/SqlServerStandIn.exe" --schema "$schema_dir/Registry_AHOBPRHRE.schema.sql" "$ahobpr"
 
 for db in Registry Registry_AHOBPRHRE; do
-    su postgres -c "dropdb --if-exists '$db'" && su postgres -c "createdb '$db'"
+    su postgres -c "dropdb --if-exists --force '$db'" && su postgres -c "createdb '$db'"
     su postgres -c "psql -q -c 'ALTER DATABASE \"$db\" SET search_path = dbo, public, pg_catalog'"
     files=("$here/compat.sql" "$schema_dir/$db.schema.sql" "$root/sql/common.procedures.sql")
     for f in "$root/sql/$db.procedures.sql" "$root/sql/$db.data.sql"; do [ -f "$f" ] && files+=("$f"); done
     for f in "${files[@]}"; do
-        out=$(su postgres -c "psql -q -v ON_ERROR_STOP=1 -d '$db' -f '$f'" 2>&1) || { echo "$out" >&2; echo "setup: loading $f into $db failed" >&2; exit 1; }
+        out=$(su postgres -c "psql -q -v ON_ERROR_STOP=1 -d '$db' -f -" < "$f" 2>&1) || { echo "$out" >&2; echo "setup: loading $f into $db failed" >&2; exit 1; }
         echo "$out" | grep -v -E 'NOTICE|^$' || true
     done
     echo "setup: database $db ready"

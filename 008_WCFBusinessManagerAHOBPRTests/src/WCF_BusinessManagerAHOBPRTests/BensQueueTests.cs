@@ -18,7 +18,6 @@ namespace WCF_BusinessManagerAHOBPRTests
     public class BensQueueTests
     {
         [TestMethod]
-        [Ignore("Needs the SQL Server stand-in (stubs/SqlServerStandIn) running: waits for CI to start it")]
         public void Queued_Edipi_Is_Updated_Once()
         {
             string edipi = (DateTime.Now.Ticks % 10000000000).ToString("0000000000");

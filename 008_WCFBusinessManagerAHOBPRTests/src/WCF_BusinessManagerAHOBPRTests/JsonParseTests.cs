@@ -14,7 +14,6 @@ namespace WCF_BusinessManagerAHOBPRTests
     public class JsonParseTests
     {
         [TestMethod]
-        [Ignore("Needs the SQL Server stand-in (stubs/SqlServerStandIn) running: waits for CI to start it")]
         public void Info_Document_Is_Queued_And_Parsed_Onto_The_Registrant()
         {
             string userId = "test-" + DateTime.Now.Ticks;
