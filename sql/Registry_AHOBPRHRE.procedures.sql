@@ -207,3 +207,106 @@ RETURNS TABLE ("QuestionNumber" varchar, "QuestionText" varchar, "AnswerValues" 
     GROUP BY q."STD_FORM_QUESTION_ID", q."FORM_QUESTION_UNIQUE_ID", q."TEXT", q."STD_FORM_SECTION_ID", q."STD_FORM_SUB_SECTION_ID", s."TITLE", ss."TITLE"
     ORDER BY q."FORM_QUESTION_UNIQUE_ID"
 $$;
+
+-- Follow-up questions that could not be sent (AHOBPRQuestionnaireManager.GetFailedSendQuestions, for remediation, which
+-- sends them again through SendFollowupQuestionsToRegistrants): queued items of a registrant whose item is a follow-up
+-- form and whose latest processing status is "failed", while the registrant still has no response row for that form.
+-- One row per registrant and form, with the form's name as its group and the time of the latest failure.
+CREATE OR REPLACE FUNCTION "AHOBPR"."SP_GetFailedtoSendQuestions"()
+RETURNS TABLE ("REGISTRANT_ID" integer, "REGISTRANT_NAME" varchar, "FOLLOW_UP_GROUP" varchar, "DATE_FAILED" timestamp, "STD_FORM_ID" integer)
+LANGUAGE sql STABLE AS $$
+    WITH latest AS (
+        SELECT DISTINCT ON (s."QUEUE_ID") s."QUEUE_ID", s."PROCESS_STATUS", coalesce(s."PROCESS_COMPLETE_DATE", s."CREATED") AS status_date
+        FROM "AHOBPR"."QUEUE_STATUS" s ORDER BY s."QUEUE_ID", s."QUEUE_STATUS_ID" DESC)
+    SELECT r."REGISTRANT_ID", concat_ws(', ', r."LAST_NAME", r."FIRST_NAME")::varchar, f."NAME", max(l.status_date), f."STD_FORM_ID"
+    FROM "AHOBPR"."QUEUE" q
+    JOIN latest l ON l."QUEUE_ID" = q."QUEUE_ID"
+    JOIN "AHOBPR"."REGISTRANT" r ON r."REGISTRANT_ID" = q."REGISTRANT_ID"
+    JOIN "AHOBPR"."STD_FORM" f ON f."STD_FORM_ID" = q."ITEM_ID" AND f."FOLLOWUP_FLAG"
+    WHERE lower(l."PROCESS_STATUS") = 'failed'
+      AND NOT EXISTS (SELECT 1 FROM "AHOBPR"."FOLLOWUP_FORM_RESPONSE" x
+                      WHERE x."REGISTRANT_ID" = q."REGISTRANT_ID" AND x."STD_FORM_ID" = f."STD_FORM_ID")
+    GROUP BY r."REGISTRANT_ID", r."LAST_NAME", r."FIRST_NAME", f."STD_FORM_ID", f."NAME"
+    ORDER BY max(l.status_date) DESC, r."REGISTRANT_ID"
+$$;
+
+-- Copies a registrant's questionnaire answers onto the registrant record (AHOBPRFormResponseManager.
+-- UpdateRegistrantWithResponseInfo, after a "responses" document is stored): HEALTH_CONCERNS_RESPONSE and
+-- REQUEST_SEEN_RESPONSE take the text of the answer chosen for the question about health concerns and the one about a
+-- request to be seen. Which questions those are is not in the code; they are found by their text ("concern", "seen").
+-- Returns 0.
+CREATE OR REPLACE FUNCTION "AHOBPR"."SP_UpdateRegistrantResponse"("registrantId" integer) RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    v_concerns varchar(50);
+    v_seen varchar(50);
+BEGIN
+    SELECT left(coalesce(nullif(a."ANSWER_VALUE", ''), sa."TEXT"), 50) INTO v_concerns
+    FROM "AHOBPR"."FORM_RESPONSE" f
+    JOIN "AHOBPR"."FORM_RESPONSE_QUESTION" rq ON rq."FORM_RESPONSE_ID" = f."FORM_RESPONSE_ID"
+    JOIN "AHOBPR"."FORM_RESPONSE_ANSWER" a ON a."FORM_RESPONSE_QUESTION_ID" = rq."FORM_RESPONSE_QUESTION_ID"
+    JOIN "AHOBPR"."STD_FORM_ANSWER" sa ON sa."STD_FORM_ANSWER_ID" = a."STD_FORM_ANSWER_ID"
+    JOIN "AHOBPR"."STD_FORM_QUESTION" q ON q."STD_FORM_QUESTION_ID" = rq."STD_FORM_QUESTION_ID"
+    WHERE f."REGISTRANT_ID" = "registrantId" AND coalesce(q."SHORT_TEXT", q."TEXT") ILIKE '%health concern%'
+    ORDER BY f."UPDATED" DESC, a."FORM_RESPONSE_ANSWER_ID" LIMIT 1;
+
+    SELECT left(coalesce(nullif(a."ANSWER_VALUE", ''), sa."TEXT"), 50) INTO v_seen
+    FROM "AHOBPR"."FORM_RESPONSE" f
+    JOIN "AHOBPR"."FORM_RESPONSE_QUESTION" rq ON rq."FORM_RESPONSE_ID" = f."FORM_RESPONSE_ID"
+    JOIN "AHOBPR"."FORM_RESPONSE_ANSWER" a ON a."FORM_RESPONSE_QUESTION_ID" = rq."FORM_RESPONSE_QUESTION_ID"
+    JOIN "AHOBPR"."STD_FORM_ANSWER" sa ON sa."STD_FORM_ANSWER_ID" = a."STD_FORM_ANSWER_ID"
+    JOIN "AHOBPR"."STD_FORM_QUESTION" q ON q."STD_FORM_QUESTION_ID" = rq."STD_FORM_QUESTION_ID"
+    WHERE f."REGISTRANT_ID" = "registrantId" AND coalesce(q."SHORT_TEXT", q."TEXT") ILIKE '%seen%'
+    ORDER BY f."UPDATED" DESC, a."FORM_RESPONSE_ANSWER_ID" LIMIT 1;
+
+    UPDATE "AHOBPR"."REGISTRANT"
+    SET "HEALTH_CONCERNS_RESPONSE" = v_concerns, "REQUEST_SEEN_RESPONSE" = v_seen, "UPDATED" = getdate(),
+        "UPDATEDBY" = coalesce(nullif(dbo.context_info_user(), ''), "UPDATEDBY")
+    WHERE "REGISTRANT_ID" = "registrantId"
+      AND ("HEALTH_CONCERNS_RESPONSE" IS DISTINCT FROM v_concerns OR "REQUEST_SEEN_RESPONSE" IS DISTINCT FROM v_seen);
+    RETURN 0;
+END $$;
+
+-- The next batch for the BPR scripts (AHOBPRScriptsManager.GetScriptsBatch turns column 0 of each row into the batch's
+-- userIds): the queued items no process has started (no status recorded), given as the BPR user id of their registrant
+-- (REGISTRANT.USER_ID), or the user id of a user item; one row per id. Each item handed out is recorded as started
+-- ("in process"), so that the next batch holds the next ones.
+CREATE OR REPLACE FUNCTION "AHOBPR"."SP_GetScriptsBatch"()
+RETURNS TABLE ("USER_ID" varchar) LANGUAGE sql AS $$
+    WITH items AS (
+        SELECT q."QUEUE_ID", q."REGISTRANT_ID", q."USER_ID", coalesce(r."USER_ID", q."USER_ID"::varchar) AS object_id
+        FROM "AHOBPR"."QUEUE" q LEFT JOIN "AHOBPR"."REGISTRANT" r ON r."REGISTRANT_ID" = q."REGISTRANT_ID"
+        WHERE NOT EXISTS (SELECT 1 FROM "AHOBPR"."QUEUE_STATUS" s WHERE s."QUEUE_ID" = q."QUEUE_ID")
+          AND coalesce(r."USER_ID", q."USER_ID"::varchar) IS NOT NULL),
+    started AS (
+        INSERT INTO "AHOBPR"."QUEUE_STATUS" ("QUEUE_ID", "REGISTRANT_ID", "USER_ID", "PROCESS_START_DATE", "PROCESS_STATUS",
+            "PROCESS_DESCRIPTION", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED")
+        SELECT i."QUEUE_ID", i."REGISTRANT_ID", i."USER_ID", getdate(), 'in process', 'scripts batch',
+            left(coalesce(nullif(dbo.context_info_user(), ''), 'Scripts'), 30), left(coalesce(nullif(dbo.context_info_user(), ''), 'Scripts'), 30),
+            getdate(), getdate()
+        FROM items i)
+    SELECT i.object_id FROM items i GROUP BY i.object_id ORDER BY min(i."QUEUE_ID")
+$$;
+
+-- The BPR scripts report an object done (AHOBPRScriptsManager.UpdateScriptsBatchStatus(objectId, objectType)): each
+-- item handed out for that id (the registrant's BPR user id, or a user id) and still in process is recorded completed.
+-- objectType names the kind of item: its queue type (name or id) or its item description; empty: any.
+CREATE OR REPLACE FUNCTION "AHOBPR"."SP_UpdateScriptsBatchStatus"("objectId" varchar(256), "objectType" varchar(256))
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    v_user varchar(30) := left(coalesce(nullif(dbo.context_info_user(), ''), 'Scripts'), 30);
+BEGIN
+    INSERT INTO "AHOBPR"."QUEUE_STATUS" ("QUEUE_ID", "REGISTRANT_ID", "USER_ID", "PROCESS_START_DATE", "PROCESS_COMPLETE_DATE",
+        "PROCESS_STATUS", "PROCESS_DESCRIPTION", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED")
+    SELECT q."QUEUE_ID", q."REGISTRANT_ID", q."USER_ID", l."PROCESS_START_DATE", getdate(), 'completed', 'scripts batch',
+        v_user, v_user, getdate(), getdate()
+    FROM "AHOBPR"."QUEUE" q
+    LEFT JOIN "AHOBPR"."REGISTRANT" r ON r."REGISTRANT_ID" = q."REGISTRANT_ID"
+    LEFT JOIN "AHOBPR"."STD_QUEUE_TYPE" t ON t."STD_QUEUE_TYPE_ID" = q."STD_QUEUE_TYPE_ID"
+    JOIN LATERAL (SELECT s."PROCESS_STATUS", s."PROCESS_START_DATE" FROM "AHOBPR"."QUEUE_STATUS" s
+                  WHERE s."QUEUE_ID" = q."QUEUE_ID" ORDER BY s."QUEUE_STATUS_ID" DESC LIMIT 1) l ON true
+    WHERE coalesce(r."USER_ID", q."USER_ID"::varchar) = "objectId"
+      AND lower(l."PROCESS_STATUS") = 'in process'
+      AND (coalesce("objectType", '') = '' OR lower(t."QUEUE_TYPE") = lower("objectType")
+           OR t."STD_QUEUE_TYPE_ID"::varchar = "objectType" OR lower(q."ITEM_DESCRIPTION") = lower("objectType"));
+    RETURN 0;
+END $$;

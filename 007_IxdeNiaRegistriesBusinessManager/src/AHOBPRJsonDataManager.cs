@@ -101,6 +101,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                     return resultOK;
 
                 queue.PROCESS_START_DATE = DateTime.Now;
+                // An entry parsed again keeps no error of an earlier run.
+                queue.PROCESS_ERROR = null;
                 try
                 {
                     REGISTRANT_JSON json = _dbAhobpr.GetTable<REGISTRANT_JSON>().Where(e => e.REGISTRANT_JSON_ID == queue.REGISTRANT_JSON_ID).FirstOrDefault();
