@@ -1,0 +1,151 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using IxdeNia.Registries.Business;
+using IxdeNia.Registries.BusinessManager;
+using IxdeNia.Registries.BusinessManager.TBI;
+using IxdeNia.Registries.BusinessManager.VITAS;
+using IxdeNia.Registries.BusinessManager.Utilities;
+
+namespace WCF_BusinessManagerAHOBPRTests.Registry
+{
+    /// <summary>
+    /// The registry managers (001) against the Registry database of the SQL Server stand-in, signed
+    /// in as the pages sign in: a UserAccountManager of the TBI registry as the thread principal.
+    /// Each run makes its own rows (keys unique per run).
+    /// </summary>
+    [TestClass]
+    public class RegistryJobTests
+    {
+        private static readonly string Run = DateTime.Now.ToString("MMddHHmmssfff");
+        private static int _patientId;
+
+        [TestInitialize]
+        public void SignIn()
+        {
+            PageHost.SignIn("t008_" + Run, "TBI");
+            if (_patientId == 0)
+                _patientId = new PatientManager().Update(new PATIENT { Snum = "9" + Run.Substring(5), PATIENT_ICN = "T008" + Run, LAST_NAME = "TEST", FIRST_NAME = "RUN" + Run });
+        }
+
+        private static STD_REFERRALST Status(string code)
+        {
+            return DropDownLists.GetReferralStatusList().Single(s => s.CODE == code);
+        }
+
+        [TestMethod]
+        public void Saved_User_Is_Read_Back_Stamped_And_Signs_In()
+        {
+            UsersManager users = new UsersManager();
+            USER user = new USER { USERNAME = "t008_user_" + Run, FULL_NAME = "Test User", LAST_NAME = "User", FIRST_NAME = "Test" };
+            int id = users.Update(user);
+            Assert.IsTrue(id > 0, "Update returned " + id);
+            Assert.AreEqual(1, users.AddUserToRegistry(users.SelectByUsername(user.USERNAME), "TBI"));
+
+            USER saved = users.SelectByUsername(user.USERNAME);
+            Assert.AreEqual(id, saved.USER_ID);
+            Assert.AreEqual("t008_" + Run, saved.CREATEDBY);
+            Assert.AreNotEqual(default(DateTime), saved.CREATED);
+            Assert.AreEqual(id, new UserAccountManager(user.USERNAME, "TBI").UserId);
+        }
+
+        [TestMethod]
+        public void Saved_Patient_Exists()
+        {
+            Assert.IsTrue(_patientId > 0);
+            Assert.IsTrue(new PatientManager().PatientExists(_patientId));
+        }
+
+        [TestMethod]
+        public void EFR_Referral_Contact_Is_Listed_In_Its_Log()
+        {
+            EFR_REFERRAL referral = new EFR_REFERRAL { PATIENT_ID = _patientId, STD_REGISTRY_ID = 1, STD_REFERRALSTS_ID = Status("TBI_NEW").ID };
+            int referralId = new ReferralManager().Update(referral).REFERRAL_ID;
+            Assert.IsTrue(referralId > 0);
+
+            ContactLogManager contacts = new ContactLogManager();
+            contacts.Update(new CONTACT_LOG { REFERRAL_ID = referralId, CONTACT_DATE = DateTime.Now, CONTACT_LAST_NAME = "Doe", CONTACT_FIRST_NAME = "Jane", FOLLOWUP_REQUIRED_FLAG = true });
+
+            ContactLogManager.ContactLog logged = contacts.SelectByID(referralId).Single();
+            Assert.AreEqual("Doe, Jane", logged.ContactName);
+            Assert.AreEqual("Follow-up needed", logged.ContactComments);
+        }
+
+        [TestMethod]
+        public void Follow_Up_Case_Is_Saved_And_Linked_To_Its_Activity()
+        {
+            WKF_CASE_ACTIVITY activity = NewActivity(3);
+            new LabOrderManager().Update(activity);
+            WKF_CASE followUp = new WKF_CASE { PATIENT_ID = _patientId, STD_WKFCASESTS_ID = 1, STD_WKFCASETYPE_ID = 1, CASE_NUMBER = "F" + Run };
+            activity = new LabOrderManager().GetLabOrderByCaseId(activity.WKF_CASE_ID);
+
+            new WorkflowCaseManager().Update(followUp, activity);
+
+            Assert.IsNotNull(new WorkflowManager().GetWorkFlowCase(followUp.WKF_CASE_ID));
+            Assert.AreEqual(followUp.WKF_CASE_ID, new LabOrderManager().GetLabOrderByCaseId(activity.WKF_CASE_ID).FOLLOWUP_WKF_CASE_ID);
+        }
+
+        /// <summary>
+        /// A new case with one activity of the type given.
+        /// </summary>
+        private static WKF_CASE_ACTIVITY NewActivity(int activityTypeId)
+        {
+            WKF_CASE wkfCase = new WKF_CASE { PATIENT_ID = _patientId, STD_WKFCASESTS_ID = 1, STD_WKFCASETYPE_ID = 1, CASE_NUMBER = "C" + Run };
+            WKF_CASE_ACTIVITY activity = new WKF_CASE_ACTIVITY { STD_WKFACTIVITYSTS_ID = 1, STD_WKFACTIVITYTYPE_ID = activityTypeId, REPRESENTATIVE_NAME = "Rep" };
+            wkfCase.WKF_CASE_ACTIVITies.Add(activity);
+            return activity;
+        }
+
+        [TestMethod]
+        public void Lab_Order_Is_Found_By_Its_Case()
+        {
+            WKF_CASE_ACTIVITY activity = NewActivity(3);
+            activity.LAB_ORDERs.Add(new LAB_ORDER { STD_REGISTRY_ID = 1 });
+            new LabOrderManager().Update(activity);
+
+            Assert.IsTrue(activity.WKF_CASE_ID > 0);
+            Assert.AreEqual(activity.WKF_CASE_ACTIVITY_ID, new LabOrderManager().GetLabOrderByCaseId(activity.WKF_CASE_ID).WKF_CASE_ACTIVITY_ID);
+        }
+
+        [TestMethod]
+        public void New_TBI_Referral_Is_Saved_In_Process_With_Its_Case()
+        {
+            TBIReferralManager manager = new TBIReferralManager();
+            TBI_REFERRAL referral = new TBI_REFERRAL { PATIENT_ID = _patientId, STD_REGISTRY_ID = 2 };
+            referral.STD_REFERRALST = manager.getNewReferralStatus(Status("TBI_NEW").ID);
+
+            int id = manager.Update(referral);
+
+            Assert.IsTrue(id > 0 && manager.ReferralExists(id));
+            Assert.AreEqual("TBI_IN PROCESS", referral.STD_REFERRALST.CODE);
+            Assert.AreEqual(1, new WorkflowManager().GetCasesByReferralId(id).Count());
+        }
+
+        [TestMethod]
+        public void Recall_Target_Date_Is_Set_By_Its_Procedure()
+        {
+            VitasRecallManager recalls = new VitasRecallManager();
+            IM_RECALL recall = recalls.SelectByID(0);
+            recall.MANUFACTURER = "Acme";
+            recall.MODEL = "M" + Run;
+            recall.SOURCE_RECALL_ID = "R" + Run;
+            int id = recalls.Update(recall);
+
+            Assert.IsTrue(id > 0);
+            Assert.AreEqual(1, recalls.SaveTargetDate(id, "12/31/2030"));
+            Assert.AreEqual("12/31/2030", recalls.SelectByID(id).TARGET_DATE);
+            Assert.AreEqual(0, recalls.SelectRecallHitsCount("Acme", "M" + Run, null, null));
+        }
+
+        [TestMethod]
+        public void TBI_Referral_Status_List_Holds_Only_TBI_Statuses_In_Order()
+        {
+            var statuses = DropDownLists.GetTBIReferralStatusList();
+
+            Assert.IsTrue(statuses.Any(s => s.CODE == "TBI_NEW"));
+            Assert.IsTrue(statuses.All(s => s.CODE.StartsWith("TBI_")));
+            CollectionAssert.AreEqual(statuses.OrderBy(s => s.SORT_ORDER).ToList(), statuses);
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel.Description;
+using System.ServiceModel.Web;
+using System.Text;
+using System.Web.Script.Serialization;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using AHOBPR_WcfService;
+using IxdeNia.Registries.BusinessAHOBPR;
+using IxdeNia.Registries.BusinessManagerAHOBPR;
+
+namespace WCF_BusinessManagerAHOBPRTests.Service
+{
+    /// <summary>
+    /// The AHOBPR service as its program serves it: a WebServiceHost of the service class with the
+    /// program's authorization check, on the endpoint and behaviours of the config (here on a free
+    /// port), called over HTTP; the database calls go to the SQL Server stand-in, the DoD import
+    /// to the eMIS stand-in.
+    /// </summary>
+    [TestClass]
+    public class AhobprServiceTests
+    {
+        private const string Key = "ahobpr-local-dev-key";
+        private static WebServiceHost _host;
+        private static string _baseAddress;
+
+        [ClassInitialize]
+        public static void StartService(TestContext context)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            _baseAddress = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/AHOBPR.svc/";
+            probe.Stop();
+
+            // Program.Main's host: the service class and the check (internal to the program) that calls AuthManager.
+            _host = new WebServiceHost(typeof(AHOBPR), new Uri(_baseAddress));
+            Type check = typeof(AHOBPR).Assembly.GetType("AHOBPR_WcfService.AuthorizationCheck", true);
+            _host.Description.Behaviors.Add((IServiceBehavior)Activator.CreateInstance(check, true));
+            _host.Open();
+        }
+
+        [ClassCleanup]
+        public static void StopService()
+        {
+            if (_host != null)
+                _host.Close();
+        }
+
+        /// <summary>
+        /// Sends a request; returns the status code and the answer's body.
+        /// </summary>
+        private static HttpStatusCode Call(string uri, string authorization, string body, out string answer)
+        {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(_baseAddress + uri);
+            if (authorization != null)
+                request.Headers["Authorization"] = authorization;
+            if (body != null)
+            {
+                request.Method = "POST";
+                request.ContentType = "application/json";
+                byte[] bytes = Encoding.UTF8.GetBytes(body);
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(bytes, 0, bytes.Length);
+            }
+            HttpWebResponse response;
+            try
+            {
+                response = (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException ex) when (ex.Response != null)
+            {
+                response = (HttpWebResponse)ex.Response;
+            }
+            using (response)
+            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+            {
+                answer = reader.ReadToEnd();
+                return response.StatusCode;
+            }
+        }
+
+        /// <summary>
+        /// A JSON string answer (the service's string results are JSON-encoded strings).
+        /// </summary>
+        private static string CallForString(string uri, string body = null)
+        {
+            string answer;
+            Assert.AreEqual(HttpStatusCode.OK, Call(uri, "Basic " + Key, body, out answer), answer);
+            return new JavaScriptSerializer().Deserialize<string>(answer);
+        }
+
+        [TestMethod]
+        public void Version_Answers_Only_With_The_Key()
+        {
+            string answer;
+            Assert.AreEqual("4.3.15.5", CallForString("Version"));
+            Assert.AreEqual(HttpStatusCode.Unauthorized, Call("Version", null, null, out answer));
+            Assert.AreEqual(HttpStatusCode.Forbidden, Call("Version", "Basic wrong-key", null, out answer));
+        }
+
+        [TestMethod]
+        public void Saved_Registrant_Info_Document_Is_Read_Back()
+        {
+            string userId = "test-" + Guid.NewGuid().ToString("N").Substring(0, 20);
+            string document = "{\"_id\":\"" + userId + "\",\"contactInfo\":{\"email\":\"" + userId + "@example.org\"}}";
+
+            Assert.AreEqual(document, CallForString("SaveBprInfo/" + userId, new JavaScriptSerializer().Serialize(document)));
+            Assert.AreEqual(document, CallForString("BprInfo/" + userId));
+        }
+
+        [TestMethod]
+        public void DoD_Import_Gives_The_Registrant_Deployments_From_EMIS()
+        {
+            AHOBPRRegistrantManager registrants = new AHOBPRRegistrantManager();
+            if (registrants.GetRegistrantById("6001010004", null) == null)
+                Assert.AreEqual(1, registrants.UpdateRegistrant(registrants.InitializeRegistrantDBObject("6001010004", "666004004")));
+
+            BprDoDDeploymentImports import = new JavaScriptSerializer().Deserialize<BprDoDDeploymentImports>(CallForString("BprDoDImport/6001010004/666004004"));
+            CollectionAssert.AreEqual(new[] { "IZ 1/12/2006", "KU 7/29/2006" },
+                import.deployments.Select(d => d.deploymentCountryCode + " " + d.deploymentStartDate).ToArray());
+        }
+    }
+}
