@@ -173,7 +173,7 @@ namespace IxdeNia.Registries.BusinessManager
             {
                 using (this._db = BaseBO.GetDataContext())
                 {
-                    this.SetLoadWith(_db);
+                    this.SetLoadWithActivities(_db, false);
                     IQueryable<WKF_CASE_ACTIVITY> cases = _db.WKF_CASE_ACTIVITies.Where(a => a.WKF_CASE.REFERRAL.STD_INSTITUTION_ID == instId && a.WKF_CASE.STD_WKFCASETYPE_ID == kitTypeId);
                     // This keeps the raw activities for GetCompletedLabKitOrdersGraph, which
                     // returns null until this method has run on the same instance.

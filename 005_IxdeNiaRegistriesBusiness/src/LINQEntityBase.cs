@@ -410,6 +410,11 @@ namespace IxdeNia.Registries.Business
             List<KeyValuePair<LINQEntityBase, ITable>> tables = tree.Select(e => new KeyValuePair<LINQEntityBase, ITable>(e, GetTable(targetDataContext, e.GetType()))).ToList();
             HashSet<LINQEntityBase> held = new HashSet<LINQEntityBase>(tables.Where(t => t.Value.GetOriginalEntityState(t.Key) != null).Select(t => t.Key), SameInstance.Comparer);
 
+            foreach (LINQEntityBase entity in tree.Where(e => !held.Contains(e)))
+            {
+                entity.DropDeferredLoaders();
+            }
+
             foreach (KeyValuePair<LINQEntityBase, ITable> pair in tables)
             {
                 LINQEntityBase entity = pair.Key;
@@ -453,6 +458,37 @@ namespace IxdeNia.Registries.Business
                     default:
                         table.Attach(entity, false);
                         break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Unbinds the associations never loaded from the DataContext that read this entity (read
+        /// with deferred loading on), as a DataContext attaches no entity still bound to another.
+        /// </summary>
+        private void DropDeferredLoaders()
+        {
+            foreach (FieldInfo storage in AssociationFields(GetType()).Values)
+            {
+                object value = storage.GetValue(this);
+                Type type = storage.FieldType;
+                if (value == null || !type.IsGenericType)
+                {
+                    continue;
+                }
+                if (type.GetGenericTypeDefinition() == typeof(EntityRef<>))
+                {
+                    if (!(bool)type.GetProperty("HasLoadedOrAssignedValue").GetValue(value, null))
+                    {
+                        storage.SetValue(this, Activator.CreateInstance(type));
+                    }
+                }
+                else if (type.GetGenericTypeDefinition() == typeof(EntitySet<>))
+                {
+                    if ((bool)type.GetProperty("IsDeferred").GetValue(value, null))
+                    {
+                        type.GetField("source", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(value, null);
+                    }
                 }
             }
         }

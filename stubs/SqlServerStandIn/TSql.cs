@@ -183,11 +183,13 @@ namespace SqlServerStandIn
         HashSet<string> aliases = new HashSet<string>();
         /// <summary>Columns of the tables the statement names: a column name is looked up there first.</summary>
         Dictionary<string, string> local = new Dictionary<string, string>();
+        /// <summary>Those columns as stored: a name spelled as one of them is kept (two tables may spell a column differently).</summary>
+        HashSet<string> localExact = new HashSet<string>();
 
         public string Quote(string name)
         {
             string stored;
-            if (aliases.Contains(name)) stored = name;
+            if (aliases.Contains(name) || localExact.Contains(name)) stored = name;
             else if (!local.TryGetValue(name.ToLowerInvariant(), out stored) && (catalog.Exact.Contains(name) || !catalog.Names.TryGetValue(name.ToLowerInvariant(), out stored)))
                 stored = name;
             return "\"" + stored.Replace("\"", "\"\"") + "\"";
@@ -199,11 +201,12 @@ namespace SqlServerStandIn
             aliases = new HashSet<string>(t.Where((x, i) => (x.Kind == TokKind.Quoted || x.Kind == TokKind.Word) && Prev(t, i) >= 0 && t[Prev(t, i)].Is("as"))
                 .Select(x => x.Text));
             local = new Dictionary<string, string>();
+            localExact = new HashSet<string>();
             foreach (var x in t.Where(x => x.Kind == TokKind.Quoted || x.Kind == TokKind.Word))
             {
                 Dictionary<string, string> cols;
                 if (catalog.Columns.TryGetValue(x.Text.ToLowerInvariant(), out cols))
-                    foreach (var kv in cols) if (!local.ContainsKey(kv.Key)) local[kv.Key] = kv.Value;
+                    foreach (var kv in cols) { if (!local.ContainsKey(kv.Key)) local[kv.Key] = kv.Value; localExact.Add(kv.Value); }
             }
             return Rewrite(t, 0, t.Count);
         }
@@ -287,7 +290,7 @@ namespace SqlServerStandIn
                 {
                     int close = Match(t, nx);
                     var a = Args(t, nx + 1, close);
-                    sb.Append(Convert(a[0], Rewrite(a[1]), a.Count > 2 ? a[2] : null));
+                    sb.Append(Convert(a[0], Rewrite(a[1], 0, a[1].Count), a.Count > 2 ? a[2] : null));   // the statement's names stay in force
                     i = close;
                     continue;
                 }
@@ -353,7 +356,7 @@ namespace SqlServerStandIn
                 {
                     int close = Match(t, nx);
                     var a = Args(t, nx + 1, close);
-                    sb.Append("(CASE WHEN ").Append(Rewrite(a[0])).Append(" THEN ").Append(Rewrite(a[1])).Append(" ELSE ").Append(Rewrite(a[2])).Append(" END)");
+                    sb.Append("(CASE WHEN ").Append(Rewrite(a[0], 0, a[0].Count)).Append(" THEN ").Append(Rewrite(a[1], 0, a[1].Count)).Append(" ELSE ").Append(Rewrite(a[2], 0, a[2].Count)).Append(" END)");
                     i = close;
                     continue;
                 }
