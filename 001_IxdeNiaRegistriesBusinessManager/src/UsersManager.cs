@@ -531,6 +531,7 @@ namespace IxdeNia.Registries.BusinessManager
                     // Lists are cached, so set to null to reset them!
                     RegistriesGlobal.UserRoleAll = null;
                     RegistriesGlobal.UserAll = null;
+                    IxdeNia.Registries.Business.Utilities.CacheHelper.Clear("ALL_USERS");
                     RegistriesGlobal.UserRegistryAll = null;
                     RegistriesGlobal.CurrentUser = null;
 
@@ -558,6 +559,7 @@ namespace IxdeNia.Registries.BusinessManager
 
                         // Lists are cached, so set to null to reset them!
                         RegistriesGlobal.UserAll = null;
+                        IxdeNia.Registries.Business.Utilities.CacheHelper.Clear("ALL_USERS");
 
                         e.SavedItemId = user.USER_ID;
                         e.SaveStatusArg = SaveStatus.SaveSuccess;

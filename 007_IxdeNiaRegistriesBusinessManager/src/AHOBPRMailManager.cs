@@ -102,6 +102,13 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
                     using (SmtpClient smtpClient = new SmtpClient())
                     {
+                        // Mono's SmtpClient does not take the delivery method and pickup folder from mailSettings.
+                        SmtpSection smtpSection = ConfigurationManager.GetSection("system.net/mailSettings/smtp") as SmtpSection;
+                        if (smtpSection != null && smtpSection.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+                        {
+                            smtpClient.DeliveryMethod = smtpSection.DeliveryMethod;
+                            smtpClient.PickupDirectoryLocation = smtpSection.SpecifiedPickupDirectory.PickupDirectoryLocation;
+                        }
                         smtpClient.Send(mailMessage);
                     }
                 }

@@ -132,6 +132,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                     // happens before the try block.
                     answer.ORDER = Convert.ToInt32(order);
                     answer.STANDARD_FLAG = standard;
+                    // HELP is NOT NULL; an answer without help text keeps it empty.
+                    answer.HELP = string.Empty;
 
                     if (! string.IsNullOrEmpty(help))
                     {
