@@ -840,6 +840,7 @@ namespace IxdeNia.Registries.BusinessManager
             {
                 user.INACTIVE_FLAG = false;
                 user.INACTIVE_DATE = null;
+                user.SetAsUpdateOnSubmit();
                 Update(user);
             }
 
