@@ -43,7 +43,7 @@ namespace WCF_BusinessManagerAHOBPRTests.Library
 
         private static REGISTRANT NewRegistrant(string tag)
         {
-            REGISTRANT registrant = new REGISTRANT { USER_ID = "t008-" + tag + "-" + Run, FIRST_NAME = "Ann" + Run, LAST_NAME = "T008", ICN = tag + "V" + Run, BIRTH_DATE = new DateTime(1975, 4, 5) };
+            REGISTRANT registrant = new REGISTRANT { USER_ID = "t008-" + tag + "-" + Run, EDIPI = "9" + Run.Substring(4), Snum = "9" + Run.Substring(5), FIRST_NAME = "Ann" + Run, LAST_NAME = "T008", ICN = tag + "V" + Run, BIRTH_DATE = new DateTime(1975, 4, 5) };
             Insert(registrant);
             return registrant;
         }
