@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Xml.Linq;
 using IxdeNia.Registries.Business;
 
@@ -20,7 +19,7 @@ namespace IxdeNia.Registries.BusinessManager
         public void SetMDWSLogDefaults(ref MDWS_LOG mdwsLog)
         {
             mdwsLog = new MDWS_LOG();
-            mdwsLog.STD_REGISTRY_ID = ((UserAccountManager)Thread.CurrentPrincipal).RegistryId;
+            mdwsLog.STD_REGISTRY_ID = UserMgr.RegistryId;
             mdwsLog.SENT = DateTime.Now;
         }
 

@@ -521,7 +521,7 @@ namespace AHOBPR_WcfService
             string theResult = string.Empty;
             try
             {
-                Configuration config = OpenServiceConfiguration();
+                Configuration config = AHOBPRGlobal.OpenServiceConfiguration();
 
                 config.AppSettings.Settings["AhobprDefaultFormId"].Value = defaultformid;
 
@@ -583,16 +583,9 @@ namespace AHOBPR_WcfService
 
         private void SetServiceMode(string newServiceMode)
         {
-            Configuration config = OpenServiceConfiguration();
+            Configuration config = AHOBPRGlobal.OpenServiceConfiguration();
             config.AppSettings.Settings["ServiceMode"].Value = newServiceMode;
             config.Save();
-        }
-
-        // Under IIS the settings are in web.config; under the self-host (Program) they are in
-        // AHOBPR_WcfService.exe.config.
-        private static Configuration OpenServiceConfiguration()
-        {
-            return System.Web.Hosting.HostingEnvironment.IsHosted ? WebConfigurationManager.OpenWebConfiguration("~") : ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
         }
 
         public byte[] GetDasPdf(string registrantid)

@@ -152,17 +152,23 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
         /// <summary>
         /// Id of the default BPR form, from the appSettings key AhobprDefaultFormId. The config file is
-        /// read again each time, because the service rewrites the key in it (web.config under IIS,
-        /// the exe's config under the self-host).
+        /// read again each time, because the service rewrites the key in it.
         /// </summary>
         public static string AhobprDefaultFormId
         {
             get
             {
-                Configuration config = System.Web.Hosting.HostingEnvironment.IsHosted ? WebConfigurationManager.OpenWebConfiguration("~") : ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-                KeyValueConfigurationElement setting = config.AppSettings.Settings["AhobprDefaultFormId"];
+                KeyValueConfigurationElement setting = OpenServiceConfiguration().AppSettings.Settings["AhobprDefaultFormId"];
                 return setting == null ? null : setting.Value;
             }
+        }
+
+        /// <summary>
+        /// The service's config file: web.config under IIS, the exe's config under the self-host.
+        /// </summary>
+        public static Configuration OpenServiceConfiguration()
+        {
+            return System.Web.Hosting.HostingEnvironment.IsHosted ? WebConfigurationManager.OpenWebConfiguration("~") : ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
         }
 
         public const string ReportSearchCriteriaDeploymentIndicators = "Deployment Indicators";

@@ -225,7 +225,14 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
         /// </summary>
         public string GetJsonFollowup(string objectId, string objectType, string instanceId)
         {
-            REGISTRANT_JSON_FOLLOWUP json = GetJsonFollowupRow(objectId, objectType, instanceId);
+            REGISTRANT_JSON_FOLLOWUP json = null;
+            if (!string.IsNullOrEmpty(objectId))
+            {
+                using (var _dbAhobpr = GetDataContext())
+                {
+                    json = _dbAhobpr.GetTable<REGISTRANT_JSON_FOLLOWUP>().Where(e => e.OBJECT_ID == objectId && e.OBJECT_TYPE == objectType && e.INSTANCE_ID == instanceId).FirstOrDefault();
+                }
+            }
             return json == null ? string.Empty : json.JSON_DATA;
         }
 
@@ -375,12 +382,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
             if (string.IsNullOrEmpty(userId))
                 return false;
 
-            int templateId = Convert.ToInt32(emailTemplateId);
-            EMAIL_TEMPLATE template = null;
-            using (var _dbAhobpr = GetDataContext())
-            {
-                template = _dbAhobpr.EMAIL_TEMPLATEs.Where(e => e.TEMPLATE_ID == templateId).FirstOrDefault();
-            }
+            EMAIL_TEMPLATE template = new AHOBPREmailTemplateManager().GetById(Convert.ToInt32(emailTemplateId));
             if (template == null)
                 return false;
 
@@ -761,19 +763,6 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                 }).ToArray()
             }).ToArray();
             return bprForm;
-        }
-
-        private REGISTRANT_JSON_FOLLOWUP GetJsonFollowupRow(string objectId, string objectType, string instanceId)
-        {
-            REGISTRANT_JSON_FOLLOWUP json = null;
-            if (string.IsNullOrEmpty(objectId))
-                return json;
-
-            using (var _dbAhobpr = GetDataContext())
-            {
-                json = _dbAhobpr.GetTable<REGISTRANT_JSON_FOLLOWUP>().Where(e => e.OBJECT_ID == objectId && e.OBJECT_TYPE == objectType && e.INSTANCE_ID == instanceId).FirstOrDefault();
-            }
-            return json;
         }
 
         /// <summary>

@@ -95,13 +95,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
         /// </summary>
         public static byte[] GetDasPdf(string registrantId)
         {
-            int id = Convert.ToInt32(registrantId);
-            string userId;
-
-            using (AHOBPRDataAccess db = GetDataContext())
-            {
-                userId = db.REGISTRANTs.Where(e => e.REGISTRANT_ID == id).Select(e => e.USER_ID).FirstOrDefault();
-            }
+            string userId = new AHOBPRRegistrantManager().GetUserIdByRegistrantId(Convert.ToInt32(registrantId));
 
             byte[] pdf = null;
             if (!string.IsNullOrEmpty(userId))

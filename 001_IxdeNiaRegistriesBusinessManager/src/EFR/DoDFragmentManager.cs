@@ -146,7 +146,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
                        SetLoadWithDoDRawData(_db);
                        // The sort string is parsed at run time, so it must name a property of the
                        // receive log.
-                       items = SelectDoDFragmentsRawDataByPatientIdLinqFilter(pat.Snum).OrderBy(sort).ToList();
+                       items = SelectBySSNLinqFilter(pat.Snum).OrderBy(sort).ToList();
                        // The count is stored for SelectDoDFragmentsRawDataByPatientIdCount, which
                        // only reflects the most recent call on this instance.
                        _selectDoDFragmentsRawDataByPatientIdCount = items.Count();
