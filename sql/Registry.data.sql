@@ -46,7 +46,10 @@ INSERT INTO dbo."STD_WKFACTIVITYTYPE" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT",
     (101, 'TBI 1 SCHEDULED', 'TBI 1 Scheduled', 'First TBI appointment scheduled', 101, false, 'setup', 'setup', getdate(), getdate()),
     (102, 'TBI 2 SCHEDULED', 'TBI 2 Scheduled', 'Second TBI appointment scheduled', 102, false, 'setup', 'setup', getdate(), getdate()),
     (103, 'TBI 3 SCHEDULED', 'TBI 3 Scheduled', 'Third TBI appointment scheduled', 103, false, 'setup', 'setup', getdate(), getdate()),
-    (104, 'DVEIR EDITED REFERRAL', 'DVEIR Edited Referral', 'DVEIR referral edited', 104, false, 'setup', 'setup', getdate(), getdate());
+    (104, 'DVEIR EDITED REFERRAL', 'DVEIR Edited Referral', 'DVEIR referral edited', 104, false, 'setup', 'setup', getdate(), getdate()),
+    (105, 'DVEIR MARKED READY FOR REVIEW', 'DVEIR Marked Ready For Review', 'DVEIR referral marked ready for review', 105, false, 'setup', 'setup', getdate(), getdate()),
+    (106, 'DVEIR SENT BACK TO ABSTRACTOR', 'DVEIR Sent Back To Abstractor', 'DVEIR referral sent back to the abstractor', 106, false, 'setup', 'setup', getdate(), getdate()),
+    (107, 'DVEIR MARKED READY TO SEND TO DVIER', 'DVEIR Marked Ready To Send', 'DVEIR referral marked ready to send', 107, false, 'setup', 'setup', getdate(), getdate());
 SELECT setval(pg_get_serial_sequence('dbo."STD_WKFACTIVITYTYPE"', 'ID'), 200);
 
 INSERT INTO dbo."STD_WKFACTIVITYSTS" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
