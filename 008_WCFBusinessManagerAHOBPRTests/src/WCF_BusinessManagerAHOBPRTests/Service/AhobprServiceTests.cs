@@ -23,23 +23,14 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
     [TestClass]
     public class AhobprServiceTests
     {
-        private const string Key = "ahobpr-local-dev-key";
+        private const string Key = AhobprHost.Key;
         private static WebServiceHost _host;
         private static string _baseAddress;
 
         [ClassInitialize]
         public static void StartService(TestContext context)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            _baseAddress = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/AHOBPR.svc/";
-            probe.Stop();
-
-            // Program.Main's host: the service class and the check (internal to the program) that calls AuthManager.
-            _host = new WebServiceHost(typeof(AHOBPR), new Uri(_baseAddress));
-            Type check = typeof(AHOBPR).Assembly.GetType("AHOBPR_WcfService.AuthorizationCheck", true);
-            _host.Description.Behaviors.Add((IServiceBehavior)Activator.CreateInstance(check, true));
-            _host.Open();
+            _host = AhobprHost.Open(out _baseAddress);
         }
 
         [ClassCleanup]
@@ -49,37 +40,9 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
                 _host.Close();
         }
 
-        /// <summary>
-        /// Sends a request; returns the status code and the answer's body.
-        /// </summary>
         private static HttpStatusCode Call(string uri, string authorization, string body, out string answer)
         {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(_baseAddress + uri);
-            if (authorization != null)
-                request.Headers["Authorization"] = authorization;
-            if (body != null)
-            {
-                request.Method = "POST";
-                request.ContentType = "application/json";
-                byte[] bytes = Encoding.UTF8.GetBytes(body);
-                using (Stream stream = request.GetRequestStream())
-                    stream.Write(bytes, 0, bytes.Length);
-            }
-            HttpWebResponse response;
-            try
-            {
-                response = (HttpWebResponse)request.GetResponse();
-            }
-            catch (WebException ex) when (ex.Response != null)
-            {
-                response = (HttpWebResponse)ex.Response;
-            }
-            using (response)
-            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-            {
-                answer = reader.ReadToEnd();
-                return response.StatusCode;
-            }
+            return AhobprHost.Call(_baseAddress + uri, authorization, body, out answer);
         }
 
         /// <summary>
@@ -121,6 +84,62 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
             BprDoDDeploymentImports import = new JavaScriptSerializer().Deserialize<BprDoDDeploymentImports>(CallForString("BprDoDImport/6001010004/666004004"));
             CollectionAssert.AreEqual(new[] { "IZ 1/12/2006", "KU 7/29/2006" },
                 import.deployments.Select(d => d.deploymentCountryCode + " " + d.deploymentStartDate).ToArray());
+        }
+    }
+
+    /// <summary>
+    /// The service's host as its program opens it: a WebServiceHost of the service class with the
+    /// program's check (internal to it) that calls AuthManager, here on a free local port.
+    /// </summary>
+    internal static class AhobprHost
+    {
+        internal const string Key = "ahobpr-local-dev-key";
+
+        internal static WebServiceHost Open(out string baseAddress)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            baseAddress = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/AHOBPR.svc/";
+            probe.Stop();
+
+            WebServiceHost host = new WebServiceHost(typeof(AHOBPR), new Uri(baseAddress));
+            Type check = typeof(AHOBPR).Assembly.GetType("AHOBPR_WcfService.AuthorizationCheck", true);
+            host.Description.Behaviors.Add((IServiceBehavior)Activator.CreateInstance(check, true));
+            host.Open();
+            return host;
+        }
+
+        /// <summary>
+        /// Sends a request (a POST when there is a body); returns the status code and the answer's body.
+        /// </summary>
+        internal static HttpStatusCode Call(string address, string authorization, string body, out string answer)
+        {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(address);
+            if (authorization != null)
+                request.Headers["Authorization"] = authorization;
+            if (body != null)
+            {
+                request.Method = "POST";
+                request.ContentType = "application/json";
+                byte[] bytes = Encoding.UTF8.GetBytes(body);
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(bytes, 0, bytes.Length);
+            }
+            HttpWebResponse response;
+            try
+            {
+                response = (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException ex) when (ex.Response != null)
+            {
+                response = (HttpWebResponse)ex.Response;
+            }
+            using (response)
+            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+            {
+                answer = reader.ReadToEnd();
+                return response.StatusCode;
+            }
         }
     }
 }

@@ -22,7 +22,7 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
     [TestClass]
     public class ServiceRuleTests
     {
-        private const string Key = "ahobpr-local-dev-key";
+        private const string Key = AhobprHost.Key;
         private static readonly string Run = DateTime.Now.ToString("MMddHHmmssfff");
         private static readonly JavaScriptSerializer Json = new JavaScriptSerializer();
         private static WebServiceHost _host;
@@ -31,13 +31,7 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
         [ClassInitialize]
         public static void StartService(TestContext context)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            _baseAddress = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/AHOBPR.svc/";
-            probe.Stop();
-            _host = new WebServiceHost(typeof(AHOBPR), new Uri(_baseAddress));
-            _host.Description.Behaviors.Add((IServiceBehavior)Activator.CreateInstance(typeof(AHOBPR).Assembly.GetType("AHOBPR_WcfService.AuthorizationCheck", true), true));
-            _host.Open();
+            _host = AhobprHost.Open(out _baseAddress);
         }
 
         [ClassCleanup]
@@ -47,33 +41,12 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
                 _host.Close();
         }
 
+        /// <summary>
+        /// A call with the body, if any, sent as a JSON string.
+        /// </summary>
         private static HttpStatusCode Call(string uri, string authorization, string body, out string answer)
         {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(_baseAddress + uri);
-            request.Headers["Authorization"] = authorization;
-            if (body != null)
-            {
-                request.Method = "POST";
-                request.ContentType = "application/json";
-                byte[] bytes = Encoding.UTF8.GetBytes(Json.Serialize(body));
-                using (Stream stream = request.GetRequestStream())
-                    stream.Write(bytes, 0, bytes.Length);
-            }
-            HttpWebResponse response;
-            try
-            {
-                response = (HttpWebResponse)request.GetResponse();
-            }
-            catch (WebException ex) when (ex.Response != null)
-            {
-                response = (HttpWebResponse)ex.Response;
-            }
-            using (response)
-            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-            {
-                answer = reader.ReadToEnd();
-                return response.StatusCode;
-            }
+            return AhobprHost.Call(_baseAddress + uri, authorization, body == null ? null : Json.Serialize(body), out answer);
         }
 
         /// <summary>
