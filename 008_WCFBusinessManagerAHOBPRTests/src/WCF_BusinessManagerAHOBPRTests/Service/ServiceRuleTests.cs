@@ -102,6 +102,22 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
         }
 
         [TestMethod]
+        public void Registrant_Made_Participant_Is_Counted()
+        {
+            string userId = "t008-part-" + Run;
+            using (AHOBPRDataAccess db = AHOBPRBaseBO.GetDataContext())
+            {
+                db.REGISTRANTs.InsertOnSubmit(new REGISTRANT { USER_ID = userId, EDIPI = "8" + Run.Substring(4), Snum = "8" + Run.Substring(5) });
+                db.SubmitChanges();
+            }
+            Get<string>("SaveBprUser/" + userId, UserDocument(userId, "ELIGIBLE"));
+            int before = int.Parse(Get<string>("TotalParticipants"));
+
+            Get<string>("UpdateRegistrantStatus/" + userId + "/PARTICIPANT/t008");
+            Assert.AreEqual((before + 1).ToString(), Get<string>("TotalParticipants"));
+        }
+
+        [TestMethod]
         public void Malformed_Arguments_Are_Refused_Or_Skipped()
         {
             Assert.IsFalse(Get<bool>("AddEdipiForUpdate/12345678901"), "EDIPI of 11 digits");
