@@ -97,6 +97,7 @@ namespace WCF_BusinessManagerAHOBPRTests.Library
             IList<SP_UserAuditLogResult> found = audit.SearchAuditLog(userId, "", "", "", "1", DateTime.Today.ToString("MM/dd/yyyy"), DateTime.Today.ToString("MM/dd/yyyy"), "");
             Assert.AreEqual(1, found.Count);
             Assert.AreEqual(1, audit.SearchAuditLogCount(userId, "", "", "", "1", "", ""));
+            Assert.AreEqual(userId + " t008 viewed " + Run + " 1", found[0].USER_ID + " " + found[0].MESSAGE + " " + found[0].TYPE_ID);
         }
 
         [TestMethod]
@@ -159,6 +160,8 @@ namespace WCF_BusinessManagerAHOBPRTests.Library
 
             Assert.AreEqual(1, queue.AddQueueBatch("1,2", 1, 1, "t008 batch " + Run, 2, ""));
             Assert.IsTrue(queue.GetQueueMonitorData().Count > before);
+            SP_GetQueueMonitorResult row = queue.GetQueueMonitorData().Single(r => r.ITEM_DESCRIPTION == "t008 batch " + Run);
+            Assert.AreEqual("new 2", row.STATUS + " " + row.BATCH_SIZE);
         }
 
         [TestMethod]
