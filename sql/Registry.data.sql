@@ -64,3 +64,40 @@ INSERT INTO dbo."STD_WKFACTIVITYSTS" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", 
     (10, 'INTERPRETED', 'Interpreted', 'Interpreted', 10, false, 'setup', 'setup', getdate(), getdate()),
     (11, 'AWAITING RESULTS', 'Awaiting Results', 'Awaiting results', 11, false, 'setup', 'setup', getdate(), getdate());
 SELECT setval(pg_get_serial_sequence('dbo."STD_WKFACTIVITYSTS"', 'ID'), 100);
+
+-- VITAS ids fixed by VitasImplantManager, VitasActionManager and VitasNotificationManager: the "no value" rows (implant
+-- type 76, specialty area 20, facility 1, information source 9, notification status 4, device status 7, action type 1,
+-- no action taken 9, explanted reason 17, abandoned reason 1, notification type 4) and the default device status 1.
+INSERT INTO "VITAS"."STD_IM_IMPLANT_TYPE" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "VA_IMPLANT_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (76, 'NOT AVAILABLE', 'Not Available', 'Implant type not available', 76, false, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_IMPLANT_TYPE"', 'ID'), 76);
+INSERT INTO "VITAS"."STD_IM_SPECIALTY_AREA" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (20, 'NOT AVAILABLE', 'Not Available', 'Specialty area not available', 20, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_SPECIALTY_AREA"', 'ID'), 20);
+INSERT INTO "VITAS"."STD_IM_IMPLANT_FACILITY" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (1, 'NOT AVAILABLE', 'Not Available', 'Implant facility not available', 1, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_IMPLANT_FACILITY"', 'ID'), 1);
+INSERT INTO "VITAS"."STD_IM_INFORMATIN_SOURCE" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (9, 'NOT AVAILABLE', 'Not Available', 'Information source not available', 9, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_INFORMATIN_SOURCE"', 'ID'), 9);
+INSERT INTO "VITAS"."STD_IM_NOTIFICATION_STATUS" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG") VALUES
+    (4, 'NOT AVAILABLE', 'Not Available', 'Notification status not available', 4, false);
+INSERT INTO "VITAS"."STD_IM_DEVICE_STATUS" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (1, 'IMPLANTED', 'Implanted', 'Device implanted', 1, false, 'setup', 'setup', getdate(), getdate()),
+    (7, 'NOT AVAILABLE', 'Not Available', 'Device status not available', 7, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_DEVICE_STATUS"', 'ID'), 7);
+INSERT INTO "VITAS"."STD_IM_ACTION_TYPE" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (1, 'NOT AVAILABLE', 'Not Available', 'Action type not available', 1, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_ACTION_TYPE"', 'ID'), 1);
+INSERT INTO "VITAS"."STD_IM_NO_ACTION_TAKEN" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CLEARS_RECALL", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (9, 'NOT AVAILABLE', 'Not Available', 'No-action reason not available', 9, false, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_NO_ACTION_TAKEN"', 'ID'), 9);
+INSERT INTO "VITAS"."STD_IM_EXPLANTED_REASON" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (17, 'NOT AVAILABLE', 'Not Available', 'Explanted reason not available', 17, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_EXPLANTED_REASON"', 'ID'), 17);
+INSERT INTO "VITAS"."STD_IM_ABANDONED_REASON" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (1, 'NOT AVAILABLE', 'Not Available', 'Abandoned reason not available', 1, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_ABANDONED_REASON"', 'ID'), 1);
+INSERT INTO "VITAS"."STD_IM_NOTIFICATION_TYPE" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (4, 'NOT AVAILABLE', 'Not Available', 'Notification type not available', 4, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_NOTIFICATION_TYPE"', 'ID'), 4);

@@ -1778,10 +1778,10 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                         if (!string.IsNullOrEmpty(noteResultTO.id))
                         {
                             noteProcessed = true;
-                            // The close call here receives the note title tag and the consult id,
-                            // not the id returned by writeNote. Its result is discarded, and it
-                            // never writes a log entry of its own.
-                            CloseNoteWithVIA(noteTag, consultIen);
+                            // The close call here receives the id returned by writeNote and the
+                            // consult id. Its result is discarded, and it never writes a log entry
+                            // of its own.
+                            CloseNoteWithVIA(noteResultTO.id, consultIen);
                         }
 
                         if (noteResultTO.fault != null)

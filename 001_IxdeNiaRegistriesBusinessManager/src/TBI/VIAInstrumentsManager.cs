@@ -955,9 +955,9 @@ namespace IxdeNia.Registries.BusinessManager.TBI
 
                         mdwsLog.LogMDWSCall(_mdwsLog);
                         writeSuccess = true;
-                        // CloseNote receives the title id as its first argument, and its result is
+                        // CloseNote receives the written note's id, and its result is
                         // not checked. Its own logging overwrites the shared _mdwsLog.
-                        CloseNote(_defaultTitle, _consultIEN);
+                        CloseNote(noteResult.id, _consultIEN);
 
 
                     }

@@ -247,6 +247,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 		{
 
 			actionTaken.SetAsUpdateOnSubmit();
+			actionTaken = SetDefaultValues(actionTaken);
 
 			return Save(actionTaken);
 		}
@@ -348,6 +349,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 
 			actionTaken.SetAsChangeTrackingRoot(EntityState.Original, true);
 			actionTaken.SetAsInsertOnSubmit();
+			actionTaken = SetDefaultValues(actionTaken);
 
 			// Only the serialised clone is attached to the data context and saved, so the ID
 			// assigned on insert goes into the return value, not into the caller's object.

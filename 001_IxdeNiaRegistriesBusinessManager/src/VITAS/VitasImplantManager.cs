@@ -348,6 +348,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
             deviceStatus.STD_IM_DEVICE_STATUS_ID = statusId;
             deviceStatus.IM_IMPLANT_ITEM_ID = implantItem.ID;
             deviceStatus.STATUS_DATE = DateTime.Now;
+            deviceStatus.SetAsInsertOnSubmit();
             implantItem.IM_IMPLANT_DEVICE_STATUS.Add(deviceStatus);
         }
 

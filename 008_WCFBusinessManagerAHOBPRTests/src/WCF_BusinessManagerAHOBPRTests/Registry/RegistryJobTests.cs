@@ -138,6 +138,40 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
             Assert.AreEqual(0, recalls.SelectRecallHitsCount("Acme", "M" + Run, null, null));
         }
 
+        /// <summary>
+        /// A new implant of the patient with only its required fields, saved with the default status.
+        /// </summary>
+        private static int NewImplant()
+        {
+            VitasImplantManager implants = new VitasImplantManager();
+            IM_IMPLANT_ITEM implant = implants.SelectByID(0);
+            implant.IM_PATIENT_SURGERY = new IM_PATIENT_SURGERY { PATIENT_ID = _patientId };
+            return implants.Update(implant, VitasImplantManager.DefaultImplantStatusId);
+        }
+
+        [TestMethod]
+        public void New_Implant_Is_Read_Back_With_Its_Device_Status()
+        {
+            IM_IMPLANT_ITEM saved = new VitasImplantManager().SelectByID(NewImplant());
+
+            Assert.IsNotNull(saved);
+            Assert.AreEqual(VitasImplantManager.DefaultImplantStatusId, saved.IM_IMPLANT_DEVICE_STATUS.Single().STD_IM_DEVICE_STATUS_ID);
+        }
+
+        [TestMethod]
+        public void Implant_Action_Saved_Without_Reasons_Is_Read_Back_And_Listed()
+        {
+            int implantId = NewImplant();
+            VitasActionManager actions = new VitasActionManager();
+            IM_RECORD_ACTION_TAKEN action = actions.SelectByID(0);
+            action.IM_IMPLANT_ITEM_ID = implantId;
+            action.STD_IM_ACTION_TYPE_ID = VitasActionManager.NullValueForStdActionType;
+            int id = actions.Update(action);
+
+            Assert.IsNotNull(actions.SelectByID(id));
+            Assert.AreEqual(id, actions.SelectActionsByImplantID(implantId, null, 0, 10).Single().ID);
+        }
+
         [TestMethod]
         public void TBI_Referral_Status_List_Holds_Only_TBI_Statuses_In_Order()
         {
