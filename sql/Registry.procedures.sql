@@ -200,3 +200,13 @@ LANGUAGE sql STABLE AS $$
     WINDOW w AS (ORDER BY s."SURVEY_DATE", s."SURVEYS_ID" ROWS BETWEEN UNBOUNDED PRECEDING AND CURRENT ROW)
     ORDER BY s."SURVEY_DATE", s."SURVEYS_ID"
 $$;
+
+-- The view of the registries' patients and the patients created from surveys (PatientManager finds a patient's ICN and
+-- name by SSN or ICN in it). It takes the place of the table the schema made for its mapping.
+DROP TABLE dbo."vwSurveyPatientUnion";
+CREATE VIEW dbo."vwSurveyPatientUnion" AS
+    SELECT "SSN" AS "Snum", "PATIENT_ICN" AS "Patient_ICN", "LAST_NAME" AS "Last_Name", "FIRST_NAME" AS "First_Name",
+        "MIDDLE_NAME" AS "Middle_Name"
+    FROM dbo."PATIENT"
+    UNION
+    SELECT "Snum", "Patient_ICN", "Last_Name", "First_Name", "Middle_Name" FROM dbo."Survey_Patient";

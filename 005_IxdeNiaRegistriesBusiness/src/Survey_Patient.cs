@@ -23,6 +23,16 @@ namespace IxdeNia.Registries.Business
 		
 		private System.DateTime _UPDATED;
 		
+		private string _Snum;
+		
+		private string _Patient_ICN;
+		
+		private string _Last_Name;
+		
+		private string _First_Name;
+		
+		private string _Middle_Name;
+		
 		public Survey_Patient()
 		{
 			this.Initialize();
@@ -119,6 +129,101 @@ namespace IxdeNia.Registries.Business
 					this.SendPropertyChanging();
 					this._UPDATED = value;
 					this.SendPropertyChanged("UPDATED");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Snum", DbType="VarChar(9)", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=6)]
+		public string Snum
+		{
+			get
+			{
+				return this._Snum;
+			}
+			set
+			{
+				if ((this._Snum != value))
+				{
+					this.SendPropertyChanging();
+					this._Snum = value;
+					this.SendPropertyChanged("Snum");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Patient_ICN", DbType="VarChar(50)", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=7)]
+		public string Patient_ICN
+		{
+			get
+			{
+				return this._Patient_ICN;
+			}
+			set
+			{
+				if ((this._Patient_ICN != value))
+				{
+					this.SendPropertyChanging();
+					this._Patient_ICN = value;
+					this.SendPropertyChanged("Patient_ICN");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Last_Name", DbType="VarChar(40)", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=8)]
+		public string Last_Name
+		{
+			get
+			{
+				return this._Last_Name;
+			}
+			set
+			{
+				if ((this._Last_Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Last_Name = value;
+					this.SendPropertyChanged("Last_Name");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_First_Name", DbType="VarChar(30)", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=9)]
+		public string First_Name
+		{
+			get
+			{
+				return this._First_Name;
+			}
+			set
+			{
+				if ((this._First_Name != value))
+				{
+					this.SendPropertyChanging();
+					this._First_Name = value;
+					this.SendPropertyChanged("First_Name");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Middle_Name", DbType="VarChar(30)", UpdateCheck=UpdateCheck.Never)]
+		[DataMember(Order=10)]
+		public string Middle_Name
+		{
+			get
+			{
+				return this._Middle_Name;
+			}
+			set
+			{
+				if ((this._Middle_Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Middle_Name = value;
+					this.SendPropertyChanged("Middle_Name");
 				}
 			}
 		}

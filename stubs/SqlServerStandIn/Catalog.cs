@@ -1,5 +1,6 @@
 // Stand-in for SQL Server (not the real product): names of the PostgreSQL database's schemas, tables,
-// columns and functions, so that T-SQL names (case-insensitive in SQL Server) find their quoted PostgreSQL names.
+// columns and functions, so that T-SQL names (case-insensitive in SQL Server) find their quoted PostgreSQL names;
+// and the tables' primary keys.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,6 +30,8 @@ namespace SqlServerStandIn
         /// <summary>Columns (table oid, column number) that stand for SQL Server tinyint columns.</summary>
         public readonly HashSet<KeyValuePair<uint, int>> TinyInts = new HashSet<KeyValuePair<uint, int>>();
         public readonly Dictionary<string, List<Routine>> Routines = new Dictionary<string, List<Routine>>();
+        /// <summary>Lower-case "schema.table" → its primary key's columns as stored, in key order.</summary>
+        public readonly Dictionary<string, List<string>> Keys = new Dictionary<string, List<string>>();
 
         public static Catalog For(string database, NpgsqlConnection connection)
         {
@@ -50,9 +53,9 @@ namespace SqlServerStandIn
         {
             var c = new Catalog();
             const string names = @"select nspname from pg_namespace where nspname not like 'pg\_%' and nspname <> 'information_schema'
-                union select relname from pg_class c join pg_namespace n on n.oid = c.relnamespace where relkind in ('r','v','m','p') and nspname not in ('pg_catalog','information_schema')
+                union select relname from pg_class c join pg_namespace n on n.oid = c.relnamespace where relkind in ('r','v','m','p','f') and nspname not in ('pg_catalog','information_schema')
                 union select attname from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
-                      where a.attnum > 0 and not a.attisdropped and c.relkind in ('r','v','m','p') and nspname not in ('pg_catalog','information_schema')";
+                      where a.attnum > 0 and not a.attisdropped and c.relkind in ('r','v','m','p','f') and nspname not in ('pg_catalog','information_schema')";
             using (var cmd = new NpgsqlCommand(names, connection))
             using (var r = cmd.ExecuteReader())
                 while (r.Read())
@@ -63,7 +66,7 @@ namespace SqlServerStandIn
                     if (!c.Names.ContainsKey(key) || n != key) c.Names[key] = n;
                 }
             const string columns = @"select c.relname, a.attname from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
-                where a.attnum > 0 and not a.attisdropped and c.relkind in ('r','v','m','p') and nspname not in ('pg_catalog','information_schema')";
+                where a.attnum > 0 and not a.attisdropped and c.relkind in ('r','v','m','p','f') and nspname not in ('pg_catalog','information_schema')";
             using (var cmd = new NpgsqlCommand(columns, connection))
             using (var r = cmd.ExecuteReader())
                 while (r.Read())
@@ -76,6 +79,17 @@ namespace SqlServerStandIn
             using (var cmd = new NpgsqlCommand(tinyints, connection))
             using (var r = cmd.ExecuteReader())
                 while (r.Read()) c.TinyInts.Add(new KeyValuePair<uint, int>((uint)r.GetValue(0), r.GetInt32(1)));
+            const string keys = @"select n.nspname, c.relname, a.attname from pg_index i join pg_class c on c.oid = i.indrelid
+                    join pg_namespace n on n.oid = c.relnamespace join pg_attribute a on a.attrelid = c.oid and a.attnum = any(i.indkey)
+                where i.indisprimary order by 1, 2, array_position(i.indkey::int2[], a.attnum)";
+            using (var cmd = new NpgsqlCommand(keys, connection))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read())
+                {
+                    string table = (r.GetString(0) + "." + r.GetString(1)).ToLowerInvariant();
+                    if (!c.Keys.ContainsKey(table)) c.Keys[table] = new List<string>();
+                    c.Keys[table].Add(r.GetString(2));
+                }
             const string routines = @"select n.nspname, p.proname, p.proretset, p.prorettype = 'void'::regtype,
                     coalesce(p.proargnames, '{}'), coalesce(p.proargmodes::text[], '{}'), p.pronargs, t.typtype
                 from pg_proc p join pg_namespace n on n.oid = p.pronamespace join pg_type t on t.oid = p.prorettype

@@ -1,6 +1,7 @@
 // Stand-in for SQL Server (not the real product): rewrites the T-SQL that LINQ to SQL and the project's
 // own SqlClient code send into PostgreSQL's dialect. Functions with SQL Server's names that PostgreSQL lacks
 // (GETDATE, LEN, CHARINDEX, DATEADD, ...) and the bit/int comparisons are defined in compat.sql instead.
+// A SELECT without ORDER BY is given its first table's key order, as SQL Server returns such rows.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -208,7 +209,56 @@ namespace SqlServerStandIn
                 if (catalog.Columns.TryGetValue(x.Text.ToLowerInvariant(), out cols))
                     foreach (var kv in cols) { if (!local.ContainsKey(kv.Key)) local[kv.Key] = kv.Value; localExact.Add(kv.Value); }
             }
+            t = KeyOrder(t);
             return Rewrite(t, 0, t.Count);
+        }
+
+        static readonly HashSet<string> aggregates = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            { "count", "count_big", "sum", "min", "max", "avg", "stdev", "stdevp", "var", "varp", "string_agg" };
+
+        /// <summary>
+        /// SQL Server gives the rows of a query without ORDER BY in its first table's key order (the clustered index);
+        /// PostgreSQL gives an updated row last. A SELECT without ORDER BY, grouping, DISTINCT or set operator, whose
+        /// first table has a primary key, gets ORDER BY that key.
+        /// </summary>
+        List<Tok> KeyOrder(List<Tok> t)
+        {
+            int from = -1, first = Next(t, -1);
+            if (first >= t.Count || !t[first].Is("select")) return t;
+            for (int i = first; i < t.Count; i = Next(t, i))
+            {
+                int nx = Next(t, i);
+                if (t[i].Is("(") && nx < t.Count && t[nx].Is("select")) i = Match(t, i);   // subqueries keep their own order
+                else if (t[i].Is("order") || t[i].Is("group") || t[i].Is("distinct") || t[i].Is("union") || t[i].Is("except") || t[i].Is("intersect")
+                    || (t[i].Kind == TokKind.Word && aggregates.Contains(t[i].Text) && nx < t.Count && t[nx].Is("(")))
+                    return t;
+                else if (from < 0 && t[i].Is("from")) from = i;
+            }
+            if (from < 0) return t;
+            var name = new List<Tok>();   // [schema .] table, then its alias in its place
+            int at = Next(t, from);
+            while (at < t.Count && (name.Count % 2 == 1 ? t[at].Is(".") : t[at].Kind == TokKind.Quoted || (t[at].Kind == TokKind.Word && !keywords.Contains(t[at].Text))))
+            {
+                name.Add(t[at]);
+                at = Next(t, at);
+            }
+            if (name.Count % 2 == 0 || (at < t.Count && t[at].Is("("))) return t;   // no table, or a function
+            string table = (name.Count > 1 ? name[name.Count - 3].Text : "dbo") + "." + name[name.Count - 1].Text;
+            List<string> keys;
+            if (!catalog.Keys.TryGetValue(table.ToLowerInvariant(), out keys)) return t;
+            if (at < t.Count && t[at].Is("as")) at = Next(t, at);
+            if (at < t.Count && (t[at].Kind == TokKind.Quoted || (t[at].Kind == TokKind.Word && !keywords.Contains(t[at].Text))))
+                name = new List<Tok> { new Tok { Kind = TokKind.Quoted, Text = t[at].Text } };
+            var order = new List<Tok>(t) { new Tok { Kind = TokKind.Space, Text = " " }, new Tok { Kind = TokKind.Word, Text = "ORDER" },
+                new Tok { Kind = TokKind.Space, Text = " " }, new Tok { Kind = TokKind.Word, Text = "BY" }, new Tok { Kind = TokKind.Space, Text = " " } };
+            foreach (var key in keys)
+            {
+                if (key != keys[0]) order.Add(new Tok { Kind = TokKind.Sym, Text = "," });
+                order.AddRange(name);
+                order.Add(new Tok { Kind = TokKind.Sym, Text = "." });
+                order.Add(new Tok { Kind = TokKind.Quoted, Text = key });
+            }
+            return order;
         }
 
         string Rewrite(List<Tok> t, int start, int end)

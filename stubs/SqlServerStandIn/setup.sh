@@ -2,7 +2,8 @@
 # Stand-in for SQL Server: installs PostgreSQL if missing, starts it and (re)creates the project's two databases,
 # Registry and Registry_AHOBPRHRE, empty: SQL Server's functions (compat.sql), the schema derived from the LINQ to SQL
 # mappings of the built assemblies (005 for Registry, 006 for Registry_AHOBPRHRE), then the project's procedures and
-# lookup rows from sql/. Existing data in the two databases is dropped. Run as root.
+# lookup rows from sql/; Registry_AHOBPRHRE's dbo.USERS is then Registry's. Existing data in the two databases is dropped.
+# Run as root.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 root=$(cd "$here/../.." && pwd)
@@ -37,4 +38,12 @@ for db in Registry Registry_AHOBPRHRE; do
     done
     echo "setup: database $db ready"
 done
+# one table of users for both databases: Registry_AHOBPRHRE's dbo.USERS is Registry's (postgres_fdw), where UsersManager writes
+su postgres -c "psql -q -v ON_ERROR_STOP=1 -d Registry_AHOBPRHRE" <<'SQL'
+DROP TABLE dbo."USERS";
+CREATE EXTENSION postgres_fdw;
+CREATE SERVER "Registry" FOREIGN DATA WRAPPER postgres_fdw OPTIONS (dbname 'Registry');
+CREATE USER MAPPING FOR postgres SERVER "Registry";
+IMPORT FOREIGN SCHEMA dbo LIMIT TO ("USERS") FROM SERVER "Registry" INTO dbo;
+SQL
 rm -rf "$schema_dir"

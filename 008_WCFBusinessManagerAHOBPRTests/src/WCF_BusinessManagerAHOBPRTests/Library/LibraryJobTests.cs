@@ -192,6 +192,16 @@ namespace WCF_BusinessManagerAHOBPRTests.Library
         }
 
         [TestMethod]
+        public void Created_AHOBPR_User_Is_Found_By_The_User_Searches()
+        {
+            string userName = "t008_s" + Run;
+            Assert.IsTrue(new AHOBPRUserManager().CreateAccount(userName, "Search, T008" + Run, "T008" + Run, "", "Search", "", "1", "Doctor", userName + "@example.org", "555-0100", "", true, false, null, null, null, null));
+
+            Assert.AreEqual("Search, T008" + Run, new AHOBPRAuditManager().SearchUsersForActionTracking("Search", "T008" + Run, "", "").Single().FULL_NAME);
+            Assert.AreEqual("Search, T008" + Run, new AHOBPRUserManager().SearchUserSendEmail("Search", "T008" + Run, "", "Active", "", 10, 0).Single().FULL_NAME);
+        }
+
+        [TestMethod]
         public void CPRS_Finds_The_Registrant_By_ICN()
         {
             REGISTRANT registrant = NewRegistrant("CPRS");

@@ -6,6 +6,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessManager;
 using IxdeNia.Registries.BusinessManager.DVEIR;
+using IxdeNia.Registries.BusinessManager.TBI;
 
 namespace WCF_BusinessManagerAHOBPRTests.Registry
 {
@@ -182,6 +183,31 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
                 referral.EnforceBusinessRules(false, db);
                 Assert.IsFalse(referral.TbiTeamTypeOtherIsRequired || referral.TbiTeamTypeOtherIsEditable);
             }
+        }
+
+        [TestMethod]
+        public void TBI_Referral_Attempt_1_Stays_First_And_Takes_Its_Edit_After_An_Update()
+        {
+            SignInWithNewRole("TBI", true);
+            using (RegistriesDataAccess db = BaseBO.GetDataContext())
+                if (!db.STD_TBIEVALDELAYTYPEs.Any(d => d.ID == (int)TBI_REFERRAL.TbiEvalDelayType.NO_SHOW))
+                {
+                    db.STD_TBIEVALDELAYTYPEs.InsertOnSubmit(new STD_TBIEVALDELAYTYPE { CODE = "NO SHOW", NAME = "No show", DESCRIPTION_TEXT = "t008", SORT_ORDER = 1 });
+                    db.SubmitChanges();
+                }
+            TBIReferralManager manager = new TBIReferralManager();
+            TBI_REFERRAL referral = new TBI_REFERRAL { PATIENT_ID = NewPatient(null), STD_REGISTRY_ID = 2 };
+            referral.STD_REFERRALST = manager.getNewReferralStatus((int)TBI_REFERRAL.TbiReferralStatus.New);
+            int id = manager.Update(referral);
+            referral = manager.SelectByID(id);
+            referral.WKF_CASEs[0].WKF_CASE_ACTIVITies[0].STD_TBIEVALDELAYTYPE = manager.getNewTBIEvalDelayTypeStatus((int)TBI_REFERRAL.TbiEvalDelayType.NO_SHOW);
+            Assert.AreEqual(id, manager.Update(referral), "attempt 1 missed: attempt 2 added");
+
+            referral = manager.SelectByID(id);
+            referral.WKF_CASEs[0].WKF_CASE_ACTIVITies[0].TBI_EVALUATION_SCHEDULE_DATE = DateTime.Today;
+            Assert.AreEqual(id, manager.Update(referral));
+            Assert.AreEqual("1 True,2 False", string.Join(",", manager.SelectByID(id).WKF_CASEs[0].WKF_CASE_ACTIVITies
+                .Select(a => a.TBI_CONTACT_ATTEMPT_COUNT + " " + a.TBI_EVALUATION_SCHEDULE_DATE.HasValue)), "attempts as loaded");
         }
     }
 }

@@ -128,6 +128,19 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         }
 
         [TestMethod]
+        public void Saved_And_Survey_Patients_Are_Found_By_SSN_And_ICN()
+        {
+            PageHost.SignIn("t008_" + Run, "TBI");
+            PatientManager patients = new PatientManager();
+            string saved = Unique("").Substring(8), survey = Unique("").Substring(8);
+            patients.Update(new PATIENT { Snum = "8" + saved, PATIENT_ICN = "T008" + saved, LAST_NAME = "TEST", FIRST_NAME = "SAVED", MIDDLE_NAME = "P" });
+            Assert.IsTrue(patients.AddSurveyPatient(new Survey_Patient { Snum = "6" + survey, Patient_ICN = "T008" + survey, Last_Name = "TEST", First_Name = "SURVEY", Middle_Name = "S" }));
+
+            Assert.AreEqual("T008" + saved + " TEST, SAVED P", patients.GetPatientICNBySSN("8" + saved) + " " + patients.GetPatientNameByICN("T008" + saved));
+            Assert.AreEqual("T008" + survey + " TEST, SURVEY S", patients.GetPatientICNBySnum("6" + survey) + " " + patients.GetPatientNameBySSN("6" + survey));
+        }
+
+        [TestMethod]
         public void Polytrauma_Entry_Rules()
         {
             int patientId = -new Random().Next(1, int.MaxValue);
