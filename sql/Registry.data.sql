@@ -65,6 +65,17 @@ INSERT INTO dbo."STD_WKFACTIVITYSTS" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", 
     (11, 'AWAITING RESULTS', 'Awaiting Results', 'Awaiting results', 11, false, 'setup', 'setup', getdate(), getdate());
 SELECT setval(pg_get_serial_sequence('dbo."STD_WKFACTIVITYSTS"', 'ID'), 100);
 
+-- TBI evaluation delay type ids are fixed by TBI_REFERRAL.TbiEvalDelayType (1-7).
+INSERT INTO "TBI"."STD_TBIEVALDELAYTYPE" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
+    (1, 'NO_SHOW', 'No Show', 'No show', 1, false, 'setup', 'setup', getdate(), getdate()),
+    (2, 'CANCELLATION_BY_PATIENT', 'Cancellation By Patient', 'Cancellation by patient', 2, false, 'setup', 'setup', getdate(), getdate()),
+    (3, 'CANCELLATION_BY_CLINIC', 'Cancellation By Clinic', 'Cancellation by clinic', 3, false, 'setup', 'setup', getdate(), getdate()),
+    (4, 'DELAY_IN_CONSULT', 'Delay In Consult', 'Delay in consult', 4, false, 'setup', 'setup', getdate(), getdate()),
+    (5, 'NO_DELAY', 'No Delay', 'No delay', 5, false, 'setup', 'setup', getdate(), getdate()),
+    (6, 'CLINIC_CAPACITY', 'Clinic Capacity', 'Clinic capacity', 6, false, 'setup', 'setup', getdate(), getdate()),
+    (7, 'DELAY_IN_SUCCESSFUL_PATIENT_CONTACT', 'Delay In Successful Patient Contact', 'Delay in successful patient contact', 7, false, 'setup', 'setup', getdate(), getdate());
+SELECT setval(pg_get_serial_sequence('"TBI"."STD_TBIEVALDELAYTYPE"', 'ID'), 7);
+
 -- VITAS ids fixed by VitasImplantManager, VitasActionManager and VitasNotificationManager: the "no value" rows (implant
 -- type 76, specialty area 20, facility 1, information source 9, notification status 4, device status 7, action type 1,
 -- no action taken 9, explanted reason 17, abandoned reason 1, notification type 4) and the default device status 1.

@@ -189,12 +189,6 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         public void TBI_Referral_Attempt_1_Stays_First_And_Takes_Its_Edit_After_An_Update()
         {
             SignInWithNewRole("TBI", true);
-            using (RegistriesDataAccess db = BaseBO.GetDataContext())
-                if (!db.STD_TBIEVALDELAYTYPEs.Any(d => d.ID == (int)TBI_REFERRAL.TbiEvalDelayType.NO_SHOW))
-                {
-                    db.STD_TBIEVALDELAYTYPEs.InsertOnSubmit(new STD_TBIEVALDELAYTYPE { CODE = "NO SHOW", NAME = "No show", DESCRIPTION_TEXT = "t008", SORT_ORDER = 1 });
-                    db.SubmitChanges();
-                }
             TBIReferralManager manager = new TBIReferralManager();
             TBI_REFERRAL referral = new TBI_REFERRAL { PATIENT_ID = NewPatient(null), STD_REGISTRY_ID = 2 };
             referral.STD_REFERRALST = manager.getNewReferralStatus((int)TBI_REFERRAL.TbiReferralStatus.New);
