@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
-using System.Web;
 using System.Web.Script.Serialization;
 using IxdeNia.Registries.BusinessAHOBPR;
 
@@ -374,7 +374,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
         /// <summary>
         /// Adds a "message" document for the registrant made from an e-mail template (salutation,
-        /// body and contact info), numbered after the registrant's earlier messages.
+        /// body and contact info, with the registrant's name and new lines filled in as in the
+        /// e-mail), numbered after the registrant's earlier messages.
         /// </summary>
         public bool CreateMessageJson(string registrantId, string emailTemplateId, string createdBy)
         {
@@ -386,13 +387,15 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
             if (template == null)
                 return false;
 
-            // Salutation, body and contact info with blank lines between them, as in the e-mail.
-            string body = template.SALUTATION + "\r\n\r\n" + template.BODY + "\r\n\r\n" + template.CONTACT_INFO;
-            body = body.Replace("\r\n\r\n\r\n\r\n", "\r\n\r\n");
+            // The template's e-mail, with the fields AHOBPREmailService.SendEmailToRegistrant fills.
+            AHOBPREmailService emailService = new AHOBPREmailService();
+            EMailMessage email = emailService.CreateMessage(template.TEMPLATE_ID, string.Empty, new StringCollection());
+            email.SetField("REGISTRANTNAME", emailService.SelectRegistrantName(Convert.ToInt32(registrantId)));
+            email.SetField("NEWLINE", Environment.NewLine);
 
             BprMessage message = new BprMessage();
             message._id = (GetJsonFollowups(userId, "message").Count + 1).ToString();
-            message.body = HttpUtility.HtmlDecode(body);
+            message.body = email.Body;
             message.status = ProcessStatusNew;
             message.completedDate = string.Empty;
 

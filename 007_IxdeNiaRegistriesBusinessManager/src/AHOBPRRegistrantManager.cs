@@ -147,8 +147,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
         /// <summary>
         /// Saves the registrant and the changes in its loaded children. A registrant that was
-        /// changed without change tracking is saved as a whole. Returns 1 when saved, 0 when
-        /// nothing changed and -1 when the save failed (logged).
+        /// changed without change tracking is saved as a whole, its loaded children as read.
+        /// Returns 1 when saved, 0 when nothing changed and -1 when the save failed (logged).
         /// </summary>
         public int UpdateRegistrant(REGISTRANT registrant)
         {
@@ -158,6 +158,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
             if (registrant.LINQEntityState == EntityState.NotTracked)
             {
+                registrant.SetAsChangeTrackingRoot();
                 registrant.SetAsUpdateOnSubmit();
             }
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using System.ServiceModel.Description;
 using System.ServiceModel.Web;
 using System.Text;
@@ -11,6 +12,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 using AHOBPR_WcfService;
 using IxdeNia.Registries.BusinessAHOBPR;
 using IxdeNia.Registries.BusinessManagerAHOBPR;
+using WCF_BusinessManagerAHOBPRTests.Registry;
 
 namespace WCF_BusinessManagerAHOBPRTests.Service
 {
@@ -85,6 +87,26 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
             CollectionAssert.AreEqual(new[] { "IZ 1/12/2006", "KU 7/29/2006" },
                 import.deployments.Select(d => d.deploymentCountryCode + " " + d.deploymentStartDate).ToArray());
         }
+
+        [TestMethod]
+        public void Message_From_A_Template_Carries_The_Registrants_Name()
+        {
+            string userId = "t008-msgname-" + DateTime.Now.Ticks;
+            REGISTRANT registrant = new REGISTRANT { USER_ID = userId, EDIPI = userId.Substring(userId.Length - 10), Snum = "", FIRST_NAME = "Ann", LAST_NAME = "Sample" };
+            EMAIL_TEMPLATE template = new EMAIL_TEMPLATE { SUBJECT = "t008", SALUTATION = "Dear [REGISTRANTNAME],", BODY = "Welcome.", CONTACT_INFO = "Help Desk", NOTIFICATION = true };
+            using (AHOBPRDataAccess db = AHOBPRBaseBO.GetDataContext())
+            {
+                db.REGISTRANTs.InsertOnSubmit(registrant);
+                db.EMAIL_TEMPLATEs.InsertOnSubmit(template);
+                db.SubmitChanges();
+            }
+
+            string answer;
+            Assert.AreEqual(HttpStatusCode.OK, Call("CreateMessageJson/" + registrant.REGISTRANT_ID + "/" + template.TEMPLATE_ID + "/t008", "Basic " + Key, null, out answer));
+            Assert.AreEqual("true", answer);
+            BprMessages listed = new JavaScriptSerializer().Deserialize<BprMessages>(CallForString("BprMessages/" + userId));
+            StringAssert.StartsWith(listed.messages.Single().body, "Dear Ann  Sample,");
+        }
     }
 
     /// <summary>
@@ -97,6 +119,9 @@ namespace WCF_BusinessManagerAHOBPRTests.Service
 
         internal static WebServiceHost Open(out string baseAddress)
         {
+            // On Mono an operation's first use of System.Web (HttpUtility) would put an empty configuration
+            // in place of the tests' (the program keeps its own); PageHost keeps the tests' in place.
+            RuntimeHelpers.RunClassConstructor(typeof(PageHost).TypeHandle);
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             baseAddress = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/AHOBPR.svc/";
