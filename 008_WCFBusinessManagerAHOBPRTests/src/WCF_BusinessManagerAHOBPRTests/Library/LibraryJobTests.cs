@@ -200,8 +200,10 @@ namespace WCF_BusinessManagerAHOBPRTests.Library
             string userName = "t008_s" + Run;
             Assert.IsTrue(new AHOBPRUserManager().CreateAccount(userName, "Search, T008" + Run, "T008" + Run, "", "Search", "", "1", "Doctor", userName + "@example.org", "555-0100", "", true, false, null, null, null, null));
 
-            Assert.AreEqual("Search, T008" + Run, new AHOBPRAuditManager().SearchUsersForActionTracking("Search", "T008" + Run, "", "").Single().FULL_NAME);
-            Assert.AreEqual("Search, T008" + Run, new AHOBPRUserManager().SearchUserSendEmail("Search", "T008" + Run, "", "Active", "", 10, 0).Single().FULL_NAME);
+            SP_UserListForActionTrackingResult tracked = new AHOBPRAuditManager().SearchUsersForActionTracking("Search", "T008" + Run, "", "").Single();
+            Assert.AreEqual("Search, T008" + Run + " " + userName, tracked.FULL_NAME + " " + tracked.USERNAME);
+            SP_UserListForSendEmailResult mailed = new AHOBPRUserManager().SearchUserSendEmail("Search", "T008" + Run, "", "Active", "", 10, 0).Single();
+            Assert.AreEqual("Search, T008" + Run + " " + userName + "@example.org", mailed.FULL_NAME + " " + mailed.EMAIL_ADDRESS);
         }
 
         [TestMethod]
