@@ -92,6 +92,9 @@ INSERT INTO "VITAS"."STD_IM_INFORMATIN_SOURCE" ("ID", "CODE", "NAME", "DESCRIPTI
     (9, 'NOT AVAILABLE', 'Not Available', 'Information source not available', 9, false, 'setup', 'setup', getdate(), getdate());
 SELECT setval(pg_get_serial_sequence('"VITAS"."STD_IM_INFORMATIN_SOURCE"', 'ID'), 9);
 INSERT INTO "VITAS"."STD_IM_NOTIFICATION_STATUS" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG") VALUES
+    (1, 'NEW', 'New', 'Notification new', 1, false),
+    (2, 'IN PROCESS', 'In Process', 'Notification in process', 2, false),
+    (3, 'COMPLETED', 'Completed', 'Notification completed', 3, false),
     (4, 'NOT AVAILABLE', 'Not Available', 'Notification status not available', 4, false);
 INSERT INTO "VITAS"."STD_IM_DEVICE_STATUS" ("ID", "CODE", "NAME", "DESCRIPTION_TEXT", "SORT_ORDER", "INACTIVE_FLAG", "CREATEDBY", "UPDATEDBY", "CREATED", "UPDATED") VALUES
     (1, 'IMPLANTED', 'Implanted', 'Device implanted', 1, false, 'setup', 'setup', getdate(), getdate()),

@@ -173,6 +173,37 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         }
 
         [TestMethod]
+        public void Completed_Notification_Letter_Is_Read_Back_And_Its_Follow_Up_Is_Pending()
+        {
+            VitasRecallManager recalls = new VitasRecallManager();
+            IM_RECALL recall = recalls.SelectByID(0);
+            recall.MANUFACTURER = "Acme";
+            recall.MODEL = "N" + Run;
+            VitasNotificationManager letters = new VitasNotificationManager();
+            IM_NOTIFICATION_LETTER letter = letters.SelectByID(0);
+            letter.IM_IMPLANT_ITEM_ID = NewImplant();
+            letter.RECALL_ID = recalls.Update(recall);
+            letter.STD_IM_NOTIFICATION_STATUS_ID = (int)NotificationStatus.Completed;
+            letter.NOTIFICATION_LETTER_TO = letter.NOTIFICATION_CLOSING = "Dr. Test";
+            letter.NOTIFICATION_BODY = "Body " + Run;
+            int id = letters.Update(letter);
+
+            IM_NOTIFICATION_LETTER saved = letters.SelectByID(id);
+            Assert.AreEqual(VitasNotificationManager.NullValueForStdNotificationTypeId, saved.STD_IM_NOTIFICATION_TYPE_ID);
+            Assert.AreEqual("Body " + Run, saved.NOTIFICATION_BODY);
+
+            IM_NOTIFICATION_LETTER followUp = letters.GetPendingFollowupNotification(id);
+            followUp.PARENT_NOTIFICATION_LETTER_ID = id;
+            followUp.IM_IMPLANT_ITEM_ID = saved.IM_IMPLANT_ITEM_ID;
+            followUp.RECALL_ID = saved.RECALL_ID;
+            followUp.STD_IM_NOTIFICATION_STATUS_ID = (int)NotificationStatus.InProcess;
+            followUp.NOTIFICATION_LETTER_TO = followUp.NOTIFICATION_CLOSING = followUp.NOTIFICATION_BODY = "Follow-up";
+            int followUpId = letters.Update(followUp);
+
+            Assert.AreEqual(followUpId, letters.GetPendingFollowupNotification(id).ID);
+        }
+
+        [TestMethod]
         public void TBI_Referral_Status_List_Holds_Only_TBI_Statuses_In_Order()
         {
             var statuses = DropDownLists.GetTBIReferralStatusList();
