@@ -235,12 +235,13 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
             Policy[] _policies_new = new Policy[_policies.Length - 1];
 
             int intPolicyLength = 0;
-            // This variable is declared outside the loop, so a name without exactly one backslash
-            // keeps the previous policy's user part and can be matched as that user.
+            // This variable is cleared for each policy, so a name without exactly one backslash
+            // has no user part and never matches.
             string strUserName = String.Empty;
 
             foreach (Policy _policy in _policies)
             {
+                strUserName = String.Empty;
                 string[] strGroupUserName = _policy.GroupUserName.Split('\\');
                 if (strGroupUserName.Length == 2)
                 {
@@ -314,6 +315,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
 
                         foreach (Policy _policy in _policies)
                         {
+                            strUserName = String.Empty;
                             string[] strGroupUserName = _policy.GroupUserName.Split('\\');
                             if (strGroupUserName.Length == 2)
                             {
@@ -431,7 +433,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
 
         /// <summary>
         /// Mirrors RemoveUserFromSystemPolicy for the root folder's item policies, with the same
-        /// one-short array and carried-over name matching.
+        /// one-short array and name matching.
         /// </summary>
         private bool RemoveUserFromHomeFolder(string userName)
         {
@@ -447,6 +449,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
 
             foreach (Policy _policy in _policies)
             {
+                strUserName = String.Empty;
                 string[] strGroupUserName = _policy.GroupUserName.Split('\\');
                 if (strGroupUserName.Length == 2)
                 {
