@@ -218,11 +218,20 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (System.Data.Linq.ChangeConflictException)
                 {
                     // Conflicts are resolved by keeping this caller's values over the database
-                    // values, and the save is still reported as a success.
+                    // values, and the changes are then submitted again.
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
 
-                    result.SavedItemId = contact.CONTACT_LOG_ID;
-                    result.SaveStatusArg = SaveStatus.SaveSuccess;
+                    try
+                    {
+                        _db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+
+                        result.SavedItemId = contact.CONTACT_LOG_ID;
+                        result.SaveStatusArg = SaveStatus.SaveSuccess;
+                    }
+                    catch (Exception)
+                    {
+                        result.SaveStatusArg = SaveStatus.SaveFail;
+                    }
                 }
                 catch (Exception)
                 {
