@@ -107,13 +107,13 @@ namespace IxdeNia.Registries.BusinessManager
             // value must be compatible with the type it is cast to.
             CRS_SETTINGS settings = new CRS_SETTINGS()
             {
-                CRS_SETTINGS_ID = (int)GetNullableObject(sReader["CRS_SETTINGS_ID"]),
-                STD_REGISTRY_ID = (int)GetNullableObject(sReader["STD_REGISTRY_ID"]),
+                CRS_SETTINGS_ID = sReader["CRS_SETTINGS_ID"] == DBNull.Value ? -1 : (int)sReader["CRS_SETTINGS_ID"],
+                STD_REGISTRY_ID = sReader["STD_REGISTRY_ID"] == DBNull.Value ? -1 : (int)sReader["STD_REGISTRY_ID"],
                 NAME = (string)GetNullableObject(sReader["NAME"]),
                 VALUE = (string)GetNullableObject(sReader["VALUE"]),
                 DESCRIPTION = (string)GetNullableObject(sReader["DESCRIPTION"]),
                 COMMENTS = (string)GetNullableObject(sReader["COMMENTS"]),
-                CREATED = (DateTime)GetNullableObject(sReader["CREATED"]),
+                CREATED = sReader["CREATED"] == DBNull.Value ? DateTime.MinValue : (DateTime)sReader["CREATED"],
                 CREATEDBY = (string)GetNullableObject(sReader["CREATEDBY"])
             };
 
