@@ -256,9 +256,9 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
         {
             bool _isDuplicate = false;
 
-            // Only the first 10 encounters for the referral, sorted by encounter ID, are checked.
-            // A duplicate beyond that page goes undetected.
-            List<ER_ENCOUNTER> _EncounterList = SelectByReferralID(referralId, string.Empty, 0, 10).ToList();
+            // All encounters for the referral, sorted by encounter ID, are checked.
+            int _EncounterCount = SelectByReferralIDCount(referralId, string.Empty, 0, 0);
+            List<ER_ENCOUNTER> _EncounterList = SelectByReferralID(referralId, string.Empty, 0, _EncounterCount).ToList();
 
             foreach (ER_ENCOUNTER enc in _EncounterList)
             {
