@@ -343,12 +343,21 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                         catch( System.Data.Linq.ChangeConflictException )
                         {
                             // KeepChanges keeps this context's values over the database values
-                            // when rows were changed by someone else in the meantime, and the call
-                            // is still reported as a successful save. The resolved changes are not
-                            // submitted again inside this method.
-                            _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
-                            args.SavedItemId = savedItemId = eyeExam.ER_EXAM_ID;
-                            args.SaveStatusArg = SaveStatus.SaveSuccess;
+                            // when rows were changed by someone else in the meantime. The resolved
+                            // changes are submitted once more; a second failure is reported as a
+                            // SaveFail with -1.
+                            try
+                            {
+                                _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
+                                _db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                                args.SavedItemId = savedItemId = eyeExam.ER_EXAM_ID;
+                                args.SaveStatusArg = SaveStatus.SaveSuccess;
+                            }
+                            catch
+                            {
+                                args.SavedItemId = savedItemId = -1;
+                                args.SaveStatusArg = SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, args);
                         }
                         catch
@@ -408,9 +417,18 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                     }
                     catch (System.Data.Linq.ChangeConflictException)
                     {
-                        _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
-                        args.SavedItemId = savedItemId = _internalCopyEyeExam.ER_EXAM_ID;
-                        args.SaveStatusArg = SaveStatus.SaveSuccess;
+                        try
+                        {
+                            _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
+                            _db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                            args.SavedItemId = savedItemId = _internalCopyEyeExam.ER_EXAM_ID;
+                            args.SaveStatusArg = SaveStatus.SaveSuccess;
+                        }
+                        catch
+                        {
+                            args.SavedItemId = savedItemId = -1;
+                            args.SaveStatusArg = SaveStatus.SaveFail;
+                        }
                         RaiseSaveEvent(this, args);
                     }
                     catch
@@ -474,10 +492,18 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                 }
                 catch (System.Data.Linq.ChangeConflictException)
                 {
-                    // A conflict during the delete is resolved keeping local changes and reported
-                    // as success.
+                    // A conflict during the delete is resolved keeping local changes and the
+                    // delete is submitted once more.
                     _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
-                    returnValue = 0;
+                    try
+                    {
+                        _db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                        returnValue = 0;
+                    }
+                    catch
+                    {
+                        returnValue = -1;
+                    }
                 }
                 catch
                 {
@@ -520,7 +546,15 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                 catch (System.Data.Linq.ChangeConflictException)
                 {
                     _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
-                    returnValue = 0;
+                    try
+                    {
+                        _db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                        returnValue = 0;
+                    }
+                    catch
+                    {
+                        returnValue = -1;
+                    }
                 }
                 catch
                 {
