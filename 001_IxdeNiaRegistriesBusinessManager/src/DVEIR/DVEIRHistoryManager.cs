@@ -251,8 +251,18 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                     catch (ChangeConflictException)
                     {
                         _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                        args.SavedItemId = res = history.ER_HISTORY_ID;
-                        args.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
+                        try
+                        {
+                            _db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                            args.SavedItemId = res = history.ER_HISTORY_ID;
+                            args.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
+                        }
+                        catch
+                        {
+                            res = 0;
+                            args.SavedItemId = 0;
+                            args.SaveStatusArg = BaseBO.SaveStatus.SaveFail;
+                        }
                         RaiseSaveEvent(this, args);
                     }
                     catch
