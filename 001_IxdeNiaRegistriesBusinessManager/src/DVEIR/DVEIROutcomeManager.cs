@@ -197,10 +197,20 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                             // last in wins
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
                             // After ResolveAll with KeepChanges, the local values win over the
-                            // database values, and the call still reports success with the
-                            // outcome's ID.
-                            sea.SavedItemId = saveSuccessID = outcome.ER_OUTCOME_ID;
-                            sea.SaveStatusArg = SaveStatus.SaveSuccess;
+                            // database values and are submitted again; the call reports success
+                            // with the outcome's ID, or -1 if that second submit fails.
+                            try
+                            {
+                                _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                                sea.SavedItemId = saveSuccessID = outcome.ER_OUTCOME_ID;
+                                sea.SaveStatusArg = SaveStatus.SaveSuccess;
+                            }
+                            catch
+                            {
+                                saveSuccessID = -1;
+                                sea.SavedItemId = -1;
+                                sea.SaveStatusArg = SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, sea);
                         }
                         catch
