@@ -490,7 +490,8 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                 // Encounter comments come first, then referral comments. Paging is applied in
                 // memory after both sets are read.
                 results = (referralReviewComments.Concat(encounterReviewComments))
-                         .OrderBy(x => sort)
+                         .AsQueryable()
+                         .OrderBy(sort)
                          .Skip<IDisplayableComment>(startRow)
                          .Take<IDisplayableComment>(maxRows)
                          .ToList();
@@ -601,12 +602,23 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                         catch (ChangeConflictException)
                         {
                             // A conflict is resolved by keeping the in-memory values over the
-                            // database values. The referral is still reported as saved with its
-                            // ID, so the caller sees a conflict the same way as a clean save.
+                            // database values, which are submitted again. The referral is then
+                            // reported as saved with its ID, so the caller sees a conflict the
+                            // same way as a clean save; a failed second submit returns -1.
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                            try
+                            {
+                                _db.SubmitChanges();
 
-                            saveSuccess.SavedItemId = success = referral.REFERRAL_ID;
-                            saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
+                                saveSuccess.SavedItemId = success = referral.REFERRAL_ID;
+                                saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
+                            }
+                            catch
+                            {
+                                success = -1;
+                                saveSuccess.SavedItemId = -1;
+                                saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, saveSuccess);
 
                         }
@@ -676,11 +688,22 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                         catch (ChangeConflictException)
                         {
                             // A conflict is resolved in the same way as in Update: local values
-                            // win, and the save is reported as a success with the referral ID.
+                            // win and are submitted again, and the save is reported as a success
+                            // with the referral ID, or as a failure if that submit fails.
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                            try
+                            {
+                                _db.SubmitChanges();
 
-                            saveSuccess.SavedItemId = savedId = referral.REFERRAL_ID;
-                            saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
+                                saveSuccess.SavedItemId = savedId = referral.REFERRAL_ID;
+                                saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
+                            }
+                            catch (Exception)
+                            {
+                                savedId = -1;
+                                saveSuccess.SavedItemId = -1;
+                                saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, saveSuccess);
                         }
                         catch (Exception)
@@ -694,8 +717,8 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                 }
             }
 
-            // Both 0 (nothing submitted) and a real referral ID count as success. Only -1, set by
-            // the general catch, returns false.
+            // Both 0 (nothing submitted) and a real referral ID count as success. Only -1, set when a
+            // submit fails, returns false.
             return savedId >= 0;
         }
 
