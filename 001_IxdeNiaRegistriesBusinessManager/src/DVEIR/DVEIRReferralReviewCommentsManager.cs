@@ -325,12 +325,21 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                         catch (ChangeConflictException)
                         {
                             // KeepChanges keeps this user's values over the database values for
-                            // the conflicting members. The result is still reported as success,
-                            // even though no second submit is made here.
+                            // the conflicting members. The resolved changes are then submitted again.
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                            retVal = reviewComment.ID;
-                            e.SavedItemId = retVal;
-                            e.SaveStatusArg = SaveStatus.SaveSuccess;
+                            try
+                            {
+                                _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                                retVal = reviewComment.ID;
+                                e.SavedItemId = retVal;
+                                e.SaveStatusArg = SaveStatus.SaveSuccess;
+                            }
+                            catch (Exception)
+                            {
+                                retVal = -1;
+                                e.SavedItemId = -1;
+                                e.SaveStatusArg = SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, e);
                         }
                         catch (Exception)
@@ -401,8 +410,18 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                         catch (ChangeConflictException)
                         {
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                            retVal = e.SavedItemId = 1;
-                            e.SaveStatusArg = SaveStatus.SaveSuccess;
+                            try
+                            {
+                                _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                                retVal = e.SavedItemId = 1;
+                                e.SaveStatusArg = SaveStatus.SaveSuccess;
+                            }
+                            catch (Exception)
+                            {
+                                retVal = -1;
+                                e.SavedItemId = -1;
+                                e.SaveStatusArg = SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, e);
                         }
                         catch (Exception)
