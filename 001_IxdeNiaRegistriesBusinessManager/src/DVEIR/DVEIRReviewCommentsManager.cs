@@ -260,13 +260,23 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                         }
                         catch (System.Data.Linq.ChangeConflictException)
                         {
-                            // On a concurrency conflict the local values are kept and the save is
-                            // still reported as a success with the entity's ID, so a conflicting
-                            // edit overwrites rather than fails.
+                            // On a concurrency conflict the local values are kept and submitted
+                            // again, and the save is reported as a success with the entity's ID, so
+                            // a conflicting edit overwrites rather than fails.
                             _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepCurrentValues);
-                            saveSuccessEventArgs.SavedItemId = id = reviewComment.ID;
-                            id = reviewComment.ID;
-                            saveSuccessEventArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                            try
+                            {
+                                _db.SubmitChanges();
+                                saveSuccessEventArgs.SavedItemId = id = reviewComment.ID;
+                                id = reviewComment.ID;
+                                saveSuccessEventArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                            }
+                            catch
+                            {
+                                id = -1;
+                                saveSuccessEventArgs.SavedItemId = -1;
+                                saveSuccessEventArgs.SaveStatusArg = SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, saveSuccessEventArgs);
                         }
                         catch
@@ -327,9 +337,19 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                         catch (System.Data.Linq.ChangeConflictException)
                         {
                             _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepCurrentValues);
-                            saveSuccessEventArgs.SavedItemId = id = 1;
-                            id = 1;
-                            saveSuccessEventArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                            try
+                            {
+                                _db.SubmitChanges();
+                                saveSuccessEventArgs.SavedItemId = id = 1;
+                                id = 1;
+                                saveSuccessEventArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                            }
+                            catch
+                            {
+                                id = -1;
+                                saveSuccessEventArgs.SavedItemId = -1;
+                                saveSuccessEventArgs.SaveStatusArg = SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, saveSuccessEventArgs);
                         }
                         catch
