@@ -418,11 +418,21 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                     catch (ChangeConflictException)
                     {
                         // After a conflict, the pending values are kept over the database values
-                        // and the save is still reported as a success. The resolved changes are
-                        // not submitted again before the context is disposed.
+                        // and submitted again; the save is reported as a success only if that
+                        // second submit succeeds.
                         _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                        saveArgs.SavedItemId = result = patient.ID;
-                        saveArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                        try
+                        {
+                            _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                            saveArgs.SavedItemId = result = patient.ID;
+                            saveArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                        }
+                        catch
+                        {
+                            result = -1;
+                            saveArgs.SavedItemId = -1;
+                            saveArgs.SaveStatusArg = SaveStatus.SaveFail;
+                        }
                         RaiseSaveEvent(this, saveArgs);
                     }
                     catch
@@ -501,12 +511,22 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                         }
                         catch (ChangeConflictException)
                         {
-                            // As in Update, a conflict keeps the pending values and is reported as
-                            // a successful save.
+                            // As in Update, a conflict keeps the pending values and submits them
+                            // again; only a successful second submit is reported as a save.
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                            result = 0;
-                            saveArgs.SavedItemId = PatientRequest.ID;
-                            saveArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                            try
+                            {
+                                _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                                result = 0;
+                                saveArgs.SavedItemId = PatientRequest.ID;
+                                saveArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                            }
+                            catch
+                            {
+                                result = -1;
+                                saveArgs.SavedItemId = -1;
+                                saveArgs.SaveStatusArg = SaveStatus.SaveFail;
+                            }
                             RaiseSaveEvent(this, saveArgs);
                         }
                         catch (Exception)
