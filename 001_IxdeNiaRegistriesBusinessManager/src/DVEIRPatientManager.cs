@@ -389,9 +389,20 @@ public class DVEIRPatientManager:BaseBO
                                 {
                                     // KeepChanges keeps this user's edited values and takes the
                                     // current database values for every other member. The change
-                                    // set is not submitted again here, yet the save is reported as
-                                    // successful.
+                                    // set is then submitted again, and a second failure is reported
+                                    // as a failed save.
                                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                                    try
+                                        {
+                                        _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                                        }
+                                    catch
+                                        {
+                                        bearg.SavedItemId = -1;
+                                        bearg.SaveStatusArg = SaveStatus.SaveFail;
+                                        RaiseSaveEvent(this, bearg);
+                                        return -1;
+                                        }
 
                                     bearg.SavedItemId = result = patient.PATIENT_ID;
 
