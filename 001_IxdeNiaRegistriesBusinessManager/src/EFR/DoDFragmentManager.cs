@@ -291,8 +291,8 @@ namespace IxdeNia.Registries.BusinessManager.EFR
                                                                            OrderBy(sort).
                                                                            Skip(startRow).Take(maxRows).
                                                                            ToList();
-               // The stored count is the size of this page, not the total number of matching rows.
-               _selectDoDFragmentDetailsCount = items.Count();
+               // The stored count is the total number of matching rows, not the size of this page.
+               _selectDoDFragmentDetailsCount = SelectDoDFragmentDetailsLinqFilter(dodFragmentId).Count();
            }
 
            return items;
@@ -307,7 +307,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
        }
 
        /// <summary>
-       /// dodFragmentId is ignored; this returns the page size from the last
+       /// dodFragmentId is ignored; this returns the total row count from the last
        /// SelectDoDFragmentDetails call.
        /// </summary>
        public int SelectDoDFragmentDetailsCount(int dodFragmentId)
@@ -381,9 +381,10 @@ namespace IxdeNia.Registries.BusinessManager.EFR
                }
                catch (ChangeConflictException)
                {
-                   // Conflicts are resolved in favour of the local values, but the changes are not
-                   // submitted again here, so the resolved values stay unsaved.
+                   // Conflicts are resolved in favour of the local values, and the changes are
+                   // then submitted again.
                    _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                   _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                }
            }
 
@@ -392,7 +393,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
 
        /// <summary>
        /// Saved the same way as the lab overload: conflicts are gathered, then resolved keeping
-       /// local values without being resubmitted.
+       /// local values and resubmitted.
        /// </summary>
        public Business.DOD_FRAGMENT Update(Business.DOD_FRAGMENT fragment)
        {
@@ -408,6 +409,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
                catch (ChangeConflictException)
                {
                    _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                   _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                }
            }
 
@@ -416,7 +418,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
 
        /// <summary>
        /// Saved the same way as the lab overload: conflicts are gathered, then resolved keeping
-       /// local values without being resubmitted.
+       /// local values and resubmitted.
        /// </summary>
        public Business.DOD_FRAGMENT_DETAIL Update(Business.DOD_FRAGMENT_DETAIL fragmentAnalyte)
        {
@@ -433,6 +435,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
                catch (ChangeConflictException)
                {
                    _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                   _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                }
            }
 
