@@ -229,11 +229,19 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (ChangeConflictException)
                 {
                     // KeepChanges keeps the submitted values over the database values for each
-                    // conflicting member. The save is still reported as a success with the patient
-                    // id.
+                    // conflicting member. The resolved changes are then submitted again, and the
+                    // save is reported as a success with the patient id once that succeeds.
                     _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
-                    arg.SavedItemId = returnValue = patient.PATIENT_ID;
-                    arg.SaveStatusArg = SaveStatus.SaveSuccess;
+                    try
+                    {
+                        _db.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                        arg.SavedItemId = returnValue = patient.PATIENT_ID;
+                        arg.SaveStatusArg = SaveStatus.SaveSuccess;
+                    }
+                    catch (Exception)
+                    {
+                        arg.SaveStatusArg = SaveStatus.SaveFail;
+                    }
                 }
                 catch (Exception)
                 {
