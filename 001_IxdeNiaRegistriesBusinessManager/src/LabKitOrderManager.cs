@@ -60,9 +60,10 @@ namespace IxdeNia.Registries.BusinessManager
                     {
                         this._db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
                     }
-                    catch
+                    catch (System.Data.Linq.ChangeConflictException)
                     {
                        this._db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
+                       this._db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
                     }
 
                 }
@@ -71,13 +72,13 @@ namespace IxdeNia.Registries.BusinessManager
             public void UpdateKitActivity(WKF_CASE wCase, Func<bool> checkDups)
             {
              
-                // Only the first activity and its first shipping detail are checked. Both lists
-                // must be non-empty, because a null check does not guard against an empty list.
-                if (wCase.WKF_CASE_ACTIVITies[0].SHIPPING_DETAILs != null)
+                // Only the first activity and its first shipping detail are checked. The activity
+                // list must be non-empty; an empty shipping-detail list skips both checks.
+                if (wCase.WKF_CASE_ACTIVITies[0].SHIPPING_DETAILs.Count > 0)
                     if (wCase.WKF_CASE_ACTIVITies[0].SHIPPING_DETAILs[0].SURVEY_RECEIVED_FLAG &&
                         !ActivityExists(wCase.WKF_CASE_ID, WorkFlowActivityTypes.Questionnaire) && checkDups())
                         InitiateActivity(wCase, WorkFlowActivityTypes.Questionnaire);
-                if (wCase.WKF_CASE_ACTIVITies[0].SHIPPING_DETAILs != null)
+                if (wCase.WKF_CASE_ACTIVITies[0].SHIPPING_DETAILs.Count > 0)
                     if (wCase.WKF_CASE_ACTIVITies[0].SHIPPING_DETAILs[0].RECEIVED_DATE != null &&
                         !ActivityExists(wCase.WKF_CASE_ID, WorkFlowActivityTypes.LabOrder) && checkDups())
                         InitiateActivity(wCase, WorkFlowActivityTypes.LabOrder);
@@ -100,6 +101,10 @@ namespace IxdeNia.Registries.BusinessManager
                     catch (System.Data.Linq.ChangeConflictException)
                     {
                         this._db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
+                        this._db.SubmitChanges();
+                        BOSaveSuccessEventArgs savedEventArgs = new BOSaveSuccessEventArgs();
+                        savedEventArgs.SavedItemId = wCase.WKF_CASE_ID;
+                        this.RaiseSaveEvent(this, savedEventArgs);
                     }
                 }
             }
