@@ -177,8 +177,9 @@ namespace IxdeNia.Registries.BusinessManager
                 }
                 catch {
                     // Any failure, not only a conflict, ends here; the save event is not raised
-                    // and the exception does not reach the caller.
+                    // and the exception is passed on to the caller.
                     _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
+                    throw;
                 }
             }
         }
@@ -215,11 +216,10 @@ namespace IxdeNia.Registries.BusinessManager
                         field = "Producing Event Date";
                         break;
                     default:
-                        break;
+                        continue;
                 }
 
-                // The field label is never reset, so an unmapped member is logged under the label
-                // of the last mapped one, or an empty label if none came before.
+                // Unmapped members are skipped, so each entry carries the label of its own column.
                 CreateHistoryLogEntry(field, modification, context, caseId, "UpdateField");
             }
         }
