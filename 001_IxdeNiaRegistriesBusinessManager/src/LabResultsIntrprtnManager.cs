@@ -58,7 +58,8 @@ namespace IxdeNia.Registries.BusinessManager
                 using (_db = GetDataContext())
                 {
                     var letter = _db.INTERPRETATION_LETTERs.Where(e => e.WKF_CASE_ACTIVITY_ID == workflowActivityId).FirstOrDefault();
-                    _db.INTERPRETATION_LETTERs.DeleteOnSubmit(letter);
+                    if (letter != null)
+                        _db.INTERPRETATION_LETTERs.DeleteOnSubmit(letter);
                     try
                     {
                         // ContinueOnConflict tries every pending change before reporting any
@@ -68,10 +69,18 @@ namespace IxdeNia.Registries.BusinessManager
                     }
                     catch (ChangeConflictException e)
                     {
-                        // On a conflict the local delete is kept and the method still returns 0;
-                        // only other exceptions give -1.
+                        // On a conflict the local delete is kept and submitted again; the method
+                        // returns 0 unless that submit or another exception fails, giving -1.
                         _db.ChangeConflicts.ResolveAll(RefreshMode.KeepCurrentValues);
-                        result = 0;
+                        try
+                        {
+                            _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                            result = 0;
+                        }
+                        catch (Exception)
+                        {
+                            result = -1;
+                        }
                     }
                     catch (Exception e)
                     {
@@ -114,9 +123,17 @@ namespace IxdeNia.Registries.BusinessManager
                         }
                         catch (ChangeConflictException e)
                         {
-                            // Conflicts are resolved by keeping the caller's values and the result
-                            // stays 0.
+                            // Conflicts are resolved by keeping the caller's values and the changes
+                            // are submitted again.
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepCurrentValues);
+                            try
+                            {
+                                _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                            }
+                            catch (Exception)
+                            {
+                                result = -1;
+                            }
                         }
                         catch (Exception e)
                         {
@@ -166,6 +183,14 @@ namespace IxdeNia.Registries.BusinessManager
                             catch (ChangeConflictException e)
                             {
                                 _db.ChangeConflicts.ResolveAll(RefreshMode.KeepCurrentValues);
+                                try
+                                {
+                                    _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                                }
+                                catch (Exception)
+                                {
+                                    result = -1;
+                                }
                             }
                             catch (Exception e)
                             {
@@ -208,6 +233,14 @@ namespace IxdeNia.Registries.BusinessManager
                         catch (ChangeConflictException e)
                         {
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepCurrentValues);
+                            try
+                            {
+                                _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                            }
+                            catch (Exception)
+                            {
+                                result = -1;
+                            }
                         }
                         catch (Exception e)
                         {
@@ -374,9 +407,14 @@ namespace IxdeNia.Registries.BusinessManager
                 }
                 catch (ChangeConflictException ex)
                 {
-                    // Conflicts are resolved in favour of the caller's values and no save event is
-                    // raised; other exceptions propagate to the caller.
+                    // Conflicts are resolved in favour of the caller's values and the changes are
+                    // submitted again before the save event is raised; other exceptions propagate
+                    // to the caller.
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepCurrentValues);
+                    _db.SubmitChanges();
+                    BOSaveSuccessEventArgs e = new BOSaveSuccessEventArgs();
+                    e.SavedItemId = patient.PATIENT_ID;
+                    RaiseSaveEvent(this, e);
                 }
             }
         }
@@ -400,6 +438,7 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (ChangeConflictException e)
                 {
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepCurrentValues);
+                    _db.SubmitChanges();
                 }
             }
         }
@@ -438,7 +477,7 @@ namespace IxdeNia.Registries.BusinessManager
                         (t1.STD_WKFACTIVITYSTS_ID == Convert.ToInt16(WorkflowCaseActivityStatus.Completed))
                             )
                             select t1
-                      );
+                      ).ToList().AsQueryable();
 
             }
             return activity;
