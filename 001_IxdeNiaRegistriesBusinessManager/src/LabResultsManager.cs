@@ -270,7 +270,7 @@ namespace IxdeNia.Registries.BusinessManager
 
         /// <summary>
         /// Saves a single analysis detail and raises the save event with its id. A change conflict
-        /// is resolved with KeepChanges and no event is raised.
+        /// is resolved with KeepChanges and the changes are submitted again before the event.
         /// </summary>
         public void UpdateAnalyte(ANALYSIS_DETAIL detail)
         {
@@ -296,6 +296,10 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (ChangeConflictException)
                 {
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                    _db.SubmitChanges();
+                    BOSaveSuccessEventArgs args = new BOSaveSuccessEventArgs();
+                    args.SavedItemId = detail.ANALYSIS_DETAIL_ID;
+                    this.RaiseSaveEvent(this, args);
                 }
             }
         }
@@ -342,8 +346,8 @@ namespace IxdeNia.Registries.BusinessManager
 
                     // These filters walk from the detail to its SPECIMEN_ANALYSI, and then to the
                     // activity. A detail that has no specimen analysis, such as one under a
-                    // fragment, would throw here.
-                    IEnumerable<ANALYSIS_DETAIL> analyteUpdates = changed.Updates.OfType<ANALYSIS_DETAIL>().Where(a => a.SPECIMEN_ANALYSI.WKF_CASE_ACTIVITY.STD_WKFACTIVITYTYPE_ID == Convert.ToInt16(WorkFlowActivityTypes.LabResult));
+                    // fragment, is skipped.
+                    IEnumerable<ANALYSIS_DETAIL> analyteUpdates = changed.Updates.OfType<ANALYSIS_DETAIL>().Where(a => a.SPECIMEN_ANALYSI != null && a.SPECIMEN_ANALYSI.WKF_CASE_ACTIVITY.STD_WKFACTIVITYTYPE_ID == Convert.ToInt16(WorkFlowActivityTypes.LabResult));
                     foreach (ANALYSIS_DETAIL analyteDetail in analyteUpdates)
                     {
                         if (WMgr.AnyArchivedRecords(wCase.WKF_CASE_ID))
@@ -352,7 +356,7 @@ namespace IxdeNia.Registries.BusinessManager
                         }
                     }
 
-                    analyteUpdates = changed.Inserts.OfType<ANALYSIS_DETAIL>().Where(a => a.SPECIMEN_ANALYSI.WKF_CASE_ACTIVITY.STD_WKFACTIVITYTYPE_ID == Convert.ToInt16(WorkFlowActivityTypes.LabResult));
+                    analyteUpdates = changed.Inserts.OfType<ANALYSIS_DETAIL>().Where(a => a.SPECIMEN_ANALYSI != null && a.SPECIMEN_ANALYSI.WKF_CASE_ACTIVITY.STD_WKFACTIVITYTYPE_ID == Convert.ToInt16(WorkFlowActivityTypes.LabResult));
                     foreach (ANALYSIS_DETAIL analyteDetail in analyteUpdates)
                     {
                         if (WMgr.AnyArchivedRecords(wCase.WKF_CASE_ID))
@@ -361,7 +365,7 @@ namespace IxdeNia.Registries.BusinessManager
                         }
                     }
 
-                    analyteUpdates = changed.Deletes.OfType<ANALYSIS_DETAIL>().Where(a => a.SPECIMEN_ANALYSI.WKF_CASE_ACTIVITY.STD_WKFACTIVITYTYPE_ID == Convert.ToInt16(WorkFlowActivityTypes.LabResult));
+                    analyteUpdates = changed.Deletes.OfType<ANALYSIS_DETAIL>().Where(a => a.SPECIMEN_ANALYSI != null && a.SPECIMEN_ANALYSI.WKF_CASE_ACTIVITY.STD_WKFACTIVITYTYPE_ID == Convert.ToInt16(WorkFlowActivityTypes.LabResult));
                     foreach (ANALYSIS_DETAIL analyteDetail in analyteUpdates)
                     {
                         if (WMgr.AnyArchivedRecords(wCase.WKF_CASE_ID))
@@ -382,6 +386,10 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (ChangeConflictException)
                 {
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                    _db.SubmitChanges();
+                    BOSaveSuccessEventArgs args = new BOSaveSuccessEventArgs();
+                    args.SavedItemId = wCase.WKF_CASE_ID;
+                    this.RaiseSaveEvent(this, args);
                 }
             }
         }
@@ -462,11 +470,11 @@ namespace IxdeNia.Registries.BusinessManager
                 Dictionary<string, string> tests = new Dictionary<string, string>();
                 // For a name that did not change, the current value serves as both old and new.
                 // For example, a change only to the analyte gives "T/A1" changed to "T/A2".
-                tests.Add("old", mods.Where(s => (s.Member.Name == "TEST_NAME")).Count() > 0 ? mods.Where(s => (s.Member.Name == "TEST_NAME")).FirstOrDefault().OriginalValue.ToString() : detail.TEST_NAME);
-                tests.Add("new", mods.Where(s => (s.Member.Name == "TEST_NAME")).Count() > 0 ? mods.Where(s => (s.Member.Name == "TEST_NAME")).FirstOrDefault().CurrentValue.ToString() : detail.TEST_NAME);
+                tests.Add("old", mods.Where(s => (s.Member.Name == "TEST_NAME")).Count() > 0 ? Convert.ToString(mods.Where(s => (s.Member.Name == "TEST_NAME")).FirstOrDefault().OriginalValue) : detail.TEST_NAME);
+                tests.Add("new", mods.Where(s => (s.Member.Name == "TEST_NAME")).Count() > 0 ? Convert.ToString(mods.Where(s => (s.Member.Name == "TEST_NAME")).FirstOrDefault().CurrentValue) : detail.TEST_NAME);
                 Dictionary<string, string> analytes = new Dictionary<string, string>();
-                analytes.Add("old", mods.Where(s => (s.Member.Name == "ANALYTE_NAME")).Count() > 0 ? mods.Where(s => (s.Member.Name == "ANALYTE_NAME")).FirstOrDefault().OriginalValue.ToString() : detail.ANALYTE_NAME);
-                analytes.Add("new", mods.Where(s => (s.Member.Name == "ANALYTE_NAME")).Count() > 0 ? mods.Where(s => (s.Member.Name == "ANALYTE_NAME")).FirstOrDefault().CurrentValue.ToString() : detail.ANALYTE_NAME);
+                analytes.Add("old", mods.Where(s => (s.Member.Name == "ANALYTE_NAME")).Count() > 0 ? Convert.ToString(mods.Where(s => (s.Member.Name == "ANALYTE_NAME")).FirstOrDefault().OriginalValue) : detail.ANALYTE_NAME);
+                analytes.Add("new", mods.Where(s => (s.Member.Name == "ANALYTE_NAME")).Count() > 0 ? Convert.ToString(mods.Where(s => (s.Member.Name == "ANALYTE_NAME")).FirstOrDefault().CurrentValue) : detail.ANALYTE_NAME);
                 this.CreateHistoryLogEntryForAnalyteChange(field, context, caseId, tests, analytes);
             }
 
@@ -485,15 +493,15 @@ namespace IxdeNia.Registries.BusinessManager
                     case "RESULT_UNIT_ID":
                         field = "Unit";
                         // Unit ids are turned into names so that the log shows readable units. The
-                        // casts assume both values are non-null ints.
-                        string originalStdUnit = trrMgr.GetTestUnitNameById((int)mod.OriginalValue);
-                        string currentStdUnit = trrMgr.GetTestUnitNameById((int)mod.CurrentValue);
+                        // casts are skipped for a null value, which is logged as empty text.
+                        string originalStdUnit = mod.OriginalValue == null ? string.Empty : trrMgr.GetTestUnitNameById((int)mod.OriginalValue);
+                        string currentStdUnit = mod.CurrentValue == null ? string.Empty : trrMgr.GetTestUnitNameById((int)mod.CurrentValue);
                         this.CreateHistoryLogEntryForDropdownData(field, context, detail, caseId, "updateAnalyteField", originalStdUnit, currentStdUnit);
                         break;
                     case "LAB_REFERENCE_RANGE_UNIT_ID":
                         field = "Reference Range Unit";
-                        string originalStdRefrenceRangeUnit = trrMgr.GetTestUnitNameById((int)mod.OriginalValue);
-                        string currentStdRefrenceRangeUnit = trrMgr.GetTestUnitNameById((int)mod.CurrentValue);
+                        string originalStdRefrenceRangeUnit = mod.OriginalValue == null ? string.Empty : trrMgr.GetTestUnitNameById((int)mod.OriginalValue);
+                        string currentStdRefrenceRangeUnit = mod.CurrentValue == null ? string.Empty : trrMgr.GetTestUnitNameById((int)mod.CurrentValue);
                         this.CreateHistoryLogEntryForDropdownData(field, context, detail, caseId, "updateAnalyteField", originalStdRefrenceRangeUnit, currentStdRefrenceRangeUnit);
                         break;
                     case "LAB_REFERENCE_RANGE":
@@ -702,6 +710,10 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (ChangeConflictException)
                 {
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                    _db.SubmitChanges();
+                    BOSaveSuccessEventArgs args = new BOSaveSuccessEventArgs();
+                    args.SavedItemId = fragment.FRAGMENT_ANALYSIS_ID;
+                    this.RaiseSaveEvent(this, args);
                 }
             }
         }
@@ -795,15 +807,15 @@ namespace IxdeNia.Registries.BusinessManager
                         field = "Analysis Method";
                         // The oldUnit and newUnit variables are reused here to hold method and
                         // analysis-type names.
-                        oldUnit = trrMgr.GetAnalysisMethodById((int)mod.OriginalValue);
-                        newUnit = trrMgr.GetAnalysisMethodById((int)mod.CurrentValue);
+                        oldUnit = mod.OriginalValue == null ? string.Empty : trrMgr.GetAnalysisMethodById((int)mod.OriginalValue);
+                        newUnit = mod.CurrentValue == null ? string.Empty : trrMgr.GetAnalysisMethodById((int)mod.CurrentValue);
                         analyteName = trrMgr.GetAnalyteTypeById(detail.STD_ANALYTETYPE_ID.Value);
                         this.CreateFragHistoryLogEntryForDropdownData(field, context, detail, caseId, "updateAnalyteField", oldUnit, newUnit, analyteName);
                         break;
                     case "STD_FRAGMENT_ANALYSIS_TYPE_ID":
                         field = "Analysis Type";
-                        oldUnit = trrMgr.GetFragmentAnalysisTypeById((int)mod.OriginalValue);
-                        newUnit = trrMgr.GetFragmentAnalysisTypeById((int)mod.CurrentValue);
+                        oldUnit = mod.OriginalValue == null ? string.Empty : trrMgr.GetFragmentAnalysisTypeById((int)mod.OriginalValue);
+                        newUnit = mod.CurrentValue == null ? string.Empty : trrMgr.GetFragmentAnalysisTypeById((int)mod.CurrentValue);
                         analyteName = trrMgr.GetAnalyteTypeById(detail.STD_ANALYTETYPE_ID.Value);
                         this.CreateFragHistoryLogEntryForDropdownData(field, context, detail, caseId, "updateAnalyteField", oldUnit, newUnit, analyteName);
                         break;
@@ -948,10 +960,10 @@ namespace IxdeNia.Registries.BusinessManager
                     record.CHANGE_FIELD = "Fragment Details";
                     break;
                 case "updateAnalyteField":
-                    // ToString is called on both values, so a field that is null on either side
-                    // throws here.
-                    oldValue = info.OriginalValue.ToString();
-                    newValue = info.CurrentValue.ToString();
+                    // Convert.ToString is used on both values, so a field that is null on either
+                    // side is logged as empty text.
+                    oldValue = Convert.ToString(info.OriginalValue);
+                    newValue = Convert.ToString(info.CurrentValue);
                     record.CHANGE_FIELD = "Analyte Data";
                     record.CHANGE_DESCRIPTION = "Fragment #" + fragment.FRAGMENT_ID_NUMBER + " Analyte \"" + analyteName + "\" field \"" + field + " \"" + oldValue + "\" was changed to \"" + newValue + "\".";
                     break;
