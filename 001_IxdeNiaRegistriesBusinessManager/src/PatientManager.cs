@@ -31,11 +31,11 @@ namespace IxdeNia.Registries.BusinessManager
             if (!_user.IsSuperUser)
             {
                 pers = from e in _db.PATIENTs
-                       join r in _db.USER_ROLEs on e.STD_INSTITUTION_ID equals r.STD_INSTITUTION_ID
-                       where r.INACTIVE_FLAG == false
+                       where _db.USER_ROLEs.Any(r => r.STD_INSTITUTION_ID == e.STD_INSTITUTION_ID
+                          && r.INACTIVE_FLAG == false
                           && r.USER_ID == _user.UserId
                           && r.STD_ROLE.STD_REGISTRY_ID == _user.RegistryId
-                          && r.STD_ROLE.INACTIVE_FLAG == false
+                          && r.STD_ROLE.INACTIVE_FLAG == false)
                        select e;  // Fetch the entity.
             }
             return pers;
@@ -421,6 +421,7 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (ChangeConflictException)
                 {
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges); // becomes last in wins
+                    _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                     args.SavedItemId = surveyPatient.SurveyPatientID;
                     success = true;
                 }
