@@ -406,6 +406,10 @@ namespace IxdeNia.Registries.BusinessManager
                     // KeepChanges keeps the caller's edited values and takes database values for
                     // other members; the save event is raised only when SubmitChanges succeeds.
                     _db.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
+                    _db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                    BOSaveSuccessEventArgs args = new BOSaveSuccessEventArgs();
+                    args.SavedItemId = referral.REFERRAL_ID;
+                    RaiseSaveEvent(this, args);
                 }
             }
 
