@@ -278,11 +278,12 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (Exception)
                 {
                     // KeepChanges refreshes the conflicting members from the database while
-                    // keeping this caller's edited values, but nothing is submitted again here, so
-                    // the changes are not saved by this call.
+                    // keeping this caller's edited values, and the changes are then submitted
+                    // again; a second failure propagates to the caller.
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                    _db.SubmitChanges();
                 }
-                // The same instance passed in is returned, whether or not the submit succeeded.
+                // The same instance passed in is returned once the submit has succeeded.
                 return caseActivity;
             }
         }
