@@ -54,14 +54,25 @@ namespace IxdeNia.Registries.BusinessManager.TBI
             }
         }
         /// <summary>
-        /// The finalizer disconnects from the gateway if a client was ever created. The reply is
-        /// discarded.
+        /// The finalizer disconnects from the gateway if a client was ever created, on a pool
+        /// thread, so a slow or unreachable gateway does not hold up the finalizer. The reply and
+        /// any error are discarded.
         /// </summary>
         ~TBIInstrumentsManager()
         {
             if (_tbiService != null)
             {
-                TaggedTextArray mdwsLog = _tbiService.disconnect();
+                MDWS.EmrSvc service = _tbiService;
+                System.Threading.ThreadPool.QueueUserWorkItem(state =>
+                {
+                    try
+                    {
+                        TaggedTextArray mdwsLog = service.disconnect();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                });
             }
         }
         /// <summary>
@@ -177,7 +188,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                 mdwsLogService.LogMDWSCall(mdwsLogTO);
                 // A fault is passed back only from addDataSource. If that call threw or returned
                 // null, siteTOReturn is null at this point.
-                faultTOReturn = siteTOReturn.fault;
+                faultTOReturn = siteTOReturn != null ? siteTOReturn.fault : new FaultTO();
             }
             return faultTOReturn;
         }      
@@ -416,8 +427,15 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                         // Each key is "locationId;timestamp;A", which writeNote passes on
                         // unchanged as the visit string for note type 0. The "g" format for the
                         // text follows the current culture.
-                        visitsList = taggedVisitArray.visits.OrderByDescending(e => e.timestamp)
+                        if (taggedVisitArray.visits == null)
+                        {
+                            visitsList = new List<KeyValuePair<string, string>>();
+                        }
+                        else
+                        {
+                            visitsList = taggedVisitArray.visits.OrderByDescending(e => e.timestamp)
                                       .Select(e => new KeyValuePair<string, string>(e.location.id + ";" + e.timestamp + ";A", DateTime.ParseExact(e.timestamp, "yyyyMMdd.HHmmss", System.Globalization.CultureInfo.InvariantCulture).ToString("g") + " " + e.location.name + " " + e.status)).ToList();
+                        }
                     }
                 }
                 else
@@ -1293,9 +1311,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                 queryBean queryBean = new queryBean();
                 provider provider = new provider();
 
-                // The caller's target is discarded. The lookup is sent with the patient name taken
-                // from TbiServiceTo.
-                target = TbiServiceTo.PatientName;
+                // The lookup is sent with the caller's target.
                 _loginSiteCode = TbiServiceTo.StationNumber;
                 queryBean.requestingApp = "TBI";
                 queryBean.target = target;
@@ -1971,9 +1987,10 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                             bos.SavedItemId = survey.SURVEYS_ID;
                             bos.SaveStatusArg = SaveStatus.SaveSuccess;
                         }
-                        catch
+                        catch (ChangeConflictException)
                         {
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                            _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                         }
 
 
