@@ -270,12 +270,12 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                     // so ChangeConflicts lists all of them when the catch runs.
                     _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                 }
-                catch
+                catch (ChangeConflictException)
                 {
-                    // The catch takes any exception, not only conflicts. After KeepChanges the
-                    // caller's values stand, but nothing here submits again inside this context,
-                    // so the call returns the id whether or not the write happened.
+                    // After KeepChanges the caller's values stand and are submitted again;
+                    // any other error propagates to the caller.
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                    _db.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
             }
 
@@ -314,13 +314,22 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                     }
                     catch (ChangeConflictException)
                     {
-                        // A conflict counts as success here: KeepChanges keeps the caller's values
-                        // over the current database values, but they are not submitted again in
-                        // this method.
+                        // KeepChanges keeps the caller's values over the current database values,
+                        // and they are submitted again before success is reported.
                         _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
 
-                        e.SavedItemId = result = ((REFERRAL)referral).REFERRAL_ID;
-                        e.SaveStatusArg = SaveStatus.SaveSuccess;
+                        try
+                        {
+                            _db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+
+                            e.SavedItemId = result = ((REFERRAL)referral).REFERRAL_ID;
+                            e.SaveStatusArg = SaveStatus.SaveSuccess;
+                        }
+                        catch (Exception)
+                        {
+                            // Unable to save changes
+                            e.SaveStatusArg = SaveStatus.SaveFail;
+                        }
                     }
                     catch (Exception)
                     {
