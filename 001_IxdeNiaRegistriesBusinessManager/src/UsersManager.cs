@@ -60,6 +60,7 @@ namespace IxdeNia.Registries.BusinessManager
             // USER_ROLEs loaded this way hold only active roles, so inactive role links never
             // reach callers of these methods.
             options.AssociateWith<USER>(i => i.USER_ROLEs.Where(e => e.INACTIVE_FLAG == false));
+            options.LoadWith<USER_ROLE>(i => i.STD_ROLE);
             options.LoadWith<STD_ROLE>(i => i.ROLE_PERMISSIONs);
             options.LoadWith<ROLE_PERMISSION>(i => i.STD_APPPAGE);
             options.LoadWith<USER>(i => i.USER_REGISTRies);
@@ -628,19 +629,29 @@ namespace IxdeNia.Registries.BusinessManager
 
             catch (System.Data.Linq.ChangeConflictException)
             {
-                // A conflict is resolved keeping local changes but is not submitted again, and it
-                // is still reported as a success with the provider id.
+                // A conflict is resolved keeping local changes and submitted once more; a failed
+                // retry is reported as a failure with -1.
                 _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                retvalue = e.SavedItemId = provider.PROVIDER_ID;
-                e.SaveStatusArg = SaveStatus.SaveSuccess;
-                RaiseSaveEvent(this, e);
+                try
+                {
+                    _db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    retvalue = e.SavedItemId = provider.PROVIDER_ID;
+                    e.SaveStatusArg = SaveStatus.SaveSuccess;
+                    RaiseSaveEvent(this, e);
+                }
+                catch
+                {
+                    retvalue = e.SavedItemId = -1;
+                    e.SaveStatusArg = SaveStatus.SaveFail;
+                    RaiseSaveEvent(this, e);
+                }
             }
 
 
             catch
             {
                 retvalue = e.SavedItemId = -1;
-                e.SaveStatusArg = SaveStatus.SaveSuccess;
+                e.SaveStatusArg = SaveStatus.SaveFail;
                 RaiseSaveEvent(this, e);
             }
 
@@ -683,16 +694,26 @@ namespace IxdeNia.Registries.BusinessManager
             catch (System.Data.Linq.ChangeConflictException)
             {
                 _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                retvalue = e.SavedItemId = provider.PROVIDER_ID;
-                e.SaveStatusArg = SaveStatus.SaveSuccess;
-                RaiseSaveEvent(this, e);
+                try
+                {
+                    _db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    retvalue = e.SavedItemId = provider.PROVIDER_ID;
+                    e.SaveStatusArg = SaveStatus.SaveSuccess;
+                    RaiseSaveEvent(this, e);
+                }
+                catch
+                {
+                    retvalue = e.SavedItemId = -1;
+                    e.SaveStatusArg = SaveStatus.SaveFail;
+                    RaiseSaveEvent(this, e);
+                }
             }
 
 
             catch
             {
                 retvalue = e.SavedItemId = -1;
-                e.SaveStatusArg = SaveStatus.SaveSuccess;
+                e.SaveStatusArg = SaveStatus.SaveFail;
                 RaiseSaveEvent(this, e);
             }
 
