@@ -442,7 +442,8 @@ namespace IxdeNia.Registries.BusinessManager.Utilities
             List<STD_POLYTRAUMA_CALTEFEN> _stationList = new List<STD_POLYTRAUMA_CALTEFEN>() { };
             // The stored procedure receives the registry, the user and the superuser flag, and it
             // chooses which VAMCs to return. Column names read below must match its result set.
-            System.Data.SqlClient.SqlDataReader loReader = IxdeNia.Registries.Business.Utilities.SqlProvider.ExecuteSPReader("RegistryConnectionString", "CRS_SP_GET_POLYTRAUMA_CALTEFEN_BY_USERID", _userMan.RegistryId, _userMan.UserId, _userMan.IsSuperUser);
+            using (System.Data.SqlClient.SqlDataReader loReader = IxdeNia.Registries.Business.Utilities.SqlProvider.ExecuteSPReader("RegistryConnectionString", "CRS_SP_GET_POLYTRAUMA_CALTEFEN_BY_USERID", _userMan.RegistryId, _userMan.UserId, _userMan.IsSuperUser))
+            {
 
             _stationList = new List<STD_POLYTRAUMA_CALTEFEN>();
             while (loReader.Read())
@@ -458,6 +459,7 @@ namespace IxdeNia.Registries.BusinessManager.Utilities
                 colPolyTraumaCALTEFEN.Name = loReader["NAME"].ToString();
 
                 _stationList.Add(colPolyTraumaCALTEFEN);
+            }
             }
             return _stationList;
         }
