@@ -210,9 +210,9 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
             string itmUserName = string.Empty;
             foreach (Policy itmPolicy in policies)
             {
-                // itmUserName is declared outside the loop and is not reset. An entry without
-                // exactly one backslash reuses the previous entry's user name, so it can be
-                // removed as if it matched.
+                // itmUserName is reset for each entry, so an entry without exactly one
+                // backslash never matches.
+                itmUserName = string.Empty;
                 string[] arr = itmPolicy.GroupUserName.Split('\\');
                 if (arr.Length == 2)
                 {
@@ -291,8 +291,9 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                     string itmUserName = string.Empty;
                     foreach (Policy itmPolicy in policies)
                     {
-                        // This has the same carried-over user name and domain-blind match as the
+                        // This has the same per-entry user name and domain-blind match as the
                         // system policy removal.
+                        itmUserName = string.Empty;
                         string[] arr = itmPolicy.GroupUserName.Split('\\');
                         if (arr.Length == 2)
                         {
@@ -413,8 +414,9 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
             string itmUserName = string.Empty;
             foreach (Policy itmPolicy in policies)
             {
-                // This has the same carried-over user name and domain-blind match as the other
+                // This has the same per-entry user name and domain-blind match as the other
                 // removals.
+                itmUserName = string.Empty;
                 string[] arr = itmPolicy.GroupUserName.Split('\\');
                 if (arr.Length == 2)
                 {
