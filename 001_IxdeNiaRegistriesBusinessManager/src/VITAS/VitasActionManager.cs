@@ -120,7 +120,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 		{
 			if (string.IsNullOrEmpty(sort))
 			{
-				sort = _defaultSortField;
+				sort = "ID";
 			}
 
 			List<IM_RECORD_ACTION_TAKEN> retVal;
@@ -129,7 +129,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 			using (this._db)
 			{
 				SetLoadWith(this._db);
-				// Here the rows are not wrapped, so the default "action.ID" is parsed against
+				// Here the rows are not wrapped, so the default sort "ID" is parsed against
 				// IM_RECORD_ACTION_TAKEN itself; callers of this method should pass a sort string
 				// that names its own members.
 				retVal = SelectLinqFilter().OrderBy(sort).Skip(startRow).Take(maxRows).ToList();
@@ -305,13 +305,25 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 					{
 
 						// KeepChanges keeps this context's values over the database's on a
-						// conflict, yet the result is still reported as SaveSuccess with the
-						// current ID.
+						// conflict, and the changes are submitted again; a second failure is
+						// reported as -1 with a SaveFail event.
 						this._db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-						e.SavedItemId = actionTaken.ID;
-						retVal = actionTaken.ID;
+						try
+						{
+							_db.SubmitChanges(ConflictMode.ContinueOnConflict);
+							e.SavedItemId = actionTaken.ID;
+							retVal = actionTaken.ID;
 
-						e.SaveStatusArg = SaveStatus.SaveSuccess;
+							e.SaveStatusArg = SaveStatus.SaveSuccess;
+						}
+						catch (Exception retryEx)
+						{
+							retVal = -1;
+
+							e.SavedItemId = -1;
+							e.SaveStatusArg = SaveStatus.SaveFail;
+							System.Console.Write(retryEx.Message);
+						}
 						this.RaiseSaveEvent(this, e);
 					}
 					catch (Exception ex)
