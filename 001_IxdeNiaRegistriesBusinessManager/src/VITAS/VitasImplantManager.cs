@@ -34,7 +34,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 
         public VitasImplantManager() 
         {
-            _defaultSortField = "implant.ID";
+            _defaultSortField = "ID";
         }
 
         private IQueryable<IM_IMPLANT_ITEM> LinqAll()
@@ -273,8 +273,8 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                     {
                         // ContinueOnConflict lets every change be attempted before conflicts are
                         // reported. On a conflict, the stored values are resolved in favour of the
-                        // local changes and success is reported, but the changes are not submitted
-                        // again.
+                        // local changes and the changes are submitted again before success is
+                        // reported.
                         _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                         // This returns the surgery ID, not the implant item ID.
                         saveArgs.SavedItemId = response = patientSurgery.ID;
@@ -284,8 +284,19 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                     catch (ChangeConflictException)
                     {
                         _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                        saveArgs.SavedItemId = response = patientSurgery.ID;
-                        saveArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                        try
+                        {
+                            _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                            saveArgs.SavedItemId = response = patientSurgery.ID;
+                            saveArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                        }
+                        catch (Exception e2)
+                        {
+                            response = -1;
+                            saveArgs.SavedItemId = -1;
+                            saveArgs.SaveStatusArg = SaveStatus.SaveFail;
+                            Console.Write(e2.Message);
+                        }
                         RaiseSaveEvent(this, saveArgs);
                     }
                     catch (Exception e1)
