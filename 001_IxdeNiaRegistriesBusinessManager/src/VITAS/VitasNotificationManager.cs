@@ -47,7 +47,7 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
         public IEnumerable<IM_NOTIFICATION_LETTER> Select(String sort, int startRow, int maxRows)
         {
             if (string.IsNullOrEmpty(sort))
-                sort = _defaultSortField;
+                sort = _defaultSortField.Replace("notification.", "");
             // Each call opens and disposes its own context held in _db; results are materialised
             // with ToList before disposal.
             using (_db = GetDataContext())
@@ -320,12 +320,22 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                     catch (ChangeConflictException)
                     {
                         // On an edit conflict the user's values are kept over the database values
-                        // and success is still reported.
+                        // and resubmitted.
                         _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                        try
+                        {
+                            _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                            e.SavedItemId = returnValue = notificationLetter.ID;
 
-                        e.SavedItemId = returnValue = notificationLetter.ID;
-
-                        e.SaveStatusArg = SaveStatus.SaveSuccess;
+                            e.SaveStatusArg = SaveStatus.SaveSuccess;
+                        }
+                        catch (Exception retryEx)
+                        {
+                            returnValue = -1;
+                            e.SavedItemId = -1;
+                            e.SaveStatusArg = SaveStatus.SaveFail;
+                            Console.Write(retryEx.Message);
+                        }
                         RaiseSaveEvent(this, e);
                     }
                     catch (Exception ex)
