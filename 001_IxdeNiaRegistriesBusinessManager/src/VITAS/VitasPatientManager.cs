@@ -456,12 +456,22 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
 					catch (System.Data.Linq.ChangeConflictException)
 					{
 						// Conflicts are resolved in memory, keeping this caller's values over the
-						// database's, and the save is still reported as a success with the
-						// patient's id.
+						// database's, and the changes are submitted again; a second failure is
+						// reported as -1 with a SaveFail event.
 						_db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-						retVal = patient.PATIENT_ID;
-						args.SavedItemId = retVal;
-						args.SaveStatusArg = SaveStatus.SaveSuccess;
+						try
+						{
+							_db.SubmitChanges(ConflictMode.ContinueOnConflict);
+							retVal = patient.PATIENT_ID;
+							args.SavedItemId = retVal;
+							args.SaveStatusArg = SaveStatus.SaveSuccess;
+						}
+						catch (System.Exception)
+						{
+							retVal = -1;
+							args.SavedItemId = -1;
+							args.SaveStatusArg = SaveStatus.SaveFail;
+						}
 						RaiseSaveEvent(this, args);
 					}
 					catch (System.Exception)
