@@ -247,12 +247,23 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                     catch (ChangeConflictException)
                     {
                         // On a conflict, the local values are kept over the database's, and the
-                        // save is still reported as a success even though the changes are not
-                        // resubmitted.
+                        // changes are resubmitted before the save is reported as a success; a
+                        // second failure is reported as -1 and a SaveFail event.
                         _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                        recallID = recall.RECALL_ID;
-                        successArgs.SavedItemId = recallID;
-                        successArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                        try
+                        {
+                            _db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                            recallID = recall.RECALL_ID;
+                            successArgs.SavedItemId = recallID;
+                            successArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                        }
+                        catch (Exception retryEx)
+                        {
+                            recallID = -1;
+                            successArgs.SavedItemId = -1;
+                            successArgs.SaveStatusArg = SaveStatus.SaveFail;
+                            Console.Write(retryEx.Message);
+                        }
                         RaiseSaveEvent(this, successArgs);
 
                     }
@@ -328,9 +339,19 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                     catch (ChangeConflictException)
                     {
                         _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                        recallID = recall.RECALL_ID;
-                        successArgs.SavedItemId = recallID;
-                        successArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                        try
+                        {
+                            _db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                            recallID = recall.RECALL_ID;
+                            successArgs.SavedItemId = recallID;
+                            successArgs.SaveStatusArg = SaveStatus.SaveSuccess;
+                        }
+                        catch
+                        {
+                            recallID = -1;
+                            successArgs.SavedItemId = -1;
+                            successArgs.SaveStatusArg = SaveStatus.SaveFail;
+                        }
                         RaiseSaveEvent(this, successArgs);
                     }
                     catch
