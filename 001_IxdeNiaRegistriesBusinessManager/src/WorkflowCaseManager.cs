@@ -160,11 +160,18 @@ namespace IxdeNia.Registries.BusinessManager
                 }
                 catch (ChangeConflictException)
                 {
-                    // On a conflict the local values are kept and 0 is still returned, so the
-                    // caller sees success even though the conflicting change may not have been
-                    // written; any other failure returns -1.
+                    // On a conflict the local values are kept and submitted again, and 0 is
+                    // returned once that succeeds; any other failure returns -1.
                     this._db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                    queryStatus = 0;
+                    try
+                    {
+                        this._db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                        queryStatus = 0;
+                    }
+                    catch
+                    {
+                        queryStatus = -1;
+                    }
                 }
                 catch
                 {
@@ -205,7 +212,15 @@ namespace IxdeNia.Registries.BusinessManager
                 catch (ChangeConflictException)
                 {
                     this._db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                    queryStatus = 0;
+                    try
+                    {
+                        this._db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                        queryStatus = 0;
+                    }
+                    catch
+                    {
+                        queryStatus = -1;
+                    }
                 }
                 catch
                 {
@@ -418,13 +433,20 @@ namespace IxdeNia.Registries.BusinessManager
 
                 //Fire the save success event
                 var successArgs = new BOSaveSuccessEventArgs { SavedItemId = caseActivity.WKF_CASE_ACTIVITY_ID };
-                // The save event fires only after a successful submit; on any failure the
-                // conflicts are resolved silently and no event is raised.
+                // The save event fires only after a successful submit; on a change conflict the
+                // changes are submitted again before the event is raised.
                 this.RaiseSaveEvent(this, successArgs);
+            }
+            catch (ChangeConflictException)
+            {
+                _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                this.RaiseSaveEvent(this, new BOSaveSuccessEventArgs { SavedItemId = caseActivity.WKF_CASE_ACTIVITY_ID });
             }
             catch
             {
-                _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                _db.Dispose();
+                throw;
             }
 
             _db.Dispose();
@@ -470,9 +492,10 @@ namespace IxdeNia.Registries.BusinessManager
             }
             catch (ChangeConflictException)
             {
-                // Only change conflicts are caught here; any other exception escapes, and the
-                // context is then not disposed.
+                // Only change conflicts are caught here, and the changes are submitted again; any
+                // other exception escapes, and the context is then not disposed.
                 _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                _db.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
 
             _db.Dispose();
