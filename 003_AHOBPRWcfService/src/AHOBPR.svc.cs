@@ -860,7 +860,7 @@ namespace AHOBPR_WcfService
 
                 BprMessages theMessages = new BprMessages();
                 theMessages.userId = userId;
-                list = list.OrderByDescending(m => m._id).ToList();
+                list = list.OrderByDescending(m => Convert.ToInt32(m._id)).ToList();
                 theMessages.messages = list.ToArray();
                 theResult = serializer.Serialize(theMessages);
             }
