@@ -1956,6 +1956,7 @@ namespace IxdeNia.Registries.Business
         public void OnDeserializing(StreamingContext context)
         {
             Initialize();
+            _BrokenRules = new ValidationErrorsCollection();
         }
 
         [global::System.Runtime.Serialization.OnSerializing]
