@@ -281,6 +281,14 @@ namespace IxdeNia.Registries.Business
 					this.OnSTD_REGISTRYChanging(value);
 					this.SendPropertyChanging();
 					this._STD_REGISTRY.Entity = value;
+					if ((value != null))
+					{
+						this._STD_REGISTRY_ID = value.ID;
+					}
+					else
+					{
+						this._STD_REGISTRY_ID = default(int);
+					}
 					this.SendPropertyChanged("STD_REGISTRY");
 					this.OnSTD_REGISTRYChanged();
 				}
