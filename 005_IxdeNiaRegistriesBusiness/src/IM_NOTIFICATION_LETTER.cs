@@ -947,10 +947,20 @@ namespace IxdeNia.Registries.Business
 			}
 			set
 			{
-				if ((this._PROVIDER.Entity != value))
+				PROVIDER previousValue = this._PROVIDER.Entity;
+				if (((previousValue != value) 
+							|| (this._PROVIDER.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging();
 					this._PROVIDER.Entity = value;
+					if ((value != null))
+					{
+						this._PROVIDER_ID = value.PROVIDER_ID;
+					}
+					else
+					{
+						this._PROVIDER_ID = default(System.Nullable<int>);
+					}
 					this.SendPropertyChanged("PROVIDER");
 				}
 			}
