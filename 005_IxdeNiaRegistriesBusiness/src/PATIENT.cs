@@ -2247,6 +2247,7 @@ namespace IxdeNia.Registries.Business
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void OnDeserializing(System.Runtime.Serialization.StreamingContext context)
         {
+            this._BrokenRules = new ValidationErrorsCollection();
             this.Initialize();
         }
 
@@ -2299,32 +2300,32 @@ namespace IxdeNia.Registries.Business
 
                 if (!String.IsNullOrEmpty(this.ADDRESS_LINE1))
                 {
-                    homeAddress = this.ADDRESS_LINE1;
+                    homeAddress = HtmlEncodePart(this.ADDRESS_LINE1);
                 }
 
                 if (!String.IsNullOrEmpty(this.ADDRESS_LINE2))
                 {
-                    homeAddress = homeAddress + ", " + this.ADDRESS_LINE2;
+                    homeAddress = homeAddress + ", " + HtmlEncodePart(this.ADDRESS_LINE2);
                 }
 
                 if (!String.IsNullOrEmpty(this.ADDRESS_LINE3))
                 {
-                    homeAddress = homeAddress + "<Br />" + this.ADDRESS_LINE3;
+                    homeAddress = homeAddress + "<Br />" + HtmlEncodePart(this.ADDRESS_LINE3);
                 }
 
                 if (!String.IsNullOrEmpty(this.CITY))
                 {
-                    homeAddress = homeAddress + "<Br />" + this.CITY;
+                    homeAddress = homeAddress + "<Br />" + HtmlEncodePart(this.CITY);
                 }
 
                 if (!String.IsNullOrEmpty(this.STATE))
                 {
-                    homeAddress = homeAddress + ", " + this.STATE;
+                    homeAddress = homeAddress + ", " + HtmlEncodePart(this.STATE);
                 }
 
                 if (!String.IsNullOrEmpty(this.POSTAL_CODE))
                 {
-                    homeAddress = homeAddress + " " + this.POSTAL_CODE;
+                    homeAddress = homeAddress + " " + HtmlEncodePart(this.POSTAL_CODE);
                 }
 
                 return homeAddress;
@@ -2347,32 +2348,32 @@ namespace IxdeNia.Registries.Business
                     // is not expected to change during the getter.
                     if (!String.IsNullOrEmpty(this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE1))
                     {
-                        temporaryAddress = this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE1;
+                        temporaryAddress = HtmlEncodePart(this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE1);
                     }
 
                     if (!String.IsNullOrEmpty(this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE2))
                     {
-                        temporaryAddress = temporaryAddress + ", " + this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE2;
+                        temporaryAddress = temporaryAddress + ", " + HtmlEncodePart(this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE2);
                     }
 
                     if (!String.IsNullOrEmpty(this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE3))
                     {
-                        temporaryAddress = temporaryAddress + "<Br />" + this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE3;
+                        temporaryAddress = temporaryAddress + "<Br />" + HtmlEncodePart(this.REGISTRY_DEMOGRAPHICs.Last().ADDRESS_LINE3);
                     }
 
                     if (!String.IsNullOrEmpty(this.REGISTRY_DEMOGRAPHICs.Last().CITY))
                     {
-                        temporaryAddress = temporaryAddress + "<Br />" + this.REGISTRY_DEMOGRAPHICs.Last().CITY;
+                        temporaryAddress = temporaryAddress + "<Br />" + HtmlEncodePart(this.REGISTRY_DEMOGRAPHICs.Last().CITY);
                     }
 
                     if (!String.IsNullOrEmpty(this.REGISTRY_DEMOGRAPHICs.Last().STATE))
                     {
-                        temporaryAddress = temporaryAddress + ", " + this.REGISTRY_DEMOGRAPHICs.Last().STATE;
+                        temporaryAddress = temporaryAddress + ", " + HtmlEncodePart(this.REGISTRY_DEMOGRAPHICs.Last().STATE);
                     }
 
                     if (!String.IsNullOrEmpty(this.REGISTRY_DEMOGRAPHICs.Last().POSTAL_CODE))
                     {
-                        temporaryAddress = temporaryAddress + " " + this.REGISTRY_DEMOGRAPHICs.Last().POSTAL_CODE;
+                        temporaryAddress = temporaryAddress + " " + HtmlEncodePart(this.REGISTRY_DEMOGRAPHICs.Last().POSTAL_CODE);
                     }
                 }
                 return temporaryAddress;
@@ -2426,7 +2427,7 @@ namespace IxdeNia.Registries.Business
                 foreach (PRIMARY_CARE_PHYSICIAN pcp in PRIMARY_CARE_PHYSICIANs)
                 {
                     if (pcp.PROVIDER != null)
-                        pcpList += pcp.PROVIDER.LAST_NAME + ", " + pcp.PROVIDER.FIRST_NAME + " " + pcp.PROVIDER.MIDDLE_NAME + "<br />";
+                        pcpList += HtmlEncodePart(pcp.PROVIDER.LAST_NAME) + ", " + HtmlEncodePart(pcp.PROVIDER.FIRST_NAME) + " " + HtmlEncodePart(pcp.PROVIDER.MIDDLE_NAME) + "<br />";
                 }
 
                 return pcpList;
@@ -2451,17 +2452,17 @@ namespace IxdeNia.Registries.Business
 
                 if (!String.IsNullOrEmpty(this.HOME_PHONE))
                 {
-                    phones = "H: " + this.HOME_PHONE;
+                    phones = "H: " + HtmlEncodePart(this.HOME_PHONE);
                 }
 
                 if (!String.IsNullOrEmpty(this.WORK_PHONE))
                 {
-                    phones = phones + "<Br />W: " + this.WORK_PHONE;
+                    phones = phones + "<Br />W: " + HtmlEncodePart(this.WORK_PHONE);
                 }
 
                 if (!String.IsNullOrEmpty(this.CELL_PHONE))
                 {
-                    phones = phones + "<Br />C: " + this.CELL_PHONE;
+                    phones = phones + "<Br />C: " + HtmlEncodePart(this.CELL_PHONE);
                 }
 
                 return phones;
@@ -2537,6 +2538,11 @@ namespace IxdeNia.Registries.Business
             }
         }
         #endregion
+
+        private static string HtmlEncodePart(string value)
+        {
+            return (value ?? string.Empty).Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&#39;");
+        }
 
         #region Data Validation
 
