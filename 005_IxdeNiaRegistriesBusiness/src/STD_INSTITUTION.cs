@@ -161,9 +161,9 @@ namespace IxdeNia.Registries.Business
                 {
                     // we are dealing with a true CALTEFEN
                     _fullStationName = "(" + this.STATIONNUMBER + ") " + this.VISTANAME;
-                    // This wraps the parent name in parentheses, so the result starts with "(" and
-                    // not "VISN ". The VisnNumber taken from it on the next line is therefore 0.
-                    _fullVISNName = "(" + this.STD_INSTITUTION_PARENT.NAME + ") " + _fullStationName;
+                    // This takes the parent's name as is, so the VisnNumber on the next line is
+                    // read from the parent's VISN name.
+                    _fullVISNName = this.STD_INSTITUTION_PARENT.NAME;
                     _visnNumber = this.ExtractVISNNumber();
                 }
             }
