@@ -932,6 +932,7 @@ namespace IxdeNia.Registries.Business {
 		/// </summary>
 		private void Initialize()
 		{
+			this._BrokenRules = new ValidationErrorsCollection();
 		}
     	    		    	
 		/// <summary>
