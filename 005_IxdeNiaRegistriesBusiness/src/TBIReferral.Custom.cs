@@ -118,6 +118,7 @@ namespace IxdeNia.Registries.Business
 
         private void Initialize()
         {
+            this._BrokenRules = new ValidationErrorsCollection();
         } //Initialize()
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -517,11 +518,10 @@ namespace IxdeNia.Registries.Business
                     if (_delayCompletingEvaluation1 == (int)TbiEvalDelayType.NO_SHOW ||
                         _delayCompletingEvaluation1 == (int)TbiEvalDelayType.CANCELLATION_BY_PATIENT)
                     {
-                        // Attempt index 1 exists here because
-                        // RuleAttemptsRelationshipsBasedOnPreviousAttemptData keeps attempt 2 only
-                        // for these delay types. RuleAddAttemptActivities, though, adds it only
-                        // after this rule runs.
-                        if (!WKF_CASEs[0].WKF_CASE_ACTIVITies[((int)Attempt.Two)].TBI_EVALUATION_SCHEDULE_DATE.HasValue)
+                        // Attempt index 1 may not exist yet, because RuleAddAttemptActivities adds
+                        // it only after this rule runs; a missing attempt has no schedule date.
+                        if (WKF_CASEs[0].WKF_CASE_ACTIVITies.Count() <= (int)Attempt.Two ||
+                            !WKF_CASEs[0].WKF_CASE_ACTIVITies[((int)Attempt.Two)].TBI_EVALUATION_SCHEDULE_DATE.HasValue)
                         {
                             TbiSecondDateScheduledIsRequired = true;
                         }//if
@@ -534,7 +534,8 @@ namespace IxdeNia.Registries.Business
                     if (_delayCompletingEvaluation2 == (int)TbiEvalDelayType.NO_SHOW ||
                         _delayCompletingEvaluation2 == (int)TbiEvalDelayType.CANCELLATION_BY_PATIENT)
                     {
-                        if (!WKF_CASEs[0].WKF_CASE_ACTIVITies[((int)Attempt.Three)].TBI_EVALUATION_SCHEDULE_DATE.HasValue)
+                        if (WKF_CASEs[0].WKF_CASE_ACTIVITies.Count() <= (int)Attempt.Three ||
+                            !WKF_CASEs[0].WKF_CASE_ACTIVITies[((int)Attempt.Three)].TBI_EVALUATION_SCHEDULE_DATE.HasValue)
                         {
                             TbiThirdDateScheduledIsRequired = true;
                         }//if
