@@ -81,6 +81,7 @@ namespace IxdeNia.Registries.Business
             if (this.INACTIVE_FLAG == false && value == true)
             {
                 _itemChangedToInactive = true;
+                _inactiveDateStamped = false;
             }
 
         }
@@ -499,17 +500,21 @@ namespace IxdeNia.Registries.Business
 		}
 		
         /// <summary>
-        /// Deserialization does not run the constructor, so the association references are reset
-        /// here instead. The associations carry no DataMember and arrive empty.
+        /// Deserialization does not run the constructor, so the association references and the
+        /// broken-rule list are reset here instead. The associations carry no DataMember and arrive
+        /// empty.
         /// </summary>
         [global::System.Runtime.Serialization.OnDeserializing()]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void OnDeserializing(StreamingContext context)
         {
             this.Initialize();
+            this._BrokenRules = new ValidationErrorsCollection();
         }
 		
 		private bool _itemChangedToInactive { get; set; }
+
+		private bool _inactiveDateStamped;
         public ValidationErrorsCollection BrokenRules
         {
             get
@@ -539,11 +544,14 @@ namespace IxdeNia.Registries.Business
 
             if (SavingData)
             {
-                // When saving, a role turned inactive gets INACTIVE_DATE from db.GetSystemDate()
-                // rather than the local clock. The stamp is stored only if this runs before the
-                // context submits its changes.
-                if (_itemChangedToInactive)
+                // When saving, a role turned inactive, and still inactive, gets INACTIVE_DATE once,
+                // from db.GetSystemDate() rather than the local clock. The stamp is stored only if
+                // this runs before the context submits its changes.
+                if (_itemChangedToInactive && INACTIVE_FLAG && !_inactiveDateStamped)
+                {
                     INACTIVE_DATE = db.GetSystemDate();
+                    _inactiveDateStamped = true;
+                }
                 
             }                       //* END logic processed only when saving the entity    
  
