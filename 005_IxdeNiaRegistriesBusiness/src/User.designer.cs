@@ -200,6 +200,7 @@ namespace IxdeNia.Registries.Business
 				{
 					this.SendPropertyChanging();
 					this._PASSWORD = value;
+					this._passwordChanged = true;
 					this.SendPropertyChanged("PASSWORD");
 				}
 			}
@@ -833,6 +834,7 @@ namespace IxdeNia.Registries.Business
 		public void OnDeserializing(StreamingContext context)
 		{
 			this.Initialize();
+			this._BrokenRules = new ValidationErrorsCollection();
 		}
 
 		[global::System.Runtime.Serialization.OnSerializing(), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -848,6 +850,7 @@ namespace IxdeNia.Registries.Business
 		}
 
 		bool _itemChangedToInactive { get; set; }
+		bool _passwordChanged { get; set; }
 		public ValidationErrorsCollection BrokenRules { get { return _BrokenRules; } }
 	
 		public USER RemoveRoleFromUser(USER userEntity, int RoleID)
@@ -871,9 +874,10 @@ namespace IxdeNia.Registries.Business
 				BrokenRules.Add(new ValidationError("USERNAME", "\"Username\" is required."));
 
 			//Stamp inactive date for this item if just changed to inactive
-			if ((SavingData && _itemChangedToInactive))
+			if ((SavingData && _itemChangedToInactive && INACTIVE_FLAG))
 			{
 				INACTIVE_DATE = db.GetSystemDate();
+				_itemChangedToInactive = false;
 			}
 
 			//Stamp the password create date
@@ -883,7 +887,7 @@ namespace IxdeNia.Registries.Business
 			}
 
 			//Stamp the password change date 
-			if (SavingData)
+			if (SavingData && (_passwordChanged || PASSWORD_CHANGE_DATE == default(DateTime)))
 			{
                 PASSWORD_CHANGE_DATE = db.GetSystemDate();
 			}
@@ -893,7 +897,7 @@ namespace IxdeNia.Registries.Business
 			{
 				foreach (var userRole in USER_ROLEs.Where(e => e.ItemChangedToInactive == true))
 				{
-					userRole.INACTIVE_DATE = db.GetSystemDate();
+					userRole.EnforceBusinessRules(SavingData, db);
 				}
 			}
 
