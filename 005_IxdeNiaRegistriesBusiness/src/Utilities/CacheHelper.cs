@@ -63,9 +63,10 @@ namespace IxdeNia.Registries.Business.Utilities
                     item = HttpRuntime.Cache[key] as T;
                     if (item == null)
                     {
-                        // A null result from the factory is inserted, and the next call runs the
+                        // A null result from the factory is not inserted, and the next call runs the
                         // factory again.
                         item = getT();
+                        if (item != null)
                         HttpRuntime.Cache.Insert(
                                 key,
                                 item,
