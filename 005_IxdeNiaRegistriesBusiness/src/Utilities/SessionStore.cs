@@ -25,11 +25,10 @@ namespace IxdeNia.Registries.Business.Utilities
             }
         }
         /// <summary>
-        /// The session slot is named from typeof(T).Name only, so two types with the same short
-        /// name in different namespaces share one slot; the as-cast in Instance then yields null
-        /// and the slot is replaced.
+        /// The session slot is named from the full name of T, including its namespace and any
+        /// type arguments, so each distinct T gets its own slot.
         /// </summary>
-        private static string Key { get { return string.Format("SessionStore:{0}", typeof(T).Name); } }
+        private static string Key { get { return string.Format("SessionStore:{0}", typeof(T).ToString()); } }
         public static SessionStore<T> Instance(HttpSessionState session)
         {
             // Creates the store on first use in this session and registers it straight away, so
