@@ -18,7 +18,7 @@ namespace IxdeNia.Registries.Business.Utilities
         #region UPDATE
         public static int PerformUpdate(string connName, string spName, params object[] values)
         {
-            // An empty connection name returns -1; a failure inside the call returns 0 instead.
+            // An empty connection name returns -1; a failure inside the call is rethrown.
             if (connName.Length > 0)
             {
                 int result = 0;
@@ -30,6 +30,7 @@ namespace IxdeNia.Registries.Business.Utilities
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
                 return result;
             }
@@ -39,7 +40,7 @@ namespace IxdeNia.Registries.Business.Utilities
 
         #region INSERT
         /// <summary>
-        /// Errors are swallowed, so -1 means either an empty connection name or a failed call.
+        /// Errors are rethrown; -1 means an empty connection name.
         /// </summary>
         public static int PerformInsert(string connName, string spName, params object[] values)
         {
@@ -54,6 +55,7 @@ namespace IxdeNia.Registries.Business.Utilities
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
             return result;
@@ -74,6 +76,7 @@ namespace IxdeNia.Registries.Business.Utilities
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
             return result;
@@ -95,6 +98,7 @@ namespace IxdeNia.Registries.Business.Utilities
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
                 return ds;
             }
@@ -122,12 +126,14 @@ namespace IxdeNia.Registries.Business.Utilities
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
                 finally
                 {
-                    // When the dataset call fails it returns null and this Dispose throws; the
-                    // returned table belongs to the disposed dataset.
-                    ds.Dispose();
+                    // When the dataset call fails there is no dataset to dispose; the returned
+                    // table belongs to the disposed dataset.
+                    if (ds != null)
+                        ds.Dispose();
                 }
                 return dt;
             }
@@ -174,6 +180,7 @@ namespace IxdeNia.Registries.Business.Utilities
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
             return result;
@@ -198,6 +205,7 @@ namespace IxdeNia.Registries.Business.Utilities
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
             return result;
@@ -213,7 +221,9 @@ namespace IxdeNia.Registries.Business.Utilities
             bool retVal = false;
             DbConnection myConnection = DatabaseFactory.CreateDatabase(connName).CreateConnection();
             myConnection.Open();
-            myConnection.BeginTransaction();
+            DbTransaction transaction = myConnection.BeginTransaction();
+            transaction.Dispose();
+            myConnection.Close();
 
             return retVal;
         }
@@ -253,8 +263,8 @@ namespace IxdeNia.Registries.Business.Utilities
             foreach (DataRow row in table.Rows)
             {
                 string columnXTemp = row[columnX].ToString();
-                // Duplicate values of columnX share one column, but the cell fill below still
-                // reads by position.
+                // Duplicate values of columnX share one column, filled from the first row with
+                // that value.
                 if (!columnXValues.Contains(columnXTemp))
                 {
                     //Add a new Column for each unique value of Column X
@@ -282,9 +292,10 @@ namespace IxdeNia.Registries.Business.Utilities
                 //For each row - we set values for each column
                 for (int counterColumn = 1; counterColumn < result.Columns.Count; counterColumn++)
                 {
-                    // Result column n is filled from source row n-1, so the unique columnX values
-                    // must appear in source row order with no repeats to line up.
-                    result.Rows[counterRow][counterColumn] = table.Rows[counterColumn - 1][result.Rows[counterRow][0].ToString()].ToString();
+                    // Result column n is filled from the first source row whose columnX value matches it.
+                    string columnXValue = columnXValues[counterColumn - 1];
+                    DataRow sourceRow = table.Rows.Cast<DataRow>().First(r => r[columnX].ToString() == columnXValue);
+                    result.Rows[counterRow][counterColumn] = sourceRow[result.Rows[counterRow][0].ToString()].ToString();
                 }
 
             }
