@@ -186,13 +186,14 @@ namespace IxdeNia.Registries.Business
                     return this.STD_WKFACTIVITYST.NAME;
                 // Received yields text only when the first shipping detail already has a received
                 // date. Otherwise evaluation falls through to the later checks.
-                if (this.STD_WKFACTIVITYSTS_ID == Convert.ToInt16(WorkflowCaseActivityStatus.Received) && this.SHIPPING_DETAILs[0].RECEIVED_DATE.HasValue)
+                if (this.STD_WKFACTIVITYSTS_ID == Convert.ToInt16(WorkflowCaseActivityStatus.Received) && this.RECEIVED_DATE.HasValue)
                     return WorkflowCaseActivityStatus.Received.ToString() ;
                 // For Voided, the text comes from the first shipment's status row, not from the
                 // activity's status row.
-                if (this.STD_WKFACTIVITYSTS_ID == Convert.ToInt16(WorkflowCaseActivityStatus.Voided))
+                if (this.STD_WKFACTIVITYSTS_ID == Convert.ToInt16(WorkflowCaseActivityStatus.Voided) && this.SHIPPING_DETAILs.Count > 0)
                     return this.SHIPPING_DETAILs[0].STD_SHIPMENTST.NAME;
-                // Any other status, or a Received status without a received date, yields null.
+                // Any other status, a Received status without a received date, or a Voided status
+                // without shipping details, yields null.
                 return null;
             }
         }
