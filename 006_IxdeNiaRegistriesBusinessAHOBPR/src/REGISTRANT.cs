@@ -1846,6 +1846,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                 {
                     this.SendPropertyChanging();
                     this._STD_COMPONENT_WHEN_ENROLLED.Entity = value;
+                    this._STD_COMPONENT_ID_WHEN_ENROLLED = (value != null) ? value.STD_COMPONENT_ID : default(Nullable<int>);
                     this.SendPropertyChanged("STD_COMPONENT_WHEN_ENROLLED");
                 }
             }
@@ -1944,6 +1945,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                 {
                     this.SendPropertyChanging();
                     this._STD_SEPARATION_REASON_WHEN_ENROLLED.Entity = value;
+                    this._STD_SEPARATION_REASON_ID_WHEN_ENROLLED = (value != null) ? value.STD_SEPARATION_REASON_ID : default(Nullable<int>);
                     this.SendPropertyChanged("STD_SEPARATION_REASON_WHEN_ENROLLED");
                 }
             }
@@ -2007,6 +2009,7 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                 {
                     this.SendPropertyChanging();
                     this._STD_SERVICE_STATUS_WHEN_ENROLLED.Entity = value;
+                    this._STD_SERVICE_STATUS_ID_WHEN_ENROLLED = (value != null) ? value.STD_SERVICE_STATUS_ID : default(Nullable<int>);
                     this.SendPropertyChanged("STD_SERVICE_STATUS_WHEN_ENROLLED");
                 }
             }
@@ -2402,8 +2405,8 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 
 		/// <summary>
 		/// Joins all emails with "; " and appends the type in parentheses when one is present. For
-		/// example, E1 typed Home and E2 with no type give "E1 (Home); E2". The result is empty
-		/// when there is no contact row or no email.
+		/// example, E1 typed Home and E2 with no type give "E1 (Home); E2". Empty emails are
+		/// skipped, so the result is empty when there is no contact row or no email.
 		/// </summary>
 		public string Email
 		{
@@ -2414,14 +2417,14 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                 {
                     if (this.REGISTRANT_CONTACT_INFO.REGISTRANT_EMAILs.Count > 0)
                     {
-                        foreach (var item in this.REGISTRANT_CONTACT_INFO.REGISTRANT_EMAILs)
+                        foreach (var item in this.REGISTRANT_CONTACT_INFO.REGISTRANT_EMAILs.Where(e => !string.IsNullOrEmpty(e.EMAIL)))
                         {
                             if (!string.IsNullOrEmpty(emails))
                             {
                                 emails += "; ";
                             }
 
-                            emails = string.IsNullOrEmpty(item.EMAIL) ? string.Empty : emails + item.EMAIL;
+                            emails = emails + item.EMAIL;
 
                             if (!string.IsNullOrEmpty(item.TYPE))
                             {
@@ -2437,7 +2440,8 @@ namespace IxdeNia.Registries.BusinessAHOBPR
 
 		/// <summary>
 		/// Joins all phone numbers with "; " and appends the type in parentheses when present. For
-		/// example, N1 typed Home and N2 typed Mobile give "N1 (Home); N2 (Mobile)".
+		/// example, N1 typed Home and N2 typed Mobile give "N1 (Home); N2 (Mobile)". Empty numbers
+		/// are skipped.
 		/// </summary>
 		public string Phone
 		{
@@ -2448,14 +2452,14 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                 {
                     if (this.REGISTRANT_CONTACT_INFO.REGISTRANT_PHONEs.Count > 0)
                     {
-                        foreach (var item in this.REGISTRANT_CONTACT_INFO.REGISTRANT_PHONEs)
+                        foreach (var item in this.REGISTRANT_CONTACT_INFO.REGISTRANT_PHONEs.Where(e => !string.IsNullOrEmpty(e.PHONE_NUMBER)))
                         {
                             if (!string.IsNullOrEmpty(phone))
                             {
                                 phone += "; ";
                             }
 
-                            phone = string.IsNullOrEmpty(item.PHONE_NUMBER) ? string.Empty : phone + item.PHONE_NUMBER;
+                            phone = phone + item.PHONE_NUMBER;
                             if (!string.IsNullOrEmpty(item.TYPE))
                             {
                                 phone = phone + " ("+ item.TYPE +")";
@@ -2606,14 +2610,14 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                         {
                             // Exact, case-sensitive match. A TYPE of null or any spelling other
                             // than "Mobile" counts as not mobile. No type label is appended here.
-                            if (item.TYPE != "Mobile")
+                            if (item.TYPE != "Mobile" && !string.IsNullOrEmpty(item.PHONE_NUMBER))
                             {
                                 if (!string.IsNullOrEmpty(phone))
                                 {
                                     phone += "; ";
                                 }
 
-                                phone = string.IsNullOrEmpty(item.PHONE_NUMBER) ? string.Empty : phone + item.PHONE_NUMBER;
+                                phone = phone + item.PHONE_NUMBER;
                             }
                         }
                     }
@@ -2636,14 +2640,14 @@ namespace IxdeNia.Registries.BusinessAHOBPR
                         {
                             // Only a TYPE of exactly "Mobile" is included. The numbers are joined
                             // with "; " without a type label.
-                            if (item.TYPE == "Mobile")
+                            if (item.TYPE == "Mobile" && !string.IsNullOrEmpty(item.PHONE_NUMBER))
                             {
                                 if (!string.IsNullOrEmpty(phone))
                                 {
                                     phone += "; ";
                                 }
 
-                                phone = string.IsNullOrEmpty(item.PHONE_NUMBER) ? string.Empty : phone + item.PHONE_NUMBER;
+                                phone = phone + item.PHONE_NUMBER;
                             }
                         } 
                     }
