@@ -126,9 +126,9 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
             using (_dbAhopbr = GetDataContext())
             {
                 var registryFlag = _dbAhopbr.STD_REGISTRY_FLAGs.Where(e => e.STD_REGISTRY_FLAG_ID == registryFlagId).FirstOrDefault();
-                _dbAhopbr.STD_REGISTRY_FLAGs.DeleteOnSubmit(registryFlag);
                 try
                 {
+                    _dbAhopbr.STD_REGISTRY_FLAGs.DeleteOnSubmit(registryFlag);
                     _dbAhopbr.SubmitChanges(ConflictMode.ContinueOnConflict);
                     isSuccessful = true;
                 }
@@ -358,10 +358,18 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                     }
                     catch (ChangeConflictException)
                     {
-                        // A conflict is resolved keeping local changes and counted as Success
-                        // without resubmitting.
+                        // A conflict is resolved keeping local changes and submitted once more.
                         _dbAhopbr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                        updateStatus = (int)EntityStatus.Success;
+                        try
+                        {
+                            _dbAhopbr.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                            updateStatus = (int)EntityStatus.Success;
+                        }
+                        catch (Exception eX)
+                        {
+                            _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, eX.Message);
+                            updateStatus = (int)EntityStatus.Fail;
+                        }
                     }
                     catch (Exception ex)
                     {
