@@ -53,8 +53,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
         /// <summary>
         /// Saves a tracked audit entry, inserts included. Returns EntityStatus.None when the log is
-        /// null or has no pending change, Success on save or on a conflict resolved with local
-        /// changes kept, and Fail on an error.
+        /// null or has no pending change, Success on save (also after a conflict resolved with
+        /// local changes kept), and Fail on an error.
         /// </summary>
         public int UpdateLog(AUDIT_LOG log)
         {
@@ -84,7 +84,16 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                     catch (ChangeConflictException)
                     {
                         _dbAhopbr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                        updateStatus = (int)EntityStatus.Success;
+                        try
+                        {
+                            _dbAhopbr.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                            updateStatus = (int)EntityStatus.Success;
+                        }
+                        catch (Exception resubmitEx)
+                        {
+                            _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, resubmitEx.Message);
+                            updateStatus = (int)EntityStatus.Fail;
+                        }
                     }
                     catch (Exception ex)
                     {
