@@ -406,10 +406,19 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                         catch (System.Data.Linq.ChangeConflictException)
                         {
                             // KeepChanges keeps this caller's values over the database values, and
-                            // status is still 1. Nothing is submitted again after the resolve, so
-                            // the kept values are only in this context.
+                            // status is 1 once they are submitted again. The kept values are then
+                            // submitted a second time after the resolve.
                             _dbAhobpr.ChangeConflicts.ResolveAll(System.Data.Linq.RefreshMode.KeepChanges);
-                            status = 1;
+                            try
+                            {
+                                _dbAhobpr.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                                status = 1;
+                            }
+                            catch (Exception resubmitEx)
+                            {
+                                _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, resubmitEx.Message);
+                                status = -1;
+                            }
                         }
                         catch (Exception ex)
                         {
