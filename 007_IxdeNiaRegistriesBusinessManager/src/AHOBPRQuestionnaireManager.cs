@@ -606,6 +606,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                     {
                         foreach(var deployment in deplList)
                         {
+                            durationString = string.Empty;
                             if (!string.IsNullOrEmpty(deployment.TimePeriod))
                             {
                                 // TimePeriod is split at its last hyphen: the text before it is
@@ -616,8 +617,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                                 durationString = Convert.ToDateTime(startDate).ToString("MM/dd/yyyy") + " - " + Convert.ToDateTime(endDate).ToString("MM/dd/yyyy");
                                 
                             }
-                            // durationString is declared outside the loop, so it holds its last
-                            // assigned value when TimePeriod is empty.
+                            // durationString is reset for each deployment, so it stays empty
+                            // when TimePeriod is empty.
                             dataResult += durationString;
                             dataResult += "  " + deployment.DUTY_PROJECT_CODE;
                             dataResult += "  " + deployment.DEPLOYMENT_COUNTRY;
