@@ -14,6 +14,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
         private AHOBPRShared _sharedManager = new AHOBPRShared();
         private int _totalQuestionCount = 0;
         private int _totalFormsCount = 0;
+        private bool _saveFailed = false;
         #endregion
 
         #region Public Methods
@@ -254,9 +255,10 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
             using (_dbAhopbr = GetDataContext())
             {
-                // FirstOrDefault returns null when no link row exists, and DeleteOnSubmit is then
-                // given null.
+                // FirstOrDefault returns null when no link row exists, and false is then returned.
                 TOOL_FORM_QUESTION formQuestion = ((AHOBPRLinqDataContext)_dbAhopbr).TOOL_FORM_QUESTIONs.Where(e => e.TOOL_FORM_ID == formId && e.TOOL_QUESTION_ID == questionId).FirstOrDefault();
+                if (formQuestion == null)
+                    return check;
                 ((AHOBPRLinqDataContext)_dbAhopbr).TOOL_FORM_QUESTIONs.DeleteOnSubmit(formQuestion);
 
                 try
@@ -291,6 +293,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
             using (_dbAhopbr = GetDataContext())
             {
                 TOOL_ANSWER answer = ((AHOBPRLinqDataContext)_dbAhopbr).TOOL_ANSWERs.Where(e => e.TOOL_ANSWER_ID == answerId).FirstOrDefault();
+                if (answer == null)
+                    return check;
                 ((AHOBPRLinqDataContext)_dbAhopbr).TOOL_ANSWERs.DeleteOnSubmit(answer);
 
                 try
@@ -327,6 +331,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                 // Only one standard answer with the given text on the question is deleted, even if
                 // several match.
                 TOOL_ANSWER answer = ((AHOBPRLinqDataContext)_dbAhopbr).TOOL_ANSWERs.Where(e => e.TOOL_QUESTION_ID == questionId && e.STANDARD_FLAG == true && e.TEXT == standardAnswer).FirstOrDefault();
+                if (answer == null)
+                    return check;
                 ((AHOBPRLinqDataContext)_dbAhopbr).TOOL_ANSWERs.DeleteOnSubmit(answer);
 
                 try
@@ -501,8 +507,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                     question = SaveQuestion(question);
 
                     // SaveQuestion returns null only when its change set contained deletes.
-                    // Success is inferred from that, not from whether the submit went through.
-                    if (question == null)
+                    // Success also requires that the submit went through.
+                    if (question == null && !_saveFailed)
                     {
                         deleted = true;
                     }
@@ -549,7 +555,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                 {
                     form = SaveForm(form);
 
-                    if (form == null)
+                    if (form == null && !_saveFailed)
                     {
                         deleted = true;
                     }
@@ -590,10 +596,10 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
                 try
                 {
-                    // SaveQuestion returns the question unless it deleted something, so a failed
-                    // submit that has been logged still counts as updated here.
+                    // SaveQuestion returns the question unless it deleted something, and a failed
+                    // submit is recorded in _saveFailed.
                     question = SaveQuestion(question);
-                    if (question != null)
+                    if (question != null && !_saveFailed)
                     {
                         updated = true;
                     }
@@ -634,7 +640,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                 try
                 {
                     form = SaveForm(form);
-                    if (form != null)
+                    if (form != null && !_saveFailed)
                     {
                         updated = true;
 
@@ -672,10 +678,11 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
         /// 
         public TOOL_QUESTION SaveQuestion(TOOL_QUESTION question)
         {
-            // Database errors are logged and swallowed here, so callers cannot tell a failed
-            // submit from a successful one. The return value only tells whether deletes were
+            // Database errors are logged and swallowed here, and a failed submit is recorded in
+            // _saveFailed. The return value only tells whether deletes were
             // pending.
             bool deleted = false;
+            _saveFailed = false;
 
             if (question != null)
             {
@@ -699,14 +706,17 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                         catch (System.Data.SqlClient.SqlException ex)
                         {
                             _sharedManager.LogErrorMessage("Sql Exception", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, ex.Message);
+                            _saveFailed = true;
                         }
                         catch (System.Data.Linq.ChangeConflictException)
                         {
                             _dbAhopbr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                            _saveFailed = true;
                         }
                         catch (Exception ex)
                         {
                             _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, ex.Message);
+                            _saveFailed = true;
                         }
                     }
                 }
@@ -760,10 +770,18 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                             }
                             catch (System.Data.Linq.ChangeConflictException)
                             {
-                                // A conflict that is resolved by keeping local changes is still
-                                // reported as a successful update.
+                                // A conflict is resolved keeping local changes and submitted once more.
                                 _dbAhopbr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                                updated = true;
+                                try
+                                {
+                                    _dbAhopbr.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                                    updated = true;
+                                }
+                                catch (Exception ex)
+                                {
+                                    _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, ex.Message);
+                                    updated = false;
+                                }
                             }
                             catch (Exception ex)
                             {
@@ -972,10 +990,18 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                         }
                         catch (System.Data.Linq.ChangeConflictException)
                         {
+                            // A conflict is resolved keeping local changes and submitted once more.
                             _dbAhopbr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                            // A conflict that is resolved by keeping local changes counts as
-                            // success. Nothing is resubmitted.
-                            check = 1;
+                            try
+                            {
+                                _dbAhopbr.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                                check = 1;
+                            }
+                            catch (Exception ex)
+                            {
+                                _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, ex.Message);
+                                check = -1;
+                            }
                         }
                         catch (Exception ex)
                         {
@@ -998,6 +1024,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
         public TOOL_FORM SaveForm(TOOL_FORM form)
         {
             bool deleted = false;
+            _saveFailed = false;
 
             if (form != null)
             {
@@ -1021,14 +1048,17 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                         catch (System.Data.SqlClient.SqlException ex)
                         {
                             _sharedManager.LogErrorMessage("Sql Exception", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, ex.Message);
+                            _saveFailed = true;
                         }
                         catch (System.Data.Linq.ChangeConflictException)
                         {
                             _dbAhopbr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                            _saveFailed = true;
                         }
                         catch (Exception ex)
                         {
                             _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, ex.Message);
+                            _saveFailed = true;
                         }
                     }
                 }
