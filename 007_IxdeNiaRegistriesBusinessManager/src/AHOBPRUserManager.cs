@@ -456,7 +456,16 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                         {
                             // On conflict, the in-memory values win over the database values.
                             _dbAhopbr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                            success = 1;
+                            try
+                            {
+                                _dbAhopbr.SubmitChanges(ConflictMode.ContinueOnConflict);
+                                success = 1;
+                            }
+                            catch (Exception e)
+                            {
+                                _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, e.Message);
+                                success = -1;
+                            }
                         }
                         catch (Exception e)
                         {
@@ -572,8 +581,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
         /// <summary>
         /// Inserts the passed filter when the user has none; otherwise only STATES is copied onto
-        /// the stored row. Return codes match UpdateUser: 0 when nothing changed, 1 when saved or a
-        /// conflict was resolved, -1 when an error was logged.
+        /// the stored row. Return codes match UpdateUser: 0 when nothing changed, 1 when saved (also
+        /// after a conflict was resolved), -1 when an error was logged.
         /// </summary>
         public Int32 UpdateUserStateFilter(USER_STATES_FILTER userStateFilter)
         {
@@ -617,7 +626,16 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                         {
                             // On conflict, the in-memory STATES value wins.
                             _dbAhopbr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                            success = 1;
+                            try
+                            {
+                                _dbAhopbr.SubmitChanges(ConflictMode.ContinueOnConflict);
+                                success = 1;
+                            }
+                            catch (Exception e)
+                            {
+                                _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, e.Message);
+                                success = -1;
+                            }
                         }
                         catch (Exception e)
                         {
