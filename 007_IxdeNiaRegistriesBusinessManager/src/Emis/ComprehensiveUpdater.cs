@@ -54,11 +54,10 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
                     string error = string.Empty;
                     foreach (IRegistrantUpdater updater in updateManagers)
                     {
-                        // Once a status exists for this EDIPI, even one from the previous updater
-                        // on the same notice, every later pairing counts as a duplicate. So with
-                        // two updaters, a single notice gives one success or failure and one
-                        // duplicate.
-                        if (processedNotifications.Any(e => e.EDIPI == entry.EDIPI))
+                        // Once this updater has a status for this EDIPI from an earlier notice,
+                        // the pairing counts as a duplicate. So with two updaters, a single
+                        // notice gives one success or failure per updater.
+                        if (processedNotifications.Any(e => e.EDIPI == entry.EDIPI && e.PROCESS_NAME == updater.Name))
                         {
                             duplicateCount++;
                             statusReason = "duplicate";
