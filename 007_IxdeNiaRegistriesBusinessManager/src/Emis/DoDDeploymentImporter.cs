@@ -259,8 +259,8 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
 
         public eMISdeploymentResponseType GetDeployments(inputEdiPiOrIcn edipi)
         {
-            // This overload sends a fresh header, not the configured _inputHeaderInfo.
-            InputHeaderInfo headerInfo = new InputHeaderInfo();
+            // This overload sends the configured _inputHeaderInfo.
+            InputHeaderInfo headerInfo = _inputHeaderInfo;
             return GetDeployments(edipi, headerInfo);
         }
 
