@@ -73,13 +73,15 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
             if (serviceEligibilityInstances == null) { throw new ArgumentNullException("serviceEligibilityInstances"); }
             if (registrant == null) { throw new ArgumentNullException("registrant"); }
 
+            var existingEpisodesMarked = false;
             foreach (var serviceEligibilityInstance in serviceEligibilityInstances)
             {
                 try
                 {
                     // Episodes are handled before the deployment flags, so a failure in the flags
                     // step still leaves the episode changes on the registrant.
-                    ProcessServiceEpisodes(serviceEligibilityInstance, registrant);
+                    ProcessServiceEpisodes(serviceEligibilityInstance, registrant, !existingEpisodesMarked);
+                    existingEpisodesMarked = true;
                     Get911IndicatorsFromVeteranStatus(serviceEligibilityInstance, registrant);
                 }
                 catch (ArgumentNullException ex)
@@ -94,10 +96,11 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
         {
             if (serviceEligibilityInstance == null) { throw new ArgumentNullException("serviceEligibilityInstance"); }
 
-            // A null veteranStatus throws NullReferenceException here, which the caller's
-            // ArgumentNullException handler does not catch.
-            registrant.PRE_911_DEPLOYMENT = serviceEligibilityInstance.veteranStatus.pre911DeploymentIndicator;
-            registrant.POST_911_DEPLOYMENT = serviceEligibilityInstance.veteranStatus.post911DeploymentIndicator;
+            // A null veteranStatus yields an empty VeteranStatus, so the indicators are read
+            // without a null check.
+            var veteranStatus = GetVeteranStatus(serviceEligibilityInstance);
+            registrant.PRE_911_DEPLOYMENT = veteranStatus.pre911DeploymentIndicator;
+            registrant.POST_911_DEPLOYMENT = veteranStatus.post911DeploymentIndicator;
         }
 
         /// <summary>
@@ -106,12 +109,17 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
         /// </summary>
         public void ProcessServiceEpisodes(MilitaryServiceEligibility serviceEligibilityInstance, REGISTRANT registrant)
         {
+            ProcessServiceEpisodes(serviceEligibilityInstance, registrant, true);
+        }
+
+        private void ProcessServiceEpisodes(MilitaryServiceEligibility serviceEligibilityInstance, REGISTRANT registrant, bool markExistingEpisodes)
+        {
             if (serviceEligibilityInstance == null) { throw new ArgumentNullException("serviceEligibilityInstance"); }
             if (registrant == null) { throw new ArgumentNullException("registrant"); }
 
             // Marking must come before the adds, or the new episodes would also be marked for
             // delete.
-            MarkExistingEpisodesForDeletion(registrant);
+            if (markExistingEpisodes) { MarkExistingEpisodesForDeletion(registrant); }
             var serviceEpisodes = GetServiceEpisodes(serviceEligibilityInstance);
 
             foreach (var episode in serviceEpisodes)
