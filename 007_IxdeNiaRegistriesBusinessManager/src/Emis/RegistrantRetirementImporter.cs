@@ -36,6 +36,10 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
                 registrantManager = new AHOBPRRegistrantManager();
             }
             var registrant = registrantManager.GetRegistrantById(edipi, ssn);
+            if (registrant == null)
+            {
+                return;
+            }
             // The service is called only when the stored EDIPI equals the one passed in; otherwise
             // this throws.
             if (registrant.EDIPI == edipi)
@@ -84,12 +88,10 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
 
                 // Old rows are deleted only when at least one valid entry remains, so a response
                 // with no usable rows never clears the history. The delete and the insert run in
-                // separate contexts and submits, so a failed insert leaves the registrant with no
-                // rows.
+                // one transaction, so a failed insert leaves the existing rows in place.
                 if (dbEntries.Count >= 1)
                 {
-                    DeleteExistingRegistrantRetirementEntries(registrantId);
-                    AddRegistrantRetirementEntriesToDb(dbEntries);
+                    ReplaceRegistrantRetirementEntries(registrantId, dbEntries);
                 }
             }
         }
@@ -120,8 +122,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
 
                     if (dbEntries.Count >= 1)
                     {
-                        DeleteExistingRegistrantRetirementEntries(registrantId);
-                        AddRegistrantRetirementEntriesToDb(dbEntries);
+                        ReplaceRegistrantRetirementEntries(registrantId, dbEntries);
                     }
                 }
             }
@@ -156,6 +157,24 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
                 retirements = _dbAhobpr.REGISTRANT_RETIREMENTs.Where(e => e.REGISTRANT_ID == registrantId).ToList();
                 _dbAhobpr.REGISTRANT_RETIREMENTs.DeleteAllOnSubmit(retirements);
                 _dbAhobpr.SubmitChanges();
+            }
+        }
+
+        private static void ReplaceRegistrantRetirementEntries(int registrantId, List<REGISTRANT_RETIREMENT> dbEntries)
+        {
+            using (_dbAhobpr = GetDataContext())
+            {
+                _dbAhobpr.Connection.Open();
+                using (var transaction = _dbAhobpr.Connection.BeginTransaction())
+                {
+                    _dbAhobpr.Transaction = transaction;
+                    var retirements = _dbAhobpr.REGISTRANT_RETIREMENTs.Where(e => e.REGISTRANT_ID == registrantId).ToList();
+                    _dbAhobpr.REGISTRANT_RETIREMENTs.DeleteAllOnSubmit(retirements);
+                    _dbAhobpr.SubmitChanges();
+                    _dbAhobpr.REGISTRANT_RETIREMENTs.InsertAllOnSubmit(dbEntries);
+                    _dbAhobpr.SubmitChanges();
+                    transaction.Commit();
+                }
             }
         }
 
