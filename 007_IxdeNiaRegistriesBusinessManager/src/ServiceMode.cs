@@ -8,11 +8,11 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
             get
             {
-                // A missing setting is written back as "normal" into the in-memory settings, so
-                // later reads see it without a null check.
+                // A missing setting is returned as "normal", so
+                // callers see it without a null check.
                 if (WebConfigurationManager.AppSettings["ServiceMode"]==null)
                 {
-                    WebConfigurationManager.AppSettings["ServiceMode"] = "normal";
+                    return "normal";
                 }
                 return WebConfigurationManager.AppSettings["ServiceMode"];
             }
