@@ -107,8 +107,18 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                 catch (ChangeConflictException)
                 {
                     _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                    saveSuccess.SavedItemId = success = referral.REFERRAL_ID;
-                    saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
+                    try
+                    {
+                        _db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                        saveSuccess.SavedItemId = success = referral.REFERRAL_ID;
+                        saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
+                    }
+                    catch
+                    {
+                        success = -1;
+                        saveSuccess.SavedItemId = -1;
+                        saveSuccess.SaveStatusArg = BaseBO.SaveStatus.SaveFail;
+                    }
                 }
                 catch
                 {
