@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Net;
 using System.Xml.Linq;
@@ -36,6 +37,24 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         }
 
         [TestMethod]
+        public void User_Removed_From_Report_Builder_Leaves_Groups_Named_Without_A_Domain()
+        {
+            ReportsUserManager reports = new ReportsUserManager("admin", "admin", "VHA");
+            Assert.IsTrue(reports.AddUserToReportBuilder("VHA", "t008r_" + Run, "BCCCR"));
+            XElement everyone = XElement.Parse("<Policy><GroupUserName>Everyone</GroupUserName><Roles><Role><Name>Browser</Name></Role></Roles></Policy>");
+            Ssrs("SetPolicies", new XElement("Item", "/BCCCR"), new XElement("Policies", Policies("GetPolicies", "/BCCCR"), everyone));
+            Ssrs("SetPolicies", new XElement("Item", "/"), new XElement("Policies", Policies("GetPolicies", "/"), everyone));
+            everyone.Descendants("Name").Single().Value = "System User";
+            Ssrs("SetSystemPolicies", new XElement("Policies", Policies("GetSystemPolicies", null), everyone));
+
+            Assert.IsTrue(reports.RemoveUserFromReportBuilder("t008r_" + Run, "BCCCR"));
+            Assert.IsFalse(reports.IsReportBuilderUser("VHA", "t008r_" + Run, "BCCCR"));
+            CollectionAssert.Contains(Policies("GetPolicies", "/BCCCR").Select(p => p.Elements().First().Value).ToList(), "Everyone", "folder");
+            CollectionAssert.Contains(Policies("GetPolicies", "/").Select(p => p.Elements().First().Value).ToList(), "Everyone", "root folder");
+            CollectionAssert.Contains(Policies("GetSystemPolicies", null).Select(p => p.Elements().First().Value).ToList(), "Everyone", "system");
+        }
+
+        [TestMethod]
         public void Note_Written_Through_VIA_Is_Closed_In_The_Patient_Record()
         {
             VIAInstrumentsManager instruments = new VIAInstrumentsManager();
@@ -63,6 +82,27 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
 
             Assert.IsFalse(String.IsNullOrEmpty(instruments.writeNoteWithVIA(note).id));
             Assert.AreEqual("CLOSED", NoteStatus("MSSR evaluation " + Run));
+        }
+
+        /// <summary>
+        /// The policies of the item, or the system policies, as the SSRS stand-in answers them.
+        /// </summary>
+        private static XElement[] Policies(string operation, string item)
+        {
+            return Ssrs(operation, item == null ? null : new XElement("Item", item)).Descendants().Single(e => e.Name.LocalName == "Policies").Elements().ToArray();
+        }
+
+        /// <summary>
+        /// A call of the SSRS stand-in's ReportingService2005 with the arguments given.
+        /// </summary>
+        private static XElement Ssrs(string operation, params XElement[] arguments)
+        {
+            XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
+            XNamespace rs = "http://schemas.microsoft.com/sqlserver/2005/06/30/reporting/reportingservices";
+            WebClient client = new WebClient();
+            client.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
+            return XElement.Parse(client.UploadString(ConfigurationManager.AppSettings["ReportingServer"] + "/ReportService2005.asmx",
+                new XElement(soap + "Envelope", new XElement(soap + "Body", new XElement(rs + operation, arguments))).ToString()));
         }
 
         /// <summary>
