@@ -118,6 +118,45 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         }
 
         [TestMethod]
+        public void DVEIR_Encounter_Duplicates_Are_Found_Beyond_The_First_Ten_Encounters()
+        {
+            SignInWithNewRole("DVEIR", true);
+            PROVIDER provider = new PROVIDER { LAST_NAME = "TEST", FIRST_NAME = "PROVIDER" };
+            using (RegistriesDataAccess db = BaseBO.GetDataContext())
+            {
+                db.PROVIDERs.InsertOnSubmit(provider);
+                db.SubmitChanges();
+            }
+            DVEIRReferralManager manager = new DVEIRReferralManager();
+            DVEIR_REFERRAL referral = new DVEIR_REFERRAL { PATIENT_ID = NewPatient(null), STD_REGISTRY_ID = 3 };
+            referral.STD_REFERRALST = manager.getNewReferralStatus((int)DVEIRReferralStatus.DVEIR_NEW);
+            for (int day = 0; day < 12; day++)
+                referral.ER_ENCOUNTERs.Add(new ER_ENCOUNTER { STA6A = "442", PROVIDER_ID = provider.PROVIDER_ID, VISIT_DATE = DateTime.Today.AddDays(-day) });
+            int id = manager.Update(referral);
+            Assert.IsTrue(id > 0, "saved: " + id);
+
+            DVEIREncounterManager encounters = new DVEIREncounterManager();
+            Assert.IsTrue(Enumerable.Range(0, 12).All(day => encounters.EncounterExists(id, provider.PROVIDER_ID, "442", DateTime.Today.AddDays(-day))), "all 12 visits found");
+            Assert.IsFalse(encounters.EncounterExists(id, provider.PROVIDER_ID, "442", DateTime.Today.AddDays(1)), "a new visit");
+        }
+
+        [TestMethod]
+        public void DVEIR_Review_Comments_Are_Listed_In_The_Order_Asked()
+        {
+            SignInWithNewRole("DVEIR", true);
+            int id = NewDveirReferral();
+            using (RegistriesDataAccess db = BaseBO.GetDataContext())
+            {
+                db.ER_REFERRAL_REVIEWCOMMENTs.InsertAllOnSubmit(new[] { "first", "second", "third" }.Select(text => new ER_REFERRAL_REVIEWCOMMENT
+                    { REFERRAL_ID = id, COMMENT_TEXT = text, DATE_ENTERED = DateTime.Now, CREATEDBY = "t008", CREATED = DateTime.Now, UPDATEDBY = "t008", UPDATED = DateTime.Now }));
+                db.SubmitChanges();
+            }
+            DVEIRReferralManager manager = new DVEIRReferralManager();
+            Assert.AreEqual("third,second", string.Join(",", manager.SelectReviewCommentsByReferralId(id, "ID DESC", 0, 2).Select(c => c.Comment)));
+            Assert.AreEqual("first", string.Join(",", manager.SelectReviewCommentsByReferralId(id, "ID DESC", 2, 2).Select(c => c.Comment)), "second page");
+        }
+
+        [TestMethod]
         public void EFR_Auto_Triage_Marks_New_Referrals_Duplicate_Ineligible_Or_Open()
         {
             PageHost.SignIn("t008_" + Run, "EFR");
