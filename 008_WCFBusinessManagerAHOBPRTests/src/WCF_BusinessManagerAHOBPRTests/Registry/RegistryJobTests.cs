@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Threading;
+using System.Xml.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessManager;
@@ -173,6 +176,19 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         }
 
         [TestMethod]
+        public void VITAS_Lists_Without_A_Sort_Are_In_ID_Order()
+        {
+            int implantId = NewImplant();
+            Action<List<int>> inIdOrder = ids => CollectionAssert.AreEqual(ids.OrderBy(id => id).ToList(), ids);
+
+            List<int> implants = new VitasImplantManager().Select(null, 0, 1000).Select(i => i.ID).ToList();
+            CollectionAssert.Contains(implants, implantId);
+            inIdOrder(implants);
+            inIdOrder(new VitasActionManager().Select(null, 0, 1000).Select(a => a.ID).ToList());
+            inIdOrder(new VitasNotificationManager().Select(null, 0, 1000).Select(l => l.ID).ToList());
+        }
+
+        [TestMethod]
         public void Completed_Notification_Letter_Is_Read_Back_And_Its_Follow_Up_Is_Pending()
         {
             VitasRecallManager recalls = new VitasRecallManager();
@@ -201,6 +217,54 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
             int followUpId = letters.Update(followUp);
 
             Assert.AreEqual(followUpId, letters.GetPendingFollowupNotification(id).ID);
+        }
+
+        [TestMethod]
+        public void Completed_TBI_Referral_With_A_Missed_Last_Attempt_Requires_The_Next_Attempt()
+        {
+            TBIReferralManager manager = new TBIReferralManager();
+            TBI_REFERRAL referral = new TBI_REFERRAL { PATIENT_ID = _patientId, STD_REGISTRY_ID = 2, STD_REFERRALSTS_ID = (int)TBI_REFERRAL.TbiReferralStatus.Completed };
+            manager.EnforceBusinessRules(ref referral);
+
+            referral.WKF_CASEs[0].WKF_CASE_ACTIVITies[0].STD_TBIEVALDELAYTYPE = manager.getNewTBIEvalDelayTypeStatus((int)TBI_REFERRAL.TbiEvalDelayType.NO_SHOW);
+            manager.EnforceBusinessRules(ref referral);
+            Assert.IsTrue(referral.TbiSecondDateScheduledIsRequired, "second attempt's date required");
+            Assert.AreEqual(2, referral.WKF_CASEs[0].WKF_CASE_ACTIVITies.Count);
+
+            referral.WKF_CASEs[0].WKF_CASE_ACTIVITies[1].STD_TBIEVALDELAYTYPE = manager.getNewTBIEvalDelayTypeStatus((int)TBI_REFERRAL.TbiEvalDelayType.CANCELLATION_BY_PATIENT);
+            manager.EnforceBusinessRules(ref referral);
+            Assert.IsTrue(referral.TbiThirdDateScheduledIsRequired, "third attempt's date required");
+            Assert.AreEqual(3, referral.WKF_CASEs[0].WKF_CASE_ACTIVITies.Count);
+        }
+
+        [TestMethod]
+        public void User_Removed_From_Report_Builder_Leaves_The_Other_System_Policies()
+        {
+            string user = "t008_rb" + Run;
+            ReportingServiceManager reports = new ReportingServiceManager("admin", "admin", "VHA");
+            Assert.IsTrue(reports.AddUserToReportBuilder("VHA", user, "VITAS"));
+            XElement policies = Ssrs(new XElement(Rs + "GetSystemPolicies")).Element(Rs + "Policies");
+            policies.Add(new XElement(Rs + "Policy", new XElement(Rs + "GroupUserName", "Everyone"), new XElement(Rs + "Roles", new XElement(Rs + "Role", new XElement(Rs + "Name", "System User")))));
+            Ssrs(new XElement(Rs + "SetSystemPolicies", policies));
+
+            Assert.IsTrue(reports.RemoveUserFromReportBuilder(user, "VITAS"));
+            string[] names = Ssrs(new XElement(Rs + "GetSystemPolicies")).Descendants(Rs + "GroupUserName").Select(n => n.Value).ToArray();
+            CollectionAssert.Contains(names, "Everyone");
+            CollectionAssert.DoesNotContain(names, "VHA\\" + user);
+        }
+
+        private static readonly XNamespace Rs = "http://schemas.microsoft.com/sqlserver/2005/06/30/reporting/reportingservices";
+
+        /// <summary>
+        /// A ReportingService2005 call to the SSRS stand-in, and its answer.
+        /// </summary>
+        private static XElement Ssrs(XElement call)
+        {
+            XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
+            WebClient client = new WebClient();
+            client.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
+            string answer = client.UploadString("http://localhost:8091/ReportServer/ReportService2005.asmx", new XElement(soap + "Envelope", new XElement(soap + "Body", call)).ToString());
+            return XElement.Parse(answer).Element(soap + "Body").Elements().First();
         }
 
         [TestMethod]
