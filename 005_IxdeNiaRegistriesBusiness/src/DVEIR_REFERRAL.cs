@@ -36,6 +36,7 @@ namespace IxdeNia.Registries.Business
         public new void OnDeserializing(StreamingContext context)
         {
             Initialize();
+            _BrokenRules = new ValidationErrorsCollection();
         }
 
         /// <summary>
