@@ -1589,6 +1589,7 @@ namespace IxdeNia.Registries.Business {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void OnDeserializing(StreamingContext context) {
             this.Initialize();
+            this._BrokenRules = new ValidationErrorsCollection();
         }
         
         /// <summary>
