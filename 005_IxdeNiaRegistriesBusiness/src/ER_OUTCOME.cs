@@ -436,6 +436,7 @@ namespace IxdeNia.Registries.Business
 		public void OnDeserializing(StreamingContext context)
 		{
 			this.Initialize();
+			this._BrokenRules = new ValidationErrorsCollection();
 		}
 		
 		[global::System.Runtime.Serialization.OnSerializing(), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
