@@ -1545,6 +1545,7 @@ namespace IxdeNia.Registries.Business
 			// DataContractSerializer does not run constructors, so without this call every
 			// EntitySet and EntityRef would be null after deserializing.
 			this.Initialize();
+			this._BrokenRules = new ValidationErrorsCollection();
 		}
 		
 		[global::System.Runtime.Serialization.OnSerializingAttribute()]
