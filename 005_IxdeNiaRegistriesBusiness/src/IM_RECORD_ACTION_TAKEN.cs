@@ -1196,6 +1196,7 @@ namespace IxdeNia.Registries.Business
         public void OnDeserializing(StreamingContext context)
 		{
 			Initialize();
+			_BrokenRules = new ValidationErrorsCollection();
 		}
 	}
 	#pragma warning restore 1591
