@@ -833,6 +833,7 @@ namespace IxdeNia.Registries.Business {
         [global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public void OnDeserializing(System.Runtime.Serialization.StreamingContext context) {
             this.Initialize();
+            this._BrokenRules = new ValidationErrorsCollection();
         }
         
         [global::System.Runtime.Serialization.OnSerializing()]
