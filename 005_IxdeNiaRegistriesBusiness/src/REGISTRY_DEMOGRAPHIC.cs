@@ -1137,6 +1137,7 @@ namespace IxdeNia.Registries.Business
             // the entity sets and references are built here. Without this, the MAILINGs and
             // SHIPPING_DETAILs getters and setters would dereference null sets.
             this.Initialize();
+            this._BrokenRules = new ValidationErrorsCollection();
         }
 
         // Need to ensure that only serialize Entity refs when the association is already loaded and has a value
