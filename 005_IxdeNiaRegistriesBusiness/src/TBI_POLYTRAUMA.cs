@@ -4248,6 +4248,7 @@ namespace IxdeNia.Registries.Business
         public void OnDeserializing(StreamingContext context)
         {
             this.Initialize();
+            this._BrokenRules = new ValidationErrorsCollection();
         }
 
         /// <summary>
