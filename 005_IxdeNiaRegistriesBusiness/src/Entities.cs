@@ -800,6 +800,12 @@ namespace IxdeNia.Registries.Business {
 				if (((object)this._STD_REGISTRY.Entity != (object)value)) {
 					this.SendPropertyChanging();
 					this._STD_REGISTRY.Entity = value;
+					if ((value != null)) {
+						this._STD_REGISTRY_ID = value.ID;
+					}
+					else {
+						this._STD_REGISTRY_ID = default(int);
+					}
 					this.SendPropertyChanged("STD_REGISTRY");
 				}
 			}
