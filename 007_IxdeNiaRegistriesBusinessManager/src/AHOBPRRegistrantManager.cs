@@ -183,7 +183,16 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
                 catch (ChangeConflictException)
                 {
                     _dbAhobpr.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                    result = 1;
+                    try
+                    {
+                        _dbAhobpr.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        result = 1;
+                    }
+                    catch (Exception ex)
+                    {
+                        _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + MethodBase.GetCurrentMethod().Name, ex.Message);
+                        result = -1;
+                    }
                 }
                 catch (Exception ex)
                 {
