@@ -832,7 +832,7 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
         /// <summary>
         /// Submits the context's changes: 1 when saved (a conflict is resolved keeping these
-        /// changes), -1 when the save failed (logged).
+        /// changes and submitted once more), -1 when the save failed (logged).
         /// </summary>
         private int SubmitChanges(AHOBPRDataAccess db, string methodName)
         {
@@ -850,7 +850,16 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
             catch (ChangeConflictException)
             {
                 db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                result = 1;
+                try
+                {
+                    db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    result = 1;
+                }
+                catch (Exception ex)
+                {
+                    _sharedManager.LogErrorMessage("Database Update", GetType().Name + "." + methodName, ex.Message);
+                    result = -1;
+                }
             }
             catch (Exception ex)
             {
