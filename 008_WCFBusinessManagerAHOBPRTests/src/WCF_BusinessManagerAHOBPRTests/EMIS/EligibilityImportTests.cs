@@ -50,5 +50,24 @@ namespace WCF_BusinessManagerAHOBPRTests.EMIS
             Assert.AreEqual("077", added.SERVICE_EPISODE_TERMINATION_REASON);
             Assert.AreEqual(DateTime.Parse("2007-06-26").ToUniversalTime(), added.SERVICE_EPISODE_START_DATE);
         }
+
+        [TestMethod]
+        public void Eligibility_Of_Two_Instances_Keeps_The_Episodes_Of_Both()
+        {
+            REGISTRANT registrant = new AHOBPRRegistrantManager().InitializeRegistrantDBObject(new REGISTRANT { REGISTRANT_ID = 6, CREATED = DateTime.Parse("2015-01-02") });
+            // The first instance has no veteran status block.
+            MilitaryServiceEligibility[] eligibilities = new[] { "077", "088" }.Select(code => new MilitaryServiceEligibility
+            {
+                militaryServiceEpisodes = new[] { new MilitaryServiceEpisodeEligibilityData { narrativeReasonForSeparationCode = code } }
+            }).ToArray();
+            eligibilities[1].veteranStatus = new VeteranStatus { pre911DeploymentIndicator = "N", post911DeploymentIndicator = "Y" };
+
+            new EligibilityInfoImporter().ExtractDataFromServiceEligibilityInstances(eligibilities, registrant);
+            AHOBPRDataAccess db = new AHOBPRDataAccess(new SqlConnection("Data Source=localhost;Initial Catalog=Registry_AHOBPRHRE"));
+            registrant.SynchroniseWithDataContext(db);
+
+            CollectionAssert.AreEqual(new[] { "077", "088" }, db.GetChangeSet().Inserts.Cast<REGISTRANT_SERVICE_EPISODE>().Select(e => e.SERVICE_EPISODE_TERMINATION_REASON).ToArray());
+            Assert.AreEqual("N Y", registrant.PRE_911_DEPLOYMENT + " " + registrant.POST_911_DEPLOYMENT);
+        }
     }
 }
