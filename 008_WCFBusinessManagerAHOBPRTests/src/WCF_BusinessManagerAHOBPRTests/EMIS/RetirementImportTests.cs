@@ -39,5 +39,11 @@ namespace WCF_BusinessManagerAHOBPRTests.EMIS
             Assert.IsTrue(importer.Update("6001010250", registrant.REGISTRANT_ID));
             Assert.AreEqual("5 F 2012-05-01 2019-10-02 1", stored(), "replaced");
         }
+
+        [TestMethod]
+        public void Retirement_Import_For_An_EDIPI_Without_A_Registrant_Does_Nothing()
+        {
+            new RegistrantRetirementImporter().GetEmisInfoForRegistrant("6999" + (DateTime.Now.Ticks % 1000000).ToString("000000"), "", null);
+        }
     }
 }
