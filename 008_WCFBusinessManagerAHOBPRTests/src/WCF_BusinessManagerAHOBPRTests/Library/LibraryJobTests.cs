@@ -153,6 +153,52 @@ namespace WCF_BusinessManagerAHOBPRTests.Library
         }
 
         [TestMethod]
+        public void Progress_Note_Shows_No_Dates_For_A_Deployment_Without_An_End()
+        {
+            REGISTRANT registrant = NewRegistrant("NOTE");
+            STD_FORM form = new STD_FORM { NAME = "t008 note " + Run, VERSION = "1" };
+            STD_FORM_QUESTION question = new STD_FORM_QUESTION { FORM_QUESTION_UNIQUE_ID = "1.2.A", TEXT = "t008 smoke " + Run, TYPE = "radio", MIN = "", MAX = "" };
+            STD_FORM_ANSWER answer = new STD_FORM_ANSWER { TEXT = "Yes", HELP = "", CLINICAL_RELEVANT_FLAG = true };
+            question.STD_FORM_ANSWERs.Add(answer);
+            form.STD_FORM_QUESTIONs.Add(question);
+            Insert(form);
+            FORM_RESPONSE response = new FORM_RESPONSE { REGISTRANT_ID = registrant.REGISTRANT_ID, STD_FORM_ID = form.STD_FORM_ID };
+            FORM_RESPONSE_QUESTION answered = new FORM_RESPONSE_QUESTION { STD_FORM_QUESTION_ID = question.STD_FORM_QUESTION_ID };
+            answered.FORM_RESPONSE_ANSWERs.Add(new FORM_RESPONSE_ANSWER { STD_FORM_ANSWER_ID = answer.STD_FORM_ANSWER_ID });
+            response.FORM_RESPONSE_QUESTIONs.Add(answered);
+            Insert(response);
+            Insert(new REGISTRANT_DEPLOYMENT { REGISTRANT_ID = registrant.REGISTRANT_ID, DEPLOYMENT_COUNTRY = "IZ", DEPLOYMENT_START_DATE = new DateTime(2004, 1, 2), DEPLOYMENT_END_DATE = new DateTime(2004, 6, 30) },
+                new REGISTRANT_DEPLOYMENT { REGISTRANT_ID = registrant.REGISTRANT_ID, DEPLOYMENT_COUNTRY = "AF", DEPLOYMENT_START_DATE = new DateTime(2010, 3, 4) });
+
+            string note = new AHOBPRQuestionnaireManager().GetProgressNoteClinicallyRelevantSummary(registrant.REGISTRANT_ID.ToString());
+            StringAssert.Contains(note, "  IZ|    AF|");
+        }
+
+        [TestMethod]
+        public void Registrant_Emails_And_Phones_Skip_Empty_Ones()
+        {
+            REGISTRANT_CONTACT_INFO contact = new REGISTRANT_CONTACT_INFO();
+            contact.REGISTRANT_EMAILs.AddRange(new[] { new REGISTRANT_EMAIL { EMAIL = "a@example.org", TYPE = "Home" }, new REGISTRANT_EMAIL { EMAIL = "", TYPE = "Work" }, new REGISTRANT_EMAIL { EMAIL = "b@example.org" } });
+            contact.REGISTRANT_PHONEs.AddRange(new[] { new REGISTRANT_PHONE { PHONE_NUMBER = "555-0101", TYPE = "Home" }, new REGISTRANT_PHONE { PHONE_NUMBER = "555-0102", TYPE = "Mobile" }, new REGISTRANT_PHONE { PHONE_NUMBER = "", TYPE = "Mobile" } });
+            REGISTRANT registrant = new REGISTRANT { REGISTRANT_CONTACT_INFO = contact };
+
+            Assert.AreEqual("a@example.org (Home); b@example.org", registrant.Email);
+            Assert.AreEqual("555-0101 (Home); 555-0102 (Mobile)", registrant.Phone);
+            Assert.AreEqual("555-0102", registrant.MobilePhone);
+        }
+
+        [TestMethod]
+        public void Removing_A_Row_That_Is_Not_There_Returns_False()
+        {
+            AHOBPRToolManager tools = new AHOBPRToolManager();
+
+            Assert.IsFalse(tools.RemoveQuestionFromForm(-1, -1));
+            Assert.IsFalse(tools.RemoveAnswer(-1));
+            Assert.IsFalse(tools.RemoveStandardAnswer(-1, "t008"));
+            Assert.IsFalse(new AHOBPRAdminManager().RemoveRegistryFlag(-1));
+        }
+
+        [TestMethod]
         public void Queue_Batch_Added_Is_In_The_Monitor()
         {
             AHOBPRQueueManager queue = new AHOBPRQueueManager();
