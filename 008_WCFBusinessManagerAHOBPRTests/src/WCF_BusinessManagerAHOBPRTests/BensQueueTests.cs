@@ -11,8 +11,7 @@ namespace WCF_BusinessManagerAHOBPRTests
 {
     /// <summary>
     /// The service's AddEdipiForUpdate and ProcessNotifications: a queued EDIPI is handed once to
-    /// the first updater (a later one counts it as a duplicate) and is then done. Runs on the SQL
-    /// Server stand-in.
+    /// each updater and is then done. Runs on the SQL Server stand-in.
     /// </summary>
     [TestClass]
     public class BensQueueTests
@@ -26,6 +25,8 @@ namespace WCF_BusinessManagerAHOBPRTests
             Assert.AreEqual(1, registrants.UpdateRegistrant(registrant));
             IRegistrantUpdater first = Substitute.For<IRegistrantUpdater>(), second = Substitute.For<IRegistrantUpdater>();
             first.Update(edipi, registrant.REGISTRANT_ID).Returns(true);
+            first.Name.Returns("First");
+            second.Name.Returns("Second");
             List<IRegistrantUpdater> updaters = new List<IRegistrantUpdater> { first, second };
 
             Assert.IsTrue(new DataManager().AddEdipiToDatabase(edipi));
@@ -33,7 +34,7 @@ namespace WCF_BusinessManagerAHOBPRTests
             new ComprehensiveUpdater().ReconcileQueue(updaters);
 
             first.Received(1).Update(edipi, registrant.REGISTRANT_ID);
-            second.DidNotReceive().Update(edipi, Arg.Any<int>());
+            second.Received(1).Update(edipi, registrant.REGISTRANT_ID);
         }
     }
 }
