@@ -1016,6 +1016,7 @@ namespace IxdeNia.Registries.Business
 		public void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
 		{
 			this.Initialize();
+			this._BrokenRules = new IxdeNia.Registries.Validation.ValidationErrorsCollection();
 		}
 
 		[global::System.Runtime.Serialization.OnSerializingAttribute()]
