@@ -70,13 +70,25 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
 
         /// <summary>
         /// The finalizer disconnects any open EMR session. It runs on the garbage collector's
-        /// schedule, not at the end of a request.
+        /// schedule, not at the end of a request. The call is made on a pool thread, so a slow or
+        /// unreachable gateway does not hold up the finalizer, and its reply and any error are
+        /// discarded.
         /// </summary>
         ~MSSRInstrumentsManager()
         {
             if (_mssrService != null)
             {
-                TaggedTextArray disconnectTTA = _mssrService.disconnect();
+                EmrSvc service = _mssrService;
+                System.Threading.ThreadPool.QueueUserWorkItem(state =>
+                {
+                    try
+                    {
+                        TaggedTextArray disconnectTTA = service.disconnect();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                });
             }
         }
 
@@ -231,10 +243,9 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                     _mdwsLog.ERROR_LEVEL = 2;
                 }
                 mdwsLog.LogMDWSCall(_mdwsLog);
-                // siteTo stays null if addDataSource threw or returned null. In that case this
-                // line throws a NullReferenceException after the log entry has already been
-                // written.
-                faultTO = siteTo.fault;
+                // siteTo stays null if addDataSource threw or returned null. In that case an
+                // empty fault is returned, so the load fails.
+                faultTO = siteTo != null ? siteTo.fault : new FaultTO();
             }
             return faultTO;
         }
@@ -511,11 +522,17 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                     else
                     {
                         error = null;
-                        // There is no count or null check here, unlike the other lists. The key
-                        // "locationId;timestamp;A" feeds note type 0. ToString("g") follows the
-                        // server culture.
-                        result = taggedVisitArray.visits.OrderByDescending(e => e.timestamp).Select(e => new KeyValuePair<string, string>(
+                        // A missing visit list gives an empty list. The key "locationId;timestamp;A"
+                        // feeds note type 0. ToString("g") follows the server culture.
+                        if (taggedVisitArray.visits == null)
+                        {
+                            result = new List<KeyValuePair<string, string>>();
+                        }
+                        else
+                        {
+                            result = taggedVisitArray.visits.OrderByDescending(e => e.timestamp).Select(e => new KeyValuePair<string, string>(
                             e.location.id + ";" + e.timestamp + ";A", DateTime.ParseExact(e.timestamp, "yyyyMMdd.HHmmss", System.Globalization.CultureInfo.InvariantCulture).ToString("g") + " " + e.location.name + " " + e.status)).ToList();
+                        }
                     }
                 }
                 else
@@ -1550,8 +1567,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                 
                     queryBean queryBeanVal = new queryBean();
                     provider providerTO = new provider();
-                    // The caller's target is replaced with the patient name before the lookup.
-                    target = MssrServiceTo.PatientName;
+                    // The lookup is sent with the caller's target.
                     //Create VisitBean block
                     queryBeanVal.requestingApp = "TBI";
                     queryBeanVal.target = target;
@@ -2397,9 +2413,10 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                             eventSummaryArg.SavedItemId = survey.SURVEYS_ID;
                             eventSummaryArg.SaveStatusArg = BaseBO.SaveStatus.SaveSuccess;
                         }
-                        catch
+                        catch (ChangeConflictException)
                         {
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                            _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                         }
                     }
                 }
