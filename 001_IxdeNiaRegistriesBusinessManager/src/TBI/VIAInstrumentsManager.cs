@@ -697,9 +697,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                 provider _provider = new provider { };
 
 
-                // The target argument is replaced by the patient name before the lookup, so the
-                // caller's value has no effect.
-                target = TbiServiceTo.PatientName;
+                // The lookup is sent with the caller's target.
                 _loginSiteCode = TbiServiceTo.StationNumber;
 
                 _queryBean.requestingApp = "TBI";
@@ -1477,9 +1475,10 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                             args.SavedItemId = survey.SURVEYS_ID;
                             args.SaveStatusArg = SaveStatus.SaveSuccess;
                         }
-                        catch
+                        catch (ChangeConflictException)
                         {
                             _db.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                            _db.SubmitChanges(ConflictMode.ContinueOnConflict);
                         }
                     }
                 }
