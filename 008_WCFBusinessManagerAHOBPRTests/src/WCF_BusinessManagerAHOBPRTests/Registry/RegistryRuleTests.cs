@@ -114,6 +114,33 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         }
 
         [TestMethod]
+        public void Users_Roles_Are_Read_With_Their_Role()
+        {
+            int role = NewRole("TBI", false);
+            USER user = NewUser("TBI", role, 1);
+
+            Assert.AreEqual(role, new UsersManager().SelectByID("TBI", user.USER_ID).USER_ROLEs.Single().STD_ROLE.ID);
+        }
+
+        [TestMethod]
+        public void Patient_Is_Listed_Once_For_A_User_With_Two_Roles_At_Its_Institution()
+        {
+            int institution = 800000 + new Random().Next(100000);
+            int patientId = NewPatient(institution);
+            USER user = NewUser("TBI", NewRole("TBI", false), institution);
+            UsersManager users = new UsersManager();
+            USER edited = users.SelectByID("TBI", user.USER_ID);
+            edited.USER_ROLEs.Add(new USER_ROLE { STD_ROLE_ID = NewRole("TBI", false), STD_INSTITUTION_ID = institution });
+            Assert.AreEqual(user.USER_ID, users.Update(edited));
+            ClearCache();
+
+            PageHost.SignIn(user.USERNAME, "TBI");
+            PatientManager patients = new PatientManager();
+            Assert.AreEqual(1, patients.SelectCount("", 0, 0));
+            Assert.AreEqual(patientId, patients.SelectBySSN(patients.SelectByID(patientId).Snum).PATIENT_ID);
+        }
+
+        [TestMethod]
         public void Patients_Are_Seen_At_The_Users_Institutions_Unless_Super_User()
         {
             int institution = 800000 + new Random().Next(100000);
