@@ -20,9 +20,9 @@ su postgres -c "psql -q -c \"ALTER USER postgres PASSWORD '$password'\""
 
 # the stand-in and the assemblies whose mappings give the schema
 dotnet build "$here/SqlServerStandIn.csproj" -nologo -v q | grep -E "error|rror\(s\)" || true
-business="$root/005_IxdeNiaRegistriesBusiness/bin/Debug/IxdeNia.Registries.Business.dll"
-ahobpr="$root/006_IxdeNiaRegistriesBusinessAHOBPR/bin/Debug/IxdeNia.Registries.BusinessAHOBPR.dll"
-[ -f "$ahobpr" ] && [ -f "$business" ] || dotnet build "$root/006_IxdeNiaRegistriesBusinessAHOBPR/IxdeNia.Registries.BusinessAHOBPR.csproj" -nologo -v q
+business="$root/IxdeNia.Registries.Business/bin/Debug/IxdeNia.Registries.Business.dll"
+ahobpr="$root/IxdeNia.Registries.BusinessAHOBPR/bin/Debug/IxdeNia.Registries.BusinessAHOBPR.dll"
+[ -f "$ahobpr" ] && [ -f "$business" ] || dotnet build "$root/IxdeNia.Registries.BusinessAHOBPR/IxdeNia.Registries.BusinessAHOBPR.csproj" -nologo -v q
 schema_dir=$(mktemp -d)
 mono "$here/bin/Debug/SqlServerStandIn.exe" --schema "$schema_dir/Registry.schema.sql" "$business"
 mono "$here/bin/Debug/SqlServerStandIn.exe" --schema "$schema_dir/Registry_AHOBPRHRE.schema.sql" "$ahobpr"

@@ -1,4 +1,4 @@
-namespace WCF_BusinessManagerAHOBPRTests.ServiceReference1 {
+namespace WCF_BusinessManagerAHOBPRTests.MilitaryHistoryServiceReference {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]

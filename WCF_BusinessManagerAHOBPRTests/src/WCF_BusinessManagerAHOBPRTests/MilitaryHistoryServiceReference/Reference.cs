@@ -1,4 +1,4 @@
-namespace WCF_BusinessManagerAHOBPRTests.ServiceReference1 {
+namespace WCF_BusinessManagerAHOBPRTests.MilitaryHistoryServiceReference {
     
     
     /// <summary>
@@ -43,7 +43,7 @@ namespace WCF_BusinessManagerAHOBPRTests.ServiceReference1 {
         /// The type name is fully qualified because the property holding it has the same simple
         /// name, PersonIdentifier.
         /// </summary>
-        private WCF_BusinessManagerAHOBPRTests.ServiceReference1.PersonIdentifier[] personIdentifierField;
+        private WCF_BusinessManagerAHOBPRTests.MilitaryHistoryServiceReference.PersonIdentifier[] personIdentifierField;
         
         /// <summary>
         /// Once any member sets Order, XmlSerializer requires every serialized member of the type
@@ -85,7 +85,7 @@ namespace WCF_BusinessManagerAHOBPRTests.ServiceReference1 {
         /// empty one.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("PersonIdentifier", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
-        public WCF_BusinessManagerAHOBPRTests.ServiceReference1.PersonIdentifier[] PersonIdentifier {
+        public WCF_BusinessManagerAHOBPRTests.MilitaryHistoryServiceReference.PersonIdentifier[] PersonIdentifier {
             get {
                 return this.personIdentifierField;
             }
@@ -131,7 +131,7 @@ namespace WCF_BusinessManagerAHOBPRTests.ServiceReference1 {
         
         private string sourceSystemField;
         
-        private WCF_BusinessManagerAHOBPRTests.ServiceReference1.PersonKey[] identifierField;
+        private WCF_BusinessManagerAHOBPRTests.MilitaryHistoryServiceReference.PersonKey[] identifierField;
         
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         public string SourceSystem {
@@ -149,7 +149,7 @@ namespace WCF_BusinessManagerAHOBPRTests.ServiceReference1 {
         /// PersonIdentifier element. A null or empty array writes none.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("Identifier", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
-        public WCF_BusinessManagerAHOBPRTests.ServiceReference1.PersonKey[] Identifier {
+        public WCF_BusinessManagerAHOBPRTests.MilitaryHistoryServiceReference.PersonKey[] Identifier {
             get {
                 return this.identifierField;
             }
