@@ -13,8 +13,8 @@ using IxdeNia.Registries.BusinessManagerAHOBPR;
 namespace RegistriesExample
 {
     /// <summary>
-    /// The two manager libraries as a registry page uses them: 001 saves a patient and an EFR referral
-    /// for it and lists the referral; 007 adds a registry flag and finds it. Names are unique per run.
+    /// The two manager libraries as a registry page uses them: IxdeNia.Registries.BusinessManager saves a patient and an EFR referral
+    /// for it and lists the referral; IxdeNia.Registries.BusinessManagerAHOBPR adds a registry flag and finds it. Names are unique per run.
     /// </summary>
     internal static class Program
     {
@@ -25,7 +25,7 @@ namespace RegistriesExample
             AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
 
-            // 001, signed in to the EFR registry: a patient, then a New EFR referral of it, listed with the newest referrals.
+            // IxdeNia.Registries.BusinessManager, signed in to the EFR registry: a patient, then a New EFR referral of it, listed with the newest referrals.
             SignIn("example", "EFR");
             int patientId = new PatientManager().Update(new PATIENT { Snum = "9" + run.Substring(2), PATIENT_ICN = "EX" + run, LAST_NAME = "Example" + run, FIRST_NAME = "Pat" });
             // Read back as saved: SelectByID keeps only patients of the user's stations, and empty databases hold no users or roles.
@@ -39,7 +39,7 @@ namespace RegistriesExample
             foreach (EFR_REFERRAL listed in referrals.Select("", 0, 10).Where(r => r.PATIENT_ID == patientId))
                 Console.WriteLine("EFR referral {0} of {1}, {2}: {3:yyyy-MM-dd}, status {4}", listed.REFERRAL_ID, listed.PATIENT.LAST_NAME, listed.PATIENT.FIRST_NAME, listed.REFERRAL_DATE, listed.STD_REFERRALST.NAME);
 
-            // 007, signed in to the AHOBPR registry: an administrative registry flag, found by its words.
+            // IxdeNia.Registries.BusinessManagerAHOBPR, signed in to the AHOBPR registry: an administrative registry flag, found by its words.
             SignIn("example", "AHOBPR");
             AHOBPRAdminManager admin = new AHOBPRAdminManager();
             admin.AddRegistryFlag((int)AHOBPRRegistryFlagType.RegistryFlag, "Example flag " + run, "Burn pit exposure");

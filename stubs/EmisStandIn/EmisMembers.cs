@@ -1,7 +1,7 @@
 // Stand-in for eMIS (not the real product): the service members of the data file, and the answers built
 // from them. A member is found by the EDIPI or ICN asked; each answer's records are the member's elements
 // named as the response type's members (militaryServiceEpisode, deployment, retirement, veteranStatus,
-// militaryServiceEligibility, ...), read field by field into the eMIS types of the 006 proxies. A person
+// militaryServiceEligibility, ...), read field by field into the eMIS types of the IxdeNia.Registries.BusinessAHOBPR proxies. A person
 // the file does not hold gets the ESSError eMIS answers with instead of records.
 using System;
 using System.Collections.Generic;

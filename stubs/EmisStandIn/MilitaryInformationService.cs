@@ -1,4 +1,4 @@
-// Stand-in for eMIS (not the real product): the MilitaryInformation v2 service, on the contract of the 006
+// Stand-in for eMIS (not the real product): the MilitaryInformation v2 service, on the contract of the IxdeNia.Registries.BusinessAHOBPR
 // proxy (eMISMilitaryInformationSerivcePortTypes). Every operation answers for the EDIPI or ICN asked from
 // the members of the data file (EmisMembers.Answer).
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for eMIS (not the real product): hosts, over SOAP 1.1 (basicHttpBinding) on local addresses, the
-// eMIS MilitaryInformation v2 and VeteranStatus services that the 007 eMIS importers call, answering from
+// eMIS MilitaryInformation v2 and VeteranStatus services that the IxdeNia.Registries.BusinessManagerAHOBPR eMIS importers call, answering from
 // the service members of the data file.
 //   mono EmisStandIn.exe [dataFile]        (addresses and data file in App.config)
 using System;

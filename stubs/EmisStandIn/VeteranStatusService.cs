@@ -1,4 +1,4 @@
-// Stand-in for eMIS (not the real product): the VeteranStatus service, on the contract of the 006 proxy
+// Stand-in for eMIS (not the real product): the VeteranStatus service, on the contract of the IxdeNia.Registries.BusinessAHOBPR proxy
 // (eMISVeteranStatusServicePortTypes). getVeteranStatus answers with the veteranStatus of the member of
 // the data file whose EDIPI or ICN is asked, or with an ESSError for a person the file does not hold.
 using System;

@@ -1,7 +1,7 @@
 #!/bin/bash
 # Stand-in for SQL Server: installs PostgreSQL if missing, starts it and (re)creates the project's two databases,
 # Registry and Registry_AHOBPRHRE, empty: SQL Server's functions (compat.sql), the schema derived from the LINQ to SQL
-# mappings of the built assemblies (005 for Registry, 006 for Registry_AHOBPRHRE), then the project's procedures and
+# mappings of the built assemblies (IxdeNia.Registries.Business for Registry, IxdeNia.Registries.BusinessAHOBPR for Registry_AHOBPRHRE), then the project's procedures and
 # lookup rows from sql/; Registry_AHOBPRHRE's dbo.USERS is then Registry's. Existing data in the two databases is dropped.
 # Run as root.
 set -e

@@ -1,5 +1,5 @@
 namespace IxdeNia.Registries.BusinessManager.TBIInstrumentVIAsrv {
-    // Generated VIA types moved here from 007's ViaEmrServiceReference/ReferenceCommon.cs
+    // Generated VIA types moved here from IxdeNia.Registries.BusinessManagerAHOBPR's ViaEmrServiceReference/ReferenceCommon.cs
     // (abstractTO, queryBean, provider). abstractTO lists as XmlInclude the types this proxy holds,
     // and raises PropertyChanged for the data-binding setters of the other types in this folder.
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(personsTO))]

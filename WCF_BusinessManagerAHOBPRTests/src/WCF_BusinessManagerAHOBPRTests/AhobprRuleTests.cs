@@ -10,7 +10,7 @@ using IxdeNia.Registries.BusinessManagerAHOBPR.Emis;
 namespace WCF_BusinessManagerAHOBPRTests
 {
     /// <summary>
-    /// Rules of the AHOBPR library (007) that the service's queue, file and eMIS operations rest on,
+    /// Rules of the AHOBPR library (IxdeNia.Registries.BusinessManagerAHOBPR) that the service's queue, file and eMIS operations rest on,
     /// against the SQL Server and eMIS stand-ins. Keys are unique per run.
     /// </summary>
     [TestClass]

@@ -12,7 +12,7 @@ using WCF_BusinessManagerAHOBPRTests.Registry;
 namespace WCF_BusinessManagerAHOBPRTests.Business
 {
     /// <summary>
-    /// What the business layer (005) does for a save or a page by itself: the dates a user's save
+    /// What the business layer (IxdeNia.Registries.Business) does for a save or a page by itself: the dates a user's save
     /// stamps, the rules of an entity copied by serialization, an activity's status text, the
     /// session store and the pivot helper. Only the user's save reads the database (its clock).
     /// </summary>

@@ -13,7 +13,7 @@ using WCF_BusinessManagerAHOBPRTests.Registry;
 namespace WCF_BusinessManagerAHOBPRTests.Library
 {
     /// <summary>
-    /// The AHOBPR library's jobs (007) as the registry pages call them, signed in to the AHOBPR
+    /// The AHOBPR library's jobs (IxdeNia.Registries.BusinessManagerAHOBPR) as the registry pages call them, signed in to the AHOBPR
     /// registry, against the SQL Server stand-in. Registrants, templates and lookup rows the code
     /// can't make are inserted through the AHOBPR data context; every key is unique to the run.
     /// </summary>

@@ -29,7 +29,7 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         }
 
         /// <summary>
-        /// The MDWS EmrSvc address of the configuration file's applicationSettings, given to 001's settings: Mono's
+        /// The MDWS EmrSvc address of the configuration file's applicationSettings, given to IxdeNia.Registries.BusinessManager's settings: Mono's
         /// settings provider reads the entry assembly's configuration, and a test host has no entry assembly.
         /// </summary>
         [ClassInitialize]

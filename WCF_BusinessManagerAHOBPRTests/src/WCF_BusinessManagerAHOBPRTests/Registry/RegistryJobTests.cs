@@ -14,7 +14,7 @@ using IxdeNia.Registries.BusinessManager.Utilities;
 namespace WCF_BusinessManagerAHOBPRTests.Registry
 {
     /// <summary>
-    /// The registry managers (001) against the Registry database of the SQL Server stand-in, signed
+    /// The registry managers (IxdeNia.Registries.BusinessManager) against the Registry database of the SQL Server stand-in, signed
     /// in as the pages sign in: a UserAccountManager of the TBI registry as the thread principal.
     /// Each run makes its own rows (keys unique per run).
     /// </summary>

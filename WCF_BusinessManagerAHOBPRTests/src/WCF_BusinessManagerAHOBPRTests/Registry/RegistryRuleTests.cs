@@ -9,7 +9,7 @@ using IxdeNia.Registries.BusinessManager;
 namespace WCF_BusinessManagerAHOBPRTests.Registry
 {
     /// <summary>
-    /// The rules the registry managers (001) and entities (005) apply on save, against the Registry
+    /// The rules the registry managers (IxdeNia.Registries.BusinessManager) and entities (IxdeNia.Registries.Business) apply on save, against the Registry
     /// database of the SQL Server stand-in: users and their registries and roles, patients seen by
     /// institution and polytrauma entries. Roles, users and
     /// patients are made by each run.
