@@ -318,11 +318,11 @@ namespace IxdeNia.Registries.BusinessManager
                 if (string.IsNullOrEmpty(sort))
                     sort = this.QueueDefaultSort;
                 
-                // Only activities whose status id is 4 count as ordered here. The same literal
+                // Only activities whose status is Tracking (4) count as ordered here. The same status
                 // appears in GetOrderedKitOrdersCount, and the two must stay equal or the page
                 // count will not match the rows.
                 using (this._db = BaseBO.GetDataContext())
-                    return (IEnumerable<LabInProcessKitDetails>)this.GetLinqInProcessKitOrders(lastName, facilityId, this._db, false).Where<WKF_CASE_ACTIVITY>((Expression<Func<WKF_CASE_ACTIVITY, bool>>)(t => (int)t.STD_WKFACTIVITYSTS_ID == 4)).Select(t => new LabInProcessKitDetails{
+                    return (IEnumerable<LabInProcessKitDetails>)this.GetLinqInProcessKitOrders(lastName, facilityId, this._db, false).Where<WKF_CASE_ACTIVITY>((Expression<Func<WKF_CASE_ACTIVITY, bool>>)(t => t.STD_WKFACTIVITYSTS_ID == (int)WorkflowCaseActivityStatus.Tracking)).Select(t => new LabInProcessKitDetails{
                         ActivityId = t.WKF_CASE_ACTIVITY_ID,
                         WkfCaseId = t.WKF_CASE_ID,
                         FromStock = t.KIT_USE_STOCK_FLAG == null || !(bool)t.KIT_USE_STOCK_FLAG
@@ -344,21 +344,21 @@ namespace IxdeNia.Registries.BusinessManager
             public int GetOrderedKitOrdersCount(string lastName, string facilityId)
             {
                 using (this._db = BaseBO.GetDataContext())
-                    return this.GetLinqInProcessKitOrders(lastName, facilityId, this._db, false).Where<WKF_CASE_ACTIVITY>((Expression<Func<WKF_CASE_ACTIVITY, bool>>)(t => (int)t.STD_WKFACTIVITYSTS_ID == 4)).Count<WKF_CASE_ACTIVITY>();
+                    return this.GetLinqInProcessKitOrders(lastName, facilityId, this._db, false).Where<WKF_CASE_ACTIVITY>((Expression<Func<WKF_CASE_ACTIVITY, bool>>)(t => t.STD_WKFACTIVITYSTS_ID == (int)WorkflowCaseActivityStatus.Tracking)).Count<WKF_CASE_ACTIVITY>();
             }
 
             private IQueryable<WKF_CASE_ACTIVITY> GetLinqLabKitsReturned(string lastName, string facilityId, RegistriesDataAccess db)
             {
                 IQueryable<WKF_CASE_ACTIVITY> cases = this.GetLinqInProcessKitOrders(lastName, facilityId, db, true);
-                // Returned kits are status id 5 and canceled kits (below) are status id 3.
+                // Returned kits are status Received (5) and canceled kits (below) are Voided (3).
                 // Shipping details are eagerly loaded for both.
-                return cases.Where<WKF_CASE_ACTIVITY>((a => (int)a.STD_WKFACTIVITYSTS_ID == 5));
+                return cases.Where<WKF_CASE_ACTIVITY>((a => a.STD_WKFACTIVITYSTS_ID == (int)WorkflowCaseActivityStatus.Received));
                
             }
             private IQueryable<WKF_CASE_ACTIVITY> GetLinqLabKitsCanceled(string lastName, string facilityId, RegistriesDataAccess db)
             {
                 IQueryable<WKF_CASE_ACTIVITY> cases = this.GetLinqInProcessKitOrders(lastName, facilityId, db, true);
-               return cases.Where<WKF_CASE_ACTIVITY>((a=> (int)a.STD_WKFACTIVITYSTS_ID == 3));               
+               return cases.Where<WKF_CASE_ACTIVITY>((a=> a.STD_WKFACTIVITYSTS_ID == (int)WorkflowCaseActivityStatus.Voided));               
             }
 
             public IEnumerable<LabInProcessKitDetails> GetLabKitsReturned(string lastName, string facilityId, string sort, int maxRows, int startRow)

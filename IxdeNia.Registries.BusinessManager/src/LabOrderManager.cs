@@ -441,7 +441,7 @@ namespace IxdeNia.Registries.BusinessManager
             {
                 // Activity type 3 is used here as the lab order type; archived activities are
                 // skipped, and when several match, the first one returned is used.
-                var wfa = _db.WKF_CASE_ACTIVITies.Where(acts => acts.WKF_CASE_ID == caseId && acts.STD_WKFACTIVITYTYPE_ID == 3 && acts.ARCHIVED_FLAG == false).FirstOrDefault();
+                var wfa = _db.WKF_CASE_ACTIVITies.Where(acts => acts.WKF_CASE_ID == caseId && acts.STD_WKFACTIVITYTYPE_ID == (int)WorkFlowActivityTypes.LabOrder && acts.ARCHIVED_FLAG == false).FirstOrDefault();
                 if (wfa != null)
                     wfa.SetAsChangeTrackingRoot();
                 return wfa;

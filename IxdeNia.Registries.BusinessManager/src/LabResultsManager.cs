@@ -175,7 +175,7 @@ namespace IxdeNia.Registries.BusinessManager
             newCopyOfActivity.SetAsChangeTrackingRoot();
             newCopyOfActivity.SetAsInsertOnSubmit();
             // The copy starts with status id 1 and does not keep the status of the source.
-            newCopyOfActivity.STD_WKFACTIVITYSTS_ID = 1;
+            newCopyOfActivity.STD_WKFACTIVITYSTS_ID = (int)WorkflowCaseActivityStatus.InProcess;
 
             // Every child row must also be marked for insert, otherwise synchronising would treat
             // the cloned children as existing rows to update.

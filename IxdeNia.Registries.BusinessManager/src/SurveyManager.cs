@@ -92,7 +92,7 @@ namespace IxdeNia.Registries.BusinessManager
             // Only activities of type 2 with the requested status are counted; any other activity
             // type never matches.
             var query = LinqAll()
-                        .Where(t => t.STD_WKFACTIVITYTYPE_ID == 2
+                        .Where(t => t.STD_WKFACTIVITYTYPE_ID == (int)WorkFlowActivityTypes.Questionnaire
                             && t.STD_WKFACTIVITYSTS_ID == id);
 
             var lastName = "LAST_NAME";

@@ -225,7 +225,7 @@ namespace IxdeNia.Registries.BusinessManager
             this._db = BaseBO.GetDataContext();
             // Only activities with status id 1 or 7 that are also flagged archived count. The
             // three Where calls combine into one SQL EXISTS, so no rows are loaded.
-            bool anyArchived = this._db.WKF_CASE_ACTIVITies.Where(a => a.WKF_CASE_ID == caseId).Where(a => a.STD_WKFACTIVITYSTS_ID == 1 || a.STD_WKFACTIVITYSTS_ID == 7).Where(c=>c.ARCHIVED_FLAG == true).Any();
+            bool anyArchived = this._db.WKF_CASE_ACTIVITies.Where(a => a.WKF_CASE_ID == caseId).Where(a => a.STD_WKFACTIVITYSTS_ID == (int)WorkflowCaseActivityStatus.InProcess || a.STD_WKFACTIVITYSTS_ID == (int)WorkflowCaseActivityStatus.Accepted).Where(c=>c.ARCHIVED_FLAG == true).Any();
             this._db.Dispose();
             return anyArchived;
         }

@@ -320,8 +320,8 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
             IQueryable<ER_ENCOUNTER> _LinqQuery =
                     from t in LinqAll()
                     where t.REFERRAL.REFERRAL_ID == id &&
-                    (t.REFERRAL.STD_REFERRALSTS_ID == 15
-                    || (t.REFERRAL.STD_REFERRALSTS_ID == 14 && (t.SendTo_DoD_DVEIR_FLAG == null || t.SendTo_DoD_DVEIR_FLAG == false))
+                    (t.REFERRAL.STD_REFERRALSTS_ID == (int)DVEIRReferralStatus.DVEIR_COMPLETED
+                    || (t.REFERRAL.STD_REFERRALSTS_ID == (int)DVEIRReferralStatus.DVEIR_READY_TO_SEND_TO_DVEIR && (t.SendTo_DoD_DVEIR_FLAG == null || t.SendTo_DoD_DVEIR_FLAG == false))
                     || ((t.Ready_to_Send_to_DVEIR_FLAG == null || t.Ready_to_Send_to_DVEIR_FLAG == false) && 
                         (t.SendTo_DoD_DVEIR_FLAG == null || t.SendTo_DoD_DVEIR_FLAG == false)))
                     select t;

@@ -738,13 +738,13 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
 
                     // Marking ready for review is allowed only from statuses 11, 12 or 21, and
                     // only for a super user or role 21. It moves the referral to 13.
-                    if ((referral.STD_REFERRALSTS_ID == 11
-                            || referral.STD_REFERRALSTS_ID == 12
-                            || referral.STD_REFERRALSTS_ID == 21)
-                        && (_user.IsSuperUser || _user.IsInRole(21)))
+                    if ((referral.STD_REFERRALSTS_ID == (int)DVEIRReferralStatus.DVEIR_NEW
+                            || referral.STD_REFERRALSTS_ID == (int)DVEIRReferralStatus.DVEIR_IN_PROCESS
+                            || referral.STD_REFERRALSTS_ID == (int)DVEIRReferralStatus.DVEIR_RETURNED)
+                        && (_user.IsSuperUser || _user.IsInRole((int)DVEIRRoles.Abstractor)))
                     {
                         sendAction = true;
-                        newStatusId = 13;
+                        newStatusId = (int)DVEIRReferralStatus.DVEIR_READY_FOR_REVIEW;
                     }
 
                     break;
@@ -753,14 +753,14 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                     // Sending back is allowed from 13 or 14 for a super user, role 24 or role 21.
                     // It moves the referral to 21 and clears the flag that marks every encounter
                     // ready to send.
-                    if ((referral.STD_REFERRALSTS_ID == 13 
-                            || referral.STD_REFERRALSTS_ID == 14)
+                    if ((referral.STD_REFERRALSTS_ID == (int)DVEIRReferralStatus.DVEIR_READY_FOR_REVIEW 
+                            || referral.STD_REFERRALSTS_ID == (int)DVEIRReferralStatus.DVEIR_READY_TO_SEND_TO_DVEIR)
                         && (_user.IsSuperUser 
-                            || _user.IsInRole(24) 
-                            || _user.IsInRole(21)))
+                            || _user.IsInRole((int)DVEIRRoles.MedicalProfessional) 
+                            || _user.IsInRole((int)DVEIRRoles.Abstractor)))
                     {
                         sendAction = true;
-                        newStatusId = 21;
+                        newStatusId = (int)DVEIRReferralStatus.DVEIR_RETURNED;
                         referral.OnUpdate_SetAllEncountersToReadyToSend = false;
                     }
                     
@@ -770,11 +770,11 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
                     // Marking ready to send is allowed only from 13, for a super user or role 24.
                     // It moves the referral to 14 and sets the encounter flag that is applied on
                     // update.
-                    if (referral.STD_REFERRALSTS_ID == 13 
-                        && (_user.IsSuperUser || _user.IsInRole(24)))
+                    if (referral.STD_REFERRALSTS_ID == (int)DVEIRReferralStatus.DVEIR_READY_FOR_REVIEW 
+                        && (_user.IsSuperUser || _user.IsInRole((int)DVEIRRoles.MedicalProfessional)))
                     {
                         sendAction = true;
-                        newStatusId = 14;
+                        newStatusId = (int)DVEIRReferralStatus.DVEIR_READY_TO_SEND_TO_DVEIR;
                         referral.OnUpdate_SetAllEncountersToReadyToSend = true;
                     }
                     
