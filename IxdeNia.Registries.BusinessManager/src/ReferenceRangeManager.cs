@@ -30,7 +30,7 @@ namespace IxdeNia.Registries.BusinessManager
         #region All
         private IQueryable<STD_ANALYTE_TEST_REFERENCE_RANGE> LinqAll()
         {
-            var stdranges = ((RegistriesLinqDataContext)_db).STD_ANALYTE_TEST_REFERENCE_RANGEs;
+            var stdranges = _db.STD_ANALYTE_TEST_REFERENCE_RANGEs;
 
             var franges =
                     from e in stdranges
@@ -130,7 +130,7 @@ namespace IxdeNia.Registries.BusinessManager
                 
                 STD_UNIT UnitRelation = new STD_UNIT();
 
-                UnitRelation = (from loUnits in ((RegistriesLinqDataContext)_db).STD_UNITs
+                UnitRelation = (from loUnits in _db.STD_UNITs
                      where loUnits.ID == RefRange.UnitID
                      select loUnits).FirstOrDefault();               
                 

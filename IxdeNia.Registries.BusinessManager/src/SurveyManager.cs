@@ -83,7 +83,7 @@ namespace IxdeNia.Registries.BusinessManager
         }
         private IQueryable<WKF_CASE_ACTIVITY> LinqAll()
         {
-            var query = from e in ((RegistriesLinqDataContext)_db).WKF_CASE_ACTIVITies
+            var query = from e in _db.WKF_CASE_ACTIVITies
                         select e;
             return query;
         }
@@ -144,7 +144,7 @@ namespace IxdeNia.Registries.BusinessManager
                 SetLoadWithPatient(_db);
                 // If no activity has this id, wkfActivity is null and the next line throws
                 // NullReferenceException.
-                var wkfActivity = ((RegistriesLinqDataContext)_db).WKF_CASE_ACTIVITies.Where(acts => acts.WKF_CASE_ACTIVITY_ID == id).FirstOrDefault();
+                var wkfActivity = _db.WKF_CASE_ACTIVITies.Where(acts => acts.WKF_CASE_ACTIVITY_ID == id).FirstOrDefault();
                 var retQuest = new QuestionnairePatient();
 
                 retQuest.PatientId = wkfActivity.WKF_CASE.PATIENT.PATIENT_ID;
@@ -226,7 +226,7 @@ namespace IxdeNia.Registries.BusinessManager
             using (_db)
             {
                 // Returns null when no status has this id.
-                return ((RegistriesLinqDataContext)_db).STD_WKFACTIVITYSTs.Where(st => st.ID == id).FirstOrDefault();
+                return _db.STD_WKFACTIVITYSTs.Where(st => st.ID == id).FirstOrDefault();
             }
         }
 
@@ -238,7 +238,7 @@ namespace IxdeNia.Registries.BusinessManager
                 SetLoadWithSurveyStatus(_db);
                 // The projection is translated to SQL, so only the case id and status name are
                 // read; SingleOrDefault throws if more than one activity shares the id.
-                var results = ((RegistriesLinqDataContext)_db).WKF_CASE_ACTIVITies.Where(r => r.WKF_CASE_ACTIVITY_ID == id).Select(wfs => new SurveyManager.QuestionnaireStatus
+                var results = _db.WKF_CASE_ACTIVITies.Where(r => r.WKF_CASE_ACTIVITY_ID == id).Select(wfs => new SurveyManager.QuestionnaireStatus
                 {
                     CaseId = wfs.WKF_CASE_ID,
                     Name = wfs.STD_WKFACTIVITYST.NAME
@@ -255,7 +255,7 @@ namespace IxdeNia.Registries.BusinessManager
                 SetLoadWith(_db);
                 // The full graph from SetLoadWith is loaded, so callers can read related entities
                 // after the context is disposed.
-                var results = ((RegistriesLinqDataContext)_db).WKF_CASE_ACTIVITies.Where(srv => srv.WKF_CASE_ACTIVITY_ID == id).FirstOrDefault();
+                var results = _db.WKF_CASE_ACTIVITies.Where(srv => srv.WKF_CASE_ACTIVITY_ID == id).FirstOrDefault();
                 return results;
             }
         }

@@ -78,12 +78,12 @@ namespace IxdeNia.Registries.BusinessManager.EFR
         private void SetLoadWith(RegistriesDataAccess db)
         {
             var loadOption = new DataLoadOptions();
-            loadOption.LoadWith<RELATED_LAB_TEST>((Expression<Func<RELATED_LAB_TEST, object>>)(e => e.STD_INSTITUTION_REQUESTING));
-            loadOption.LoadWith<RELATED_LAB_TEST>((Expression<Func<RELATED_LAB_TEST, object>>)(e => e.STD_INSTITUTION_RESULTING));
+            loadOption.LoadWith<RELATED_LAB_TEST>(e => e.STD_INSTITUTION_REQUESTING);
+            loadOption.LoadWith<RELATED_LAB_TEST>(e => e.STD_INSTITUTION_RESULTING);
 
-            ((DataContext)db).LoadOptions =  loadOption;
+            db.LoadOptions =  loadOption;
 
-            ((DataContext)db).DeferredLoadingEnabled = false;
+            db.DeferredLoadingEnabled = false;
         }
     }
 }

@@ -1978,22 +1978,22 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
             using (_db = BaseBO.GetDataContext())
             {
                 // Throws NullReferenceException if no registry has the code "MSSR".
-                var tbiRegistryId = ((RegistriesLinqDataContext)_db).STD_REGISTRies.Where(R => R.CODE == "MSSR").FirstOrDefault().ID;
-                return convertStdSurveyTypeListToInstrumentType(((RegistriesLinqDataContext)_db).STD_SURVEY_TYPEs.Where(S => S.REGISTRY_ID == tbiRegistryId && S.IS_ACTIVE == true).ToList());
+                var tbiRegistryId = _db.STD_REGISTRies.Where(R => R.CODE == "MSSR").FirstOrDefault().ID;
+                return convertStdSurveyTypeListToInstrumentType(_db.STD_SURVEY_TYPEs.Where(S => S.REGISTRY_ID == tbiRegistryId && S.IS_ACTIVE == true).ToList());
             }
         }
 
         public List<InstrumentType> GetAllInstrumentList() {
             using (_db = BaseBO.GetDataContext())
             {
-                var tbiRegistryId = ((RegistriesLinqDataContext)_db).STD_REGISTRies.Where(R => R.CODE == "MSSR").FirstOrDefault().ID;
-                return convertStdSurveyTypeListToInstrumentType(((RegistriesLinqDataContext)_db).STD_SURVEY_TYPEs.Where(S => S.REGISTRY_ID == tbiRegistryId).ToList());
+                var tbiRegistryId = _db.STD_REGISTRies.Where(R => R.CODE == "MSSR").FirstOrDefault().ID;
+                return convertStdSurveyTypeListToInstrumentType(_db.STD_SURVEY_TYPEs.Where(S => S.REGISTRY_ID == tbiRegistryId).ToList());
             }
         }
         public void SetInstrumentActiviationStatus(int surveyTypeId, bool isActive) {
             using (_db = BaseBO.GetDataContext())
             {
-                var i = ((RegistriesLinqDataContext)_db).STD_SURVEY_TYPEs.Where(S => S.ID == surveyTypeId).FirstOrDefault();
+                var i = _db.STD_SURVEY_TYPEs.Where(S => S.ID == surveyTypeId).FirstOrDefault();
                 if (i != null) {
                     i.IS_ACTIVE = isActive;
                     _db.SubmitChanges();
@@ -2004,7 +2004,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
         {
             using (_db = BaseBO.GetDataContext())
             {
-                var i = ((RegistriesLinqDataContext)_db).STD_SURVEY_TYPEs.Where(S => S.ID == surveyTypeId).FirstOrDefault();
+                var i = _db.STD_SURVEY_TYPEs.Where(S => S.ID == surveyTypeId).FirstOrDefault();
                 if (i != null)
                 {
                     return i.IS_ACTIVE;
@@ -2056,7 +2056,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
         }
 
         private IQueryable<SURVEY> LinqAll() {
-            var qall = (from e in ((RegistriesLinqDataContext)_db).SURVEYs select e);
+            var qall = (from e in _db.SURVEYs select e);
             return qall;
         }
 
@@ -2073,7 +2073,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
         public SURVEY GetSurveyWithAllAnswers(int surveyId) {            
             using (_db = BaseBO.GetDataContext()) {
                 SetSurveyLoadWith(_db);                
-                SURVEY item = ((RegistriesLinqDataContext)_db).SURVEYs.Where(t => t.SURVEYS_ID == surveyId).FirstOrDefault();
+                SURVEY item = _db.SURVEYs.Where(t => t.SURVEYS_ID == surveyId).FirstOrDefault();
                 return item;
             
             }
@@ -2084,7 +2084,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
             using (_db = BaseBO.GetDataContext())
             {
                 SetQuestionnaireLoadWith(_db);
-                List<SURVEY_RESULT> res = ((RegistriesLinqDataContext)_db).SURVEY_RESULTs.Where(t =>t.SURVEYS_ID == surveyId).Where(t => t.STD_QUESTION_CHOICE.STD_QUESTION.QUESTION_NUMBER == questionNumber).ToList();
+                List<SURVEY_RESULT> res = _db.SURVEY_RESULTs.Where(t =>t.SURVEYS_ID == surveyId).Where(t => t.STD_QUESTION_CHOICE.STD_QUESTION.QUESTION_NUMBER == questionNumber).ToList();
                 return res;
                                 
             }
@@ -2095,7 +2095,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
             using (_db = BaseBO.GetDataContext())
             {
                 SetQuestionnaireLoadWith(_db);
-                var query = from t in ((RegistriesLinqDataContext)_db).STD_QUESTIONs where t.STD_SURVEY_TYPE_ID == surveyTypeId where t.QUESTION_NUMBER == questionNumber select t;
+                var query = from t in _db.STD_QUESTIONs where t.STD_SURVEY_TYPE_ID == surveyTypeId where t.QUESTION_NUMBER == questionNumber select t;
                 List<STD_QUESTION> res = query.ToList();
                 if (res.Count() > 0) {
                     result = res.First().QUESTION_TEXT;
@@ -2317,7 +2317,7 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
 
             using (_db = BaseBO.GetDataContext()) {
                 SetQuestionnaireLoadWith(_db );
-                result = ((RegistriesLinqDataContext)_db).STD_QUESTIONs.Where(t => t.STD_SURVEY_TYPE_ID == typeId && t.INACTIVE_FLAG == false );
+                result = _db.STD_QUESTIONs.Where(t => t.STD_SURVEY_TYPE_ID == typeId && t.INACTIVE_FLAG == false );
                 resultQ = result.ToList();
             
                 return resultQ;

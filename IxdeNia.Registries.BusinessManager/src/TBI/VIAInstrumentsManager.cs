@@ -161,8 +161,8 @@ namespace IxdeNia.Registries.BusinessManager.TBI
             {
                 // This throws if no registry has the code "TBI", because .ID is read from a null
                 // result.
-                int tbiRegistryId = ((RegistriesLinqDataContext)_db).STD_REGISTRies.FirstOrDefault(R => R.CODE == "TBI").ID;
-                return convertStdSurveyTypeListToInstrumentType(((RegistriesLinqDataContext)_db).STD_SURVEY_TYPEs.Where(S => S.REGISTRY_ID == tbiRegistryId && S.IS_ACTIVE == true).OrderBy(I => I.NAME).ToList<STD_SURVEY_TYPE>());
+                int tbiRegistryId = _db.STD_REGISTRies.FirstOrDefault(R => R.CODE == "TBI").ID;
+                return convertStdSurveyTypeListToInstrumentType(_db.STD_SURVEY_TYPEs.Where(S => S.REGISTRY_ID == tbiRegistryId && S.IS_ACTIVE == true).OrderBy(I => I.NAME).ToList<STD_SURVEY_TYPE>());
             }
         }
 
@@ -171,8 +171,8 @@ namespace IxdeNia.Registries.BusinessManager.TBI
 
             using (_db = (RegistriesDataAccess)GetDataContext())
             {
-                int tbiRegistryId = ((RegistriesLinqDataContext)_db).STD_REGISTRies.FirstOrDefault(R => R.CODE == "TBI").ID;
-                return convertStdSurveyTypeListToInstrumentType(((RegistriesLinqDataContext)_db).STD_SURVEY_TYPEs.Where(S => S.REGISTRY_ID == tbiRegistryId).OrderBy(I => I.NAME).ToList<STD_SURVEY_TYPE>());
+                int tbiRegistryId = _db.STD_REGISTRies.FirstOrDefault(R => R.CODE == "TBI").ID;
+                return convertStdSurveyTypeListToInstrumentType(_db.STD_SURVEY_TYPEs.Where(S => S.REGISTRY_ID == tbiRegistryId).OrderBy(I => I.NAME).ToList<STD_SURVEY_TYPE>());
             }
 
         }
@@ -181,11 +181,11 @@ namespace IxdeNia.Registries.BusinessManager.TBI
         {
             using (_db = (RegistriesDataAccess)GetDataContext())
             {
-                STD_SURVEY_TYPE surveyTypes = ((RegistriesLinqDataContext)_db).STD_SURVEY_TYPEs.FirstOrDefault(S => S.ID == surveyTypeId);
+                STD_SURVEY_TYPE surveyTypes = _db.STD_SURVEY_TYPEs.FirstOrDefault(S => S.ID == surveyTypeId);
                 if (surveyTypes != null)
                 {
                     surveyTypes.IS_ACTIVE = isActive;
-                    ((RegistriesLinqDataContext)_db).SubmitChanges();
+                    _db.SubmitChanges();
                 }
             }
 
@@ -195,7 +195,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
         {
             using (_db = (RegistriesDataAccess)GetDataContext())
             {
-                STD_SURVEY_TYPE surveyTypes = ((RegistriesLinqDataContext)_db).STD_SURVEY_TYPEs.FirstOrDefault(S => S.ID == surveyTypeId);
+                STD_SURVEY_TYPE surveyTypes = _db.STD_SURVEY_TYPEs.FirstOrDefault(S => S.ID == surveyTypeId);
                 if (surveyTypes != null)
                     return surveyTypes.IS_ACTIVE;
                 else return false;
@@ -1178,7 +1178,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
 
         private IQueryable<SURVEY> LinqAll()
         {
-            return from e in ((RegistriesLinqDataContext)_db).SURVEYs select e;
+            return from e in _db.SURVEYs select e;
         }
 
         private IQueryable<SURVEY> SelectByPatientICNFilter(string ICN)
@@ -1198,7 +1198,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
             using (_db = (RegistriesDataAccess)GetDataContext())
             {
                 SetSurveyLoadWith(_db);
-                return ((RegistriesLinqDataContext)_db).SURVEYs.Where(t => t.SURVEYS_ID == surveyId).FirstOrDefault();
+                return _db.SURVEYs.Where(t => t.SURVEYS_ID == surveyId).FirstOrDefault();
             }
         }
 
@@ -1207,7 +1207,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
             using (_db = (RegistriesDataAccess)GetDataContext())
             {
                 SetQuestionnaireLoadWith(_db);
-                var query = ((RegistriesLinqDataContext)_db).SURVEY_RESULTs.Where(t => t.SURVEYS_ID == surveyId);
+                var query = _db.SURVEY_RESULTs.Where(t => t.SURVEYS_ID == surveyId);
                 return query.Where(t => t.STD_QUESTION_CHOICE.STD_QUESTION.QUESTION_NUMBER == questionNumber).ToList<SURVEY_RESULT>();
             }
         }
@@ -1220,7 +1220,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
             {
 
                 SetQuestionnaireLoadWith(_db);
-                var query = ((RegistriesLinqDataContext)_db).STD_QUESTIONs.Where(t => t.STD_SURVEY_TYPE_ID == surveyTypeId);
+                var query = _db.STD_QUESTIONs.Where(t => t.STD_SURVEY_TYPE_ID == surveyTypeId);
                 var Stdq = query.Where(t => t.QUESTION_NUMBER == questionNumber).ToList<STD_QUESTION>();
                 if (Stdq.Count() > 0)
                 {
@@ -1354,7 +1354,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
             {
                 SetQuestionnaireLoadWith(_db);
 
-                searchResults = ((RegistriesLinqDataContext)_db).STD_QUESTIONs.Where(t => t.STD_SURVEY_TYPE_ID == typeId && t.INACTIVE_FLAG == false);
+                searchResults = _db.STD_QUESTIONs.Where(t => t.STD_SURVEY_TYPE_ID == typeId && t.INACTIVE_FLAG == false);
 
                 return searchResults.ToList();
             }
