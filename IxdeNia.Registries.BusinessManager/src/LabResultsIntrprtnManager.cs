@@ -579,8 +579,7 @@ namespace IxdeNia.Registries.BusinessManager
                 options.LoadWith<WKF_CASE>(e => e.REFERRAL);
                 options.LoadWith<REFERRAL>(e => e.PATIENT);
                 // Takes the last four characters of the first SSN found for the activity.
-                string ssn = (from t in _db.WKF_CASE_ACTIVITies where t.WKF_CASE_ACTIVITY_ID == intActivityId select t.WKF_CASE.REFERRAL.PATIENT.Snum).FirstOrDefault().LastChars(4);
-                return ssn;
+                return (from t in _db.WKF_CASE_ACTIVITies where t.WKF_CASE_ACTIVITY_ID == intActivityId select t.WKF_CASE.REFERRAL.PATIENT.Snum).FirstOrDefault().LastChars(4);
             }
         }
 

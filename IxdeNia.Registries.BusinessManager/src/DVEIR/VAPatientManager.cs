@@ -108,8 +108,7 @@ namespace IxdeNia.Registries.BusinessManager.DVEIR
         {
             using (_db = BaseBO.GetDataContext())
             {
-                IQueryable<Staging_DupPatient> temp = SelectLinqFilter();
-                int? count = temp.Count();
+                int? count = SelectLinqFilter().Count();
                 // Count returns a plain int, so count can never be null here and this always
                 // returns that value.
                 return count == null ? 0 : Convert.ToInt32(count);
