@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Threading;
 using System.Xml.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -243,28 +242,13 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
             string user = "t008_rb" + Run;
             ReportingServiceManager reports = new ReportingServiceManager("admin", "admin", "VHA");
             Assert.IsTrue(reports.AddUserToReportBuilder("VHA", user, "VITAS"));
-            XElement policies = Ssrs(new XElement(Rs + "GetSystemPolicies")).Element(Rs + "Policies");
-            policies.Add(new XElement(Rs + "Policy", new XElement(Rs + "GroupUserName", "Everyone"), new XElement(Rs + "Roles", new XElement(Rs + "Role", new XElement(Rs + "Name", "System User")))));
-            Ssrs(new XElement(Rs + "SetSystemPolicies", policies));
+            XElement everyone = XElement.Parse("<Policy><GroupUserName>Everyone</GroupUserName><Roles><Role><Name>System User</Name></Role></Roles></Policy>");
+            StandInJobTests.Ssrs("SetSystemPolicies", new XElement("Policies", StandInJobTests.Policies("GetSystemPolicies", null), everyone));
 
             Assert.IsTrue(reports.RemoveUserFromReportBuilder(user, "VITAS"));
-            string[] names = Ssrs(new XElement(Rs + "GetSystemPolicies")).Descendants(Rs + "GroupUserName").Select(n => n.Value).ToArray();
+            string[] names = StandInJobTests.Policies("GetSystemPolicies", null).Select(p => p.Elements().First().Value).ToArray();
             CollectionAssert.Contains(names, "Everyone");
             CollectionAssert.DoesNotContain(names, "VHA\\" + user);
-        }
-
-        private static readonly XNamespace Rs = "http://schemas.microsoft.com/sqlserver/2005/06/30/reporting/reportingservices";
-
-        /// <summary>
-        /// A ReportingService2005 call to the SSRS stand-in, and its answer.
-        /// </summary>
-        private static XElement Ssrs(XElement call)
-        {
-            XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
-            WebClient client = new WebClient();
-            client.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
-            string answer = client.UploadString("http://localhost:8091/ReportServer/ReportService2005.asmx", new XElement(soap + "Envelope", new XElement(soap + "Body", call)).ToString());
-            return XElement.Parse(answer).Element(soap + "Body").Elements().First();
         }
 
         [TestMethod]

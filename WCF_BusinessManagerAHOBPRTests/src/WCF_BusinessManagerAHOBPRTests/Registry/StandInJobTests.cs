@@ -87,7 +87,7 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         /// <summary>
         /// The policies of the item, or the system policies, as the SSRS stand-in answers them.
         /// </summary>
-        private static XElement[] Policies(string operation, string item)
+        internal static XElement[] Policies(string operation, string item)
         {
             return Ssrs(operation, item == null ? null : new XElement("Item", item)).Descendants().Single(e => e.Name.LocalName == "Policies").Elements().ToArray();
         }
@@ -95,7 +95,7 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
         /// <summary>
         /// A call of the SSRS stand-in's ReportingService2005 with the arguments given.
         /// </summary>
-        private static XElement Ssrs(string operation, params XElement[] arguments)
+        internal static XElement Ssrs(string operation, params XElement[] arguments)
         {
             XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
             XNamespace rs = "http://schemas.microsoft.com/sqlserver/2005/06/30/reporting/reportingservices";
