@@ -135,31 +135,6 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR.Emis
             return retVal;
         }
 
-        private static void AddRegistrantRetirementEntriesToDb(List<REGISTRANT_RETIREMENT> dbEntries)
-        {
-            if (dbEntries != null && dbEntries.Count >= 1)
-            {
-                // Assigns the shared static _dbAhobpr field, so concurrent calls would share one
-                // context.
-                using (_dbAhobpr = GetDataContext())
-                {
-                    _dbAhobpr.REGISTRANT_RETIREMENTs.InsertAllOnSubmit(dbEntries);
-                    _dbAhobpr.SubmitChanges();
-                }
-            }
-        }
-
-        private static void DeleteExistingRegistrantRetirementEntries(int registrantId)
-        {
-            List<REGISTRANT_RETIREMENT> retirements = new List<REGISTRANT_RETIREMENT>();
-            using (_dbAhobpr = GetDataContext())
-            {
-                retirements = _dbAhobpr.REGISTRANT_RETIREMENTs.Where(e => e.REGISTRANT_ID == registrantId).ToList();
-                _dbAhobpr.REGISTRANT_RETIREMENTs.DeleteAllOnSubmit(retirements);
-                _dbAhobpr.SubmitChanges();
-            }
-        }
-
         private static void ReplaceRegistrantRetirementEntries(int registrantId, List<REGISTRANT_RETIREMENT> dbEntries)
         {
             using (_dbAhobpr = GetDataContext())
