@@ -490,14 +490,14 @@ namespace IxdeNia.Registries.Business
                 // group anywhere is left unchanged.
                 var regEx = new Regex(@"\d{3}-\d{2}-\d{4}");
                 var match = regEx.Match(Snum);
-                // Reformatting reads characters 0-2, 3-4 and 5-8 of the current value, so it
-                // expects at least nine characters. For example, "123456789" becomes
-                // "123-45-6789". A shorter value makes Substring throw
-                // ArgumentOutOfRangeException. The write goes through the Snum setter, so it
-                // raises change notifications and sets SnumChanged even when only the format
-                // changes.
-                if (!match.Success)
-                    Snum = string.Format("{0}-{1}-{2}", this.Snum.Substring(0, 3), this.Snum.Substring(3, 2), this.Snum.Substring(5, 4));
+                // Reformatting works from the value with dashes and spaces stripped, and only when
+                // nine digits remain. For example, "123456789" and "123 45 6789" become
+                // "123-45-6789"; any other value, such as a partial "12345", is left as it is.
+                // The write goes through the Snum setter, so it raises change notifications and
+                // sets SnumChanged even when only the format changes.
+                var digits = Snum.Replace("-", "").Replace(" ", "");
+                if (!match.Success && Regex.IsMatch(digits, @"^\d{9}$"))
+                    Snum = string.Format("{0}-{1}-{2}", digits.Substring(0, 3), digits.Substring(3, 2), digits.Substring(5, 4));
 
             }
 

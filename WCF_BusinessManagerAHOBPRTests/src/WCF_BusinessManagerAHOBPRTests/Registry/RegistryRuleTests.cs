@@ -206,5 +206,19 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
                 Assert.AreEqual("", broken(entry()), "the other entry was discharged");
             }
         }
+
+        [TestMethod]
+        public void Polytrauma_Number_Is_Dashed_Only_When_It_Has_Nine_Digits()
+        {
+            TBI_POLYTRAUMA spaced = new TBI_POLYTRAUMA { PATIENT_ID = -1, ENTRY_TYPE_ID = 1, Snum = "123 45 6789" };
+            TBI_POLYTRAUMA partial = new TBI_POLYTRAUMA { PATIENT_ID = -1, ENTRY_TYPE_ID = 1, Snum = "12345" };
+            using (RegistriesDataAccess db = BaseBO.GetDataContext())
+            {
+                spaced.EnforceBusinessRules(true, db);
+                partial.EnforceBusinessRules(true, db);
+            }
+            Assert.AreEqual("123-45-6789", spaced.Snum);
+            Assert.AreEqual("12345", partial.Snum);
+        }
     }
 }
