@@ -144,21 +144,26 @@ namespace IxdeNia.Registries.Business.Utilities
         #region SELECT - Reader
         /// <summary>
         /// The caller owns the returned reader and must close it to release its connection; null
-        /// means the call failed.
+        /// means an empty connection name. A failure is rethrown, after closing any reader opened.
         /// </summary>
         public static SqlDataReader ExecuteSPReader(string connName, string spName, params object[] values)
         {
             SqlDataReader dr = null;
+            IDataReader reader = null;
             if (connName.Length > 0)
             {
                 try
                 {
                     Database mydb = DatabaseFactory.CreateDatabase(connName);
                     DbCommand mycmd = mydb.GetStoredProcCommand(spName, values);
-                    dr = (SqlDataReader)mydb.ExecuteReader(mycmd);
+                    reader = mydb.ExecuteReader(mycmd);
+                    dr = (SqlDataReader)reader;
                 }
                 catch (Exception ex)
                 {
+                    if (reader != null)
+                        reader.Close();
+                    throw;
                 }
 
             }

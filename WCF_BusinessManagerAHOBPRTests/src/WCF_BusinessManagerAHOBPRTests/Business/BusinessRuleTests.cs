@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Threading;
 using System.Web;
 using System.Web.SessionState;
@@ -14,7 +15,8 @@ namespace WCF_BusinessManagerAHOBPRTests.Business
     /// <summary>
     /// What the business layer (IxdeNia.Registries.Business) does for a save or a page by itself: the dates a user's save
     /// stamps, the rules of an entity copied by serialization, an activity's status text, the
-    /// session store and the pivot helper. Only the user's save reads the database (its clock).
+    /// session store and the pivot and reader helpers. Only the user's save (its clock) and the
+    /// reader read the database.
     /// </summary>
     [TestClass]
     public class BusinessRuleTests
@@ -93,6 +95,12 @@ namespace WCF_BusinessManagerAHOBPRTests.Business
             Assert.AreEqual("COUNT", pivot.Rows[0]["YEAR"]);
             Assert.AreEqual("5", pivot.Rows[0]["2019"]);
             Assert.AreEqual("7", pivot.Rows[0]["2020"]);
+        }
+
+        [TestMethod]
+        public void Reader_Of_A_Missing_Procedure_Throws_The_Database_Error()
+        {
+            Assert.ThrowsException<SqlException>(() => SqlProvider.ExecuteSPReader("RegistryConnectionString", "t008_NO_SUCH_PROCEDURE"));
         }
     }
 }
