@@ -50,6 +50,9 @@ namespace IxdeNia.Registries.Business.Utilities
 				{
 					foreach (var assemlby in asemblies)
 					{
+						// A dynamic assembly cannot list its exported types, so it is passed over.
+						if (assemlby.IsDynamic)
+							continue;
 						Type[] types = assemlby.GetExportedTypes();
 						if(types != null && Array.IndexOf(types, type) != -1)
 						{

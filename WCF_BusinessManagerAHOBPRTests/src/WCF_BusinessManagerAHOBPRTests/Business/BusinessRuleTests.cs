@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Reflection;
+using System.Reflection.Emit;
 using System.Threading;
 using System.Web;
 using System.Web.SessionState;
@@ -15,8 +17,8 @@ namespace WCF_BusinessManagerAHOBPRTests.Business
     /// <summary>
     /// What the business layer (IxdeNia.Registries.Business) does for a save or a page by itself: the dates a user's save
     /// stamps, the rules of an entity copied by serialization, an activity's status text, the
-    /// session store and the pivot and reader helpers. Only the user's save (its clock) and the
-    /// reader read the database.
+    /// session store, the pivot and reader helpers and a type's build time. Only the user's save
+    /// (its clock) and the reader read the database.
     /// </summary>
     [TestClass]
     public class BusinessRuleTests
@@ -101,6 +103,14 @@ namespace WCF_BusinessManagerAHOBPRTests.Business
         public void Reader_Of_A_Missing_Procedure_Throws_The_Database_Error()
         {
             Assert.ThrowsException<SqlException>(() => SqlProvider.ExecuteSPReader("RegistryConnectionString", "t008_NO_SUCH_PROCEDURE"));
+        }
+
+        [TestMethod]
+        public void Build_Time_Of_A_Type_Passes_Over_Dynamic_Assemblies()
+        {
+            AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("t008_dynamic"), AssemblyBuilderAccess.Run);
+            Assert.AreEqual(AssemblyTime.Get(typeof(SqlProvider).Assembly.Location), AssemblyTime.Get(typeof(SqlProvider)));
+            Assert.AreEqual(DateTime.MinValue, AssemblyTime.Get(typeof(List<int>)), "a type no assembly exports");
         }
     }
 }
