@@ -1120,17 +1120,10 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                     MssrServiceTo.UserName = _personsTOVIA.user.name;
                     _providerName = _personsTOVIA.user.name;
                     _tokenizedDUZ = _personsTOVIA.user.DUZ;
-                    // Session values are set only once per session. A later login in the same
-                    // session keeps the first user's DUZ and name, and all VIA list calls read
-                    // these keys.
-                    if (HttpContext.Current.Session["TokenizedDUZ"] == null)
-                    {
-                        HttpContext.Current.Session["TokenizedDUZ"] = _tokenizedDUZ;
-                    }
-                    if (HttpContext.Current.Session["ProviderName"] == null)
-                    {
-                        HttpContext.Current.Session["ProviderName"] = _providerName;
-                    }
+                    // Each launch writes its user's DUZ and name into the session, and all VIA
+                    // list calls read these keys.
+                    HttpContext.Current.Session["TokenizedDUZ"] = _tokenizedDUZ;
+                    HttpContext.Current.Session["ProviderName"] = _providerName;
                 }
 
                 if (_personsTOVIA.patient.location != null)

@@ -942,12 +942,9 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                     _providerName = _personsTOVIA.user.name;
                     _tokenizedDUZ = _personsTOVIA.user.DUZ;
 
-                    // Each session value is set only when empty. After that, a later load with a
-                    // different user keeps the first provider's token and name.
-                    if (HttpContext.Current.Session["TokenizedDUZ"] == null)
-                        HttpContext.Current.Session["TokenizedDUZ"] = _tokenizedDUZ;
-                    if (HttpContext.Current.Session["ProviderName"] == null)
-                        HttpContext.Current.Session["ProviderName"] = _providerName;
+                    // Each load writes its user's token and name into the session.
+                    HttpContext.Current.Session["TokenizedDUZ"] = _tokenizedDUZ;
+                    HttpContext.Current.Session["ProviderName"] = _providerName;
 
                 }
                 if (_personsTOVIA.patient.location != null)

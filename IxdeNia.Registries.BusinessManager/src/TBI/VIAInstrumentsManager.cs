@@ -253,16 +253,10 @@ namespace IxdeNia.Registries.BusinessManager.TBI
                     _providerName = _personsTO.user.name;
                     _tokenizedDUZ = _personsTO.user.DUZ;
 
-                    // The session values are only set when missing, so the first launch in a
-                    // session wins and later users or providers do not overwrite them.
-                    if (HttpContext.Current.Session["TokenizedDUZ"] == null)
-                    {
-                        HttpContext.Current.Session["TokenizedDUZ"] = _tokenizedDUZ;
-                    }
-                    if (HttpContext.Current.Session["ProviderName"] == null)
-                    {
-                        HttpContext.Current.Session["ProviderName"] = _providerName;
-                    }
+                    // Each launch writes its user into the session, so later calls go out under
+                    // the user of the latest launch.
+                    HttpContext.Current.Session["TokenizedDUZ"] = _tokenizedDUZ;
+                    HttpContext.Current.Session["ProviderName"] = _providerName;
                 }
 
 

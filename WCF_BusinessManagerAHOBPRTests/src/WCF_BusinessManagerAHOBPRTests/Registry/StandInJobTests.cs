@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Linq;
 using System.Net;
+using System.Web;
 using System.Xml.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using IxdeNia.Registries.BusinessManager;
@@ -82,6 +83,28 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
 
             Assert.IsFalse(String.IsNullOrEmpty(instruments.writeNoteWithVIA(note).id));
             Assert.AreEqual("CLOSED", NoteStatus("MSSR evaluation " + Run));
+        }
+
+        [TestMethod]
+        public void Second_VIA_Launch_In_A_Session_Puts_Its_User_In_The_Session()
+        {
+            VIAInstrumentsManager instruments = new VIAInstrumentsManager();
+            Assert.IsTrue(instruments.LoadTbi_VIAService(new VIAInstrumentsManager.TBIServiceTOVIA { DUZ = "10958", DFN = "100841" }));
+            Assert.IsTrue(instruments.LoadTbi_VIAService(new VIAInstrumentsManager.TBIServiceTOVIA { DUZ = "10960", DFN = "100841" }));
+
+            Assert.AreEqual("10960", HttpContext.Current.Session["TokenizedDUZ"]);
+            Assert.AreEqual("SUPERVISOR,MARY", HttpContext.Current.Session["ProviderName"]);
+        }
+
+        [TestMethod]
+        public void Second_MSSR_Launch_In_A_Session_Puts_Its_User_In_The_Session()
+        {
+            MSSR.MSSRInstrumentsManager instruments = new MSSR.MSSRInstrumentsManager();
+            Assert.IsTrue(instruments.LoadMSSR_VIAService(new MSSR.MSSRServiceTO { DUZ = "10958", DFN = "100841" }));
+            Assert.IsTrue(instruments.LoadMSSR_VIAService(new MSSR.MSSRServiceTO { DUZ = "10960", DFN = "100841" }));
+
+            Assert.AreEqual("10960", HttpContext.Current.Session["TokenizedDUZ"]);
+            Assert.AreEqual("SUPERVISOR,MARY", HttpContext.Current.Session["ProviderName"]);
         }
 
         /// <summary>
