@@ -2260,9 +2260,8 @@ namespace IxdeNia.Registries.BusinessManager.MSSR
                            where t.SURVEY_STATUS == statusId
                           select t);
                            
-                // Returned as an IQueryable over a context that is disposed when the using block
-                // ends, so enumerating it later fails.
-                return result;
+                // Read before the using block disposes the context, so callers can enumerate it.
+                return result.ToList();
             }
         }
 

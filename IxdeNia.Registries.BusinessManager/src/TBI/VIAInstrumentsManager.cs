@@ -1288,8 +1288,8 @@ namespace IxdeNia.Registries.BusinessManager.TBI
         }
 
         /// <summary>
-        /// The query is returned unexecuted from inside the using block, so enumerating it after
-        /// disposal fails.
+        /// The surveys are read inside the using block, so they can be enumerated after the data
+        /// context is disposed.
         /// </summary>
         public IEnumerable<SURVEY> SelectByStatus(string statusId, string patientICN)
         {
@@ -1300,7 +1300,7 @@ namespace IxdeNia.Registries.BusinessManager.TBI
 
 
                 var values = SelectByPatientICNFilter(patientICN);
-                searchResults = values.Where(t => t.SURVEY_STATUS == statusId);
+                searchResults = values.Where(t => t.SURVEY_STATUS == statusId).ToList();
 
                 return searchResults;
             }

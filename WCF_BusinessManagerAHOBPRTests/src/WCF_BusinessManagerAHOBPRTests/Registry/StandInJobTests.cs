@@ -5,6 +5,7 @@ using System.Net;
 using System.Web;
 using System.Xml.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using IxdeNia.Registries.Business;
 using IxdeNia.Registries.BusinessManager;
 using IxdeNia.Registries.BusinessManager.BCCCR;
 using IxdeNia.Registries.BusinessManager.TBI;
@@ -105,6 +106,37 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
 
             Assert.AreEqual("10960", HttpContext.Current.Session["TokenizedDUZ"]);
             Assert.AreEqual("SUPERVISOR,MARY", HttpContext.Current.Session["ProviderName"]);
+        }
+
+        [TestMethod]
+        public void VIA_Surveys_Selected_By_Status_Can_Be_Read_After_The_Call()
+        {
+            int id = NewSurvey("V008" + Run, "inprocess");
+
+            CollectionAssert.AreEqual(new[] { id }, new VIAInstrumentsManager().SelectByStatus("inprocess", "V008" + Run).Select(s => s.SURVEYS_ID).ToArray());
+        }
+
+        [TestMethod]
+        public void MSSR_Surveys_Selected_By_Status_Can_Be_Read_After_The_Call()
+        {
+            int id = NewSurvey("M008" + Run, "inprocess");
+
+            CollectionAssert.AreEqual(new[] { id }, new MSSR.MSSRInstrumentsManager().SelectByStatus("inprocess", "M008" + Run).Select(s => s.SURVEYS_ID).ToArray());
+        }
+
+        /// <summary>
+        /// A survey of the patient with the status, of a new TBI survey type; its id.
+        /// </summary>
+        private static int NewSurvey(string patientICN, string status)
+        {
+            using (RegistriesDataAccess db = BaseBO.GetDataContext())
+            {
+                SURVEY survey = new SURVEY { patient_ICN = patientICN, SURVEY_STATUS = status, SURVEY_DATE = DateTime.Today,
+                    STD_SURVEY_TYPE = new STD_SURVEY_TYPE { CODE = patientICN, NAME = "t008", DESCRIPTION_TEXT = "t008", REGISTRY_ID = new RegistriesCommonManager().GetRegistryId("TBI") } };
+                db.SURVEYs.InsertOnSubmit(survey);
+                db.SubmitChanges();
+                return survey.SURVEYS_ID;
+            }
         }
 
         /// <summary>
