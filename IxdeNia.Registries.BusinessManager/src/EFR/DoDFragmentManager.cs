@@ -90,7 +90,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
        }
 
        /// <summary>
-       /// Returns the earliest ORIGINALINPUTDATE among the patient's receive logs, or null when the
+       /// Returns the latest ORIGINALINPUTDATE among the patient's receive logs, or null when the
        /// SSN has none.
        /// </summary>
        public DateTime? GetLastExtractDate(string ssn)
@@ -101,7 +101,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
             using (_db = GetDataContext())
             {
                 item = null;
-                // The count guards the Min call. Min over an empty sequence would fail instead of
+                // The count guards the Max call. Max over an empty sequence would fail instead of
                 // giving null.
                 cnt = _db.DoD_FRAGMENT_DATA_RECEIVELOGs.Where(e =>
                                                                                                e.PATIENTSNUM.Replace(" ", "").Replace("-", "")
@@ -112,7 +112,7 @@ namespace IxdeNia.Registries.BusinessManager.EFR
                     item = (from d in _db.DoD_FRAGMENT_DATA_RECEIVELOGs
                             where d.PATIENTSNUM.Replace(" ", "").Replace("-", "").Equals(ssn.Replace(" ", "").Replace("-", ""))
 
-                            select d.ORIGINALINPUTDATE).Min();
+                            select d.ORIGINALINPUTDATE).Max();
                 }
 
                 return item;

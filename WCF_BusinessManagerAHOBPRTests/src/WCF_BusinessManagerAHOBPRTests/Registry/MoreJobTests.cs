@@ -60,6 +60,20 @@ namespace WCF_BusinessManagerAHOBPRTests.Registry
             Assert.AreEqual("Tungsten", saved.DOD_FRAGMENT_DETAILs.Single().ANALYTE);
         }
 
+        [TestMethod]
+        public void Last_Extract_Date_Of_An_SSN_Is_Its_Latest_Receive_Log_Date()
+        {
+            string ssn = "7" + Run.Substring(5);
+            using (RegistriesDataAccess db = BaseBO.GetDataContext())
+            {
+                foreach (DateTime received in new[] { new DateTime(2015, 3, 1), new DateTime(2016, 5, 2) })
+                    db.DoD_FRAGMENT_DATA_RECEIVELOGs.InsertOnSubmit(new DoD_FRAGMENT_DATA_RECEIVELOG { PATIENTSNUM = ssn, ORIGINALINPUTDATE = received, CREATED = received, CREATEDBY = "t008", UPDATED = received, UPDATEDBY = "t008" });
+                db.SubmitChanges();
+            }
+
+            Assert.AreEqual(new DateTime(2016, 5, 2), new DoDFragmentManager().GetLastExtractDate(ssn));
+        }
+
         /// <summary>
         /// A new case of a new patient holding the activities, not yet saved.
         /// </summary>
