@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using IxdeNia.Registries.BusinessManager.SSRS;
 using System.Xml.Serialization;
@@ -229,12 +230,9 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
             bool blnUserExists = false;
 
             Policy[] _policies = _reportingService.GetSystemPolicies();
-            // Sized one short on the assumption that exactly one entry is removed. With two
-            // matches the tail keeps a null slot, and with an empty policy list the length is -1,
-            // which throws.
-            Policy[] _policies_new = new Policy[_policies.Length - 1];
+            // Only the kept entries are collected, so no empty slot is sent however many match.
+            List<Policy> _policies_new = new List<Policy>();
 
-            int intPolicyLength = 0;
             // This variable is cleared for each policy, so a name without exactly one backslash
             // has no user part and never matches.
             string strUserName = String.Empty;
@@ -254,13 +252,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
                 }
                 else
                 {
-                    // The guard keeps the copy inside the shortened array when no entry matches.
-                    // That array is then discarded because blnUserExists stays false.
-                    if (intPolicyLength < _policies.Length - 1)
-                    {
-                        _policies_new[intPolicyLength] = _policy;
-                        intPolicyLength = intPolicyLength + 1;
-                    }
+                    _policies_new.Add(_policy);
                 }
             }
 
@@ -269,7 +261,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
             {
                 try
                 {
-                    _reportingService.SetSystemPolicies(_policies_new);
+                    _reportingService.SetSystemPolicies(_policies_new.ToArray());
                     blnSucceeded = true;
                 }
                 catch (Exception ex)
@@ -308,9 +300,8 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
 
                         bool blnInheritPermission;
                         Policy[] _policies = _reportingService.GetPolicies(_item.Path, out blnInheritPermission);
-                        Policy[] _policies_new = new Policy[_policies.Length - 1];
+                        List<Policy> _policies_new = new List<Policy>();
 
-                        int intPolicyLength = 0;
                         string strUserName = String.Empty;
 
                         foreach (Policy _policy in _policies)
@@ -328,11 +319,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
                             }
                             else
                             {
-                                if (intPolicyLength < _policies.Length - 1)
-                                {
-                                    _policies_new[intPolicyLength] = _policy;
-                                    intPolicyLength = intPolicyLength + 1;
-                                }
+                                _policies_new.Add(_policy);
                             }
 
                         }
@@ -342,7 +329,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
 
                             try
                             {
-                                _reportingService.SetPolicies(strItem, _policies_new);
+                                _reportingService.SetPolicies(strItem, _policies_new.ToArray());
                                 // The root folder step runs only if the system policy removal
                                 // succeeds.
                                 blnSucceeded = RemoveUserFromSystemPolicy(userName) && RemoveUserFromHomeFolder(userName);
@@ -433,7 +420,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
 
         /// <summary>
         /// Mirrors RemoveUserFromSystemPolicy for the root folder's item policies, with the same
-        /// one-short array and name matching.
+        /// collecting of the kept entries and name matching.
         /// </summary>
         private bool RemoveUserFromHomeFolder(string userName)
         {
@@ -442,9 +429,8 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
             bool blnInheritPermissions;
 
             Policy[] _policies = _reportingService.GetPolicies("/", out blnInheritPermissions);
-            Policy[] _policies_new = new Policy[_policies.Length - 1];
+            List<Policy> _policies_new = new List<Policy>();
 
-            int intPolicyLength = 0;
             string strUserName = String.Empty;
 
             foreach (Policy _policy in _policies)
@@ -462,11 +448,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
                 }
                 else
                 {
-                    if (intPolicyLength < _policies.Length - 1)
-                    {
-                        _policies_new[intPolicyLength] = _policy;
-                        intPolicyLength = intPolicyLength + 1;
-                    }
+                    _policies_new.Add(_policy);
                 }
 
             }
@@ -475,7 +457,7 @@ namespace IxdeNia.Registries.BusinessManager.BCCCR
             {
                 try
                 {
-                    _reportingService.SetPolicies("/", _policies_new);
+                    _reportingService.SetPolicies("/", _policies_new.ToArray());
                     blnSucceeded = true;
                 }
                 catch

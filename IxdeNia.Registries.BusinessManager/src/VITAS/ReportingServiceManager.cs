@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Web.Services.Protocols;
 using System.Web.Configuration;
 using IxdeNia.Registries.BusinessManager.SSRS;
@@ -201,12 +202,9 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
             bool found = false;
             Policy[] policies = _reportingService.GetSystemPolicies();
 
-            // Sized for exactly one removal. If there is no matching entry, the last policy is
-            // dropped by the i < Length - 1 guard; the array is only sent when a match was found.
-            // An empty policy list gives a size of -1, and the array allocation throws.
-            Policy[] tmpPolicies = new Policy[policies.Length - 1];
+            // Only the kept entries are collected, so no empty slot is sent however many match.
+            List<Policy> tmpPolicies = new List<Policy>();
 
-            int i = 0;
             string itmUserName = string.Empty;
             foreach (Policy itmPolicy in policies)
             {
@@ -227,20 +225,14 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                 }
                 else
                 {
-                    // Keeps the copy inside the shortened array. If more than one entry matches,
-                    // the unused trailing slots stay null.
-                    if (i < policies.Length - 1)
-                    {
-                        tmpPolicies[i] = itmPolicy;
-                        i = i + 1;
-                    }
+                    tmpPolicies.Add(itmPolicy);
                 }
             }
             if (found)
             {
                 try
                 {
-                    _reportingService.SetSystemPolicies(tmpPolicies);
+                    _reportingService.SetSystemPolicies(tmpPolicies.ToArray());
                     returnValue = true;
                 }
                 catch
@@ -282,12 +274,9 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                     bool inherited;
                     Policy[] policies = _reportingService.GetPolicies(itm.Path, out inherited);
 
-                    // Sized for one removal. With no policies on the folder, the size is -1 and
-                    // the allocation throws. This method has no surrounding catch, so the
-                    // exception reaches the caller.
-                    Policy[] tmpPolicies = new Policy[policies.Length - 1];
+                    // Only the kept entries are collected, as in the system policy removal.
+                    List<Policy> tmpPolicies = new List<Policy>();
 
-                    int i = 0;
                     string itmUserName = string.Empty;
                     foreach (Policy itmPolicy in policies)
                     {
@@ -306,18 +295,14 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                         }
                         else
                         {
-                            if (i < policies.Length - 1)
-                            {
-                                tmpPolicies[i] = itmPolicy;
-                                i = i + 1;
-                            }
+                            tmpPolicies.Add(itmPolicy);
                         }
                     }
                     if (found)
                     {
                         try
                         {
-                            _reportingService.SetPolicies(folderPath, tmpPolicies);
+                            _reportingService.SetPolicies(folderPath, tmpPolicies.ToArray());
                             // Folder rights go first, then system rights, then root rights. The &&
                             // stops at the first step that fails, and the steps already done are
                             // not restored.
@@ -406,11 +391,9 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
             bool inherited;
             Policy[] policies = _reportingService.GetPolicies("/", out inherited);
 
-            // Sized for one removal. If the root has no policies, the size is -1 and the
-            // allocation throws.
-            Policy[] tmpPolicies = new Policy[policies.Length - 1];
+            // Only the kept entries are collected, as in the system policy removal.
+            List<Policy> tmpPolicies = new List<Policy>();
 
-            int i = 0;
             string itmUserName = string.Empty;
             foreach (Policy itmPolicy in policies)
             {
@@ -429,18 +412,14 @@ namespace IxdeNia.Registries.BusinessManager.VITAS
                 }
                 else
                 {
-                    if (i < policies.Length - 1)
-                    {
-                        tmpPolicies[i] = itmPolicy;
-                        i = i + 1;
-                    }
+                    tmpPolicies.Add(itmPolicy);
                 }
             }
             if (found)
             {
                 try
                 {
-                    _reportingService.SetPolicies("/", tmpPolicies);
+                    _reportingService.SetPolicies("/", tmpPolicies.ToArray());
                     returnValue = true;
                 }
                 catch
