@@ -47,12 +47,26 @@ namespace IxdeNia.Registries.BusinessManagerAHOBPR
 
         public void ApproveAccount(int id)
         {
-            ApproveAccount(GetUser(id));
+            AHOBPR_USER user = GetUser(id);
+
+            //If the user only has its AD account, create an
+            //inactive account for them before approving it
+            if (user == null)
+            {
+                CreateAccount(new UsersManager().SelectByID("AHOBPR", id), false, false, null, null, null, null);
+                user = GetUser(id);
+            }
+
+            ApproveAccount(user);
         }
 
         public void DisableAccount(int id)
         {
-            EnableAccount(GetUser(id), false);
+            AHOBPR_USER user = GetUser(id);
+
+            //A user with only its AD account has no account to disable
+            if (user != null)
+                EnableAccount(user, false);
         }
 
         /// <summary>

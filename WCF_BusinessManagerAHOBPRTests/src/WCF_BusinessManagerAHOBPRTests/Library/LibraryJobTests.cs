@@ -241,6 +241,21 @@ namespace WCF_BusinessManagerAHOBPRTests.Library
         }
 
         [TestMethod]
+        public void Common_Only_User_Is_Approved_Into_A_Registry_Row_And_Disabling_One_Does_Not_Throw()
+        {
+            UsersManager common = new UsersManager();
+            int approvedId = common.Update(new IxdeNia.Registries.Business.USER { USERNAME = "t008_a" + Run, FULL_NAME = "Test User", LAST_NAME = "User", FIRST_NAME = "Test" });
+            common.AddUserToRegistry(common.SelectByUsername("t008_a" + Run), "AHOBPR");
+            int disabledId = common.Update(new IxdeNia.Registries.Business.USER { USERNAME = "t008_d" + Run, FULL_NAME = "Test User", LAST_NAME = "User", FIRST_NAME = "Test" });
+            AHOBPRUserManager users = new AHOBPRUserManager();
+
+            users.ApproveAccount(approvedId);
+            users.DisableAccount(disabledId);
+            Assert.IsTrue(!users.GetUser(approvedId).PENDING_FLAG && !users.GetUser(approvedId).ACTIVE_FLAG);
+            Assert.IsNull(users.GetUser(disabledId));
+        }
+
+        [TestMethod]
         public void Created_AHOBPR_User_Is_Found_By_The_User_Searches()
         {
             string userName = "t008_s" + Run;
